@@ -56,6 +56,12 @@ namespace bririTro
             if (double.TryParse(string.Format("{0}", val), out res)) return res;
             return 0;
         }
+        public static bool ToBoolean(object val)
+        {
+            bool res;
+            if (bool.TryParse(string.Format("{0}", val), out res)) return res;
+            return false;
+        }
         public static float ToSingle(object val)
         {
             float res;
@@ -246,6 +252,22 @@ namespace bririTro
             decimal res;
             if (decimal.TryParse(string.Format("{0}", val), out res)) return res;
                 return decimal.One;
+        }
+    }
+
+    public static class FUNC_STRING
+    {
+        public static string replace(object val) { return string.Format("{0}", val).Replace("'", "''"); }
+        public static string replaceCondition(string val) { return replace(val); }
+        public static string replaceConditionContain(string val) { return ConvertX.ConditionContain(val); }
+        public static string replaceUpper(string val) { return replace(val).ToUpper(); }
+        public static string nullToEmpty(object val) { return val == null || val == DBNull.Value ? "" : val.ToString(); }
+        public static string replaceNewline(string val) { return nullToEmpty(val).Replace("\r\n", "\n").Replace("\n", "\r\n"); }
+        public static string replaceStringNumeric(string val, int defaultValue)
+        {
+            string res = nullToEmpty(val).Replace(",", "").Trim();
+            decimal d;
+            return decimal.TryParse(res, out d) ? res : defaultValue.ToString();
         }
     }
 

@@ -10,8 +10,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using USERCONTROL_INFAPP;
-using USERCONTROL_ASCOSTEL;
 using System.Threading.Tasks;
 
 using System.Net.WebSockets;
@@ -43,11 +41,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
-using DALDAZO.NewCommLib;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.ServiceModel;
 using System.Diagnostics;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro
 {
@@ -106,7 +104,7 @@ namespace bririTro
                 sbSql.AppendLine(", A.WH_NM ");
                 sbSql.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
                 sbSql.AppendLine("ORDER BY A.WH_CD");
-                dtBaseWH = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+                dtBaseWH = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbSql.ToString());
                 CBO_WH_CD_TO.Properties.DataSource = dtBaseWH;
 
                 sbSql.Clear();
@@ -115,7 +113,7 @@ namespace bririTro
                 sbSql.AppendLine(", A.ITEM_DC ");
                 sbSql.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM A (NOLOCK) ");
                 sbSql.AppendLine("ORDER BY A.ITEM_CD ");
-                dtItemCheck = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+                dtItemCheck = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbSql.ToString());
 
                 DATA_REFLASH();
             }
@@ -168,7 +166,7 @@ namespace bririTro
 
 
                 iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {
@@ -216,7 +214,7 @@ namespace bririTro
                 SQL.AppendLine("ORDER BY A.IN_NB , A.IN_SQ ");
 
                 iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {
@@ -268,7 +266,7 @@ namespace bririTro
                 SQL.AppendLine("WHERE A.IN_NB  IN (" + string.Join(",", selectedIN_NB.Select(x => "'" + SQL_TEXT(x) + "'")) + " ) ");
                 SQL.AppendLine("ORDER BY A.IN_NB , A.IN_SQ ");
                 iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                 if (rtnSQL.RTN_CODE > 0)
                 {
                     dtWorkSetMerge.Clear();
@@ -725,7 +723,7 @@ namespace bririTro
 
                 if (sbSqlQuery.ToString().Length > 10)
                 {
-                    iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSqlQuery.ToString());
+                    iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSqlQuery.ToString());
                     if (rtnSQL.RTN_CODE > 0)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using velveVia.AppCom;
-using bririTro.velveViaWEBAPI_SOAP;
+using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -20,7 +20,7 @@ namespace velveVia
     /// </summary>
     public static class Program
     {
-        public static bririTro.velveViaWEBAPI_SOAP.velveViaWEBAPI_SOAPINFClient proxyService;
+        public static bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient proxyService;
         public static MULTI_MENU_FULL[] fullMenu;
         public static MULTI_LANG_FULL[] fullLanguage;
 
@@ -72,7 +72,7 @@ namespace velveVia
 
             // The proxy starts with its configured endpoint, and the address is replaced further
             // down once the base URL is known.
-            proxyService = new velveViaWEBAPI_SOAPINFClient();
+            proxyService = new iMCSINFToolkitWEBAPI_SOAPINFClient();
 
             _USER_INFO = new TB_COM_USER();
 

@@ -13,10 +13,9 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Navigation;
-using bririTro.UX_TB100;
 using DevExpress.Utils.Svg;
 using DevExpress.Utils;
-using iMCSINFToolkit.AppCom;
+using velveVia.AppCom;
 using DevExpress.XtraBars.Alerter;
 using bririTro;
 using System.Windows.Forms.VisualStyles;
@@ -1249,7 +1248,7 @@ namespace velveVia
                 // 프로그램 재실행
                 try
                 {
-                    Process.Start("iMCSINFToolkit.exe", "");
+                    Process.Start("velveVia.exe", "");
                 }
                 catch (Exception restartEx)
                 {

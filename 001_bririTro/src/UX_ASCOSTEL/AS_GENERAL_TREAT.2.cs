@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using bririTro.UTIL_C;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Drive.v3;
 using Google.Apis.Services;
@@ -184,7 +183,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine($" , 'WINDOWS' ");
                     SQL.AppendLine(" ) ; ");
 
-                    var rtn = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    var rtn = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
 
                     if (rtn.RTN_CODE <= 0)
                     {
@@ -497,7 +496,7 @@ namespace bririTro.UX_ASCOSTEL
                     var batch = allRows.Skip(i).Take(batchSize).ToList();
 
                     // 배치 내 작업들을 병렬로 처리
-                    var tasks = batch.Select(row => ProcessImageRowAsync(row, service, cancellationToken));
+                    var tasks = batch.Select(row => LoadImagesAsync(row, service, cancellationToken));
                     await Task.WhenAll(tasks);
 
                     // 진행률 업데이트

@@ -409,7 +409,7 @@ namespace bririTro.UX_ASCOSTEL
             var sSql = new StringBuilder();
             // The latest inserted close record is used, not the largest CLOSE_DT.
             sSql.AppendLine("SELECT TOP(1) CLOSE_DT FROM " + userInfo.INFDB_NAME + "..[AS_MONTH_CLOSE] ORDER BY INSRT_DT DESC");
-            var dt = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sSql.ToString());
+            var dt = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sSql.ToString());
             if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["CLOSE_DT"] != DBNull.Value)
             {
                 return dt.Rows[0].Field<DateTime>("CLOSE_DT");

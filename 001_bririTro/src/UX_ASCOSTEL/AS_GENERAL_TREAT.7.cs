@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraLayout;
-using bririTro.UTIL;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -16,7 +16,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.DataProcessing.InMemoryDataProcessor.DataMember;
-using bririTro.UX_COMMON;
 using Google.Apis.Auth.OAuth2;
 using RestSharp;
 using Google.Apis.Drive.v3;
@@ -24,6 +23,7 @@ using Google.Apis.Services;
 using System.Drawing;
 using File = System.IO.File;
 using Google.Apis.Drive.v3.Data;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -206,7 +206,7 @@ namespace bririTro.UX_ASCOSTEL
             StringBuilder SQL = new StringBuilder();
             SQL.AppendLine("SELECT * FROM " + userInfo.INFDB_NAME + $".dbo.[UFT_PART_USE_OHND_RCP]('{paramRCPNB?.Replace("'", "''")}','{itemCode.Replace("'", "''")}')");
 
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0 && rtnSQL.RTN_DATATABLE != null && rtnSQL.RTN_DATATABLE.Rows.Count > 0)
             {
@@ -266,7 +266,7 @@ namespace bririTro.UX_ASCOSTEL
 
             SQL.AppendLine("ORDER BY A.PHOTO_FG , A.PHOTO_SQ , A.IDID ");
 
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using bririTro.SECIMCS;
 using System.ServiceModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;

@@ -11,15 +11,12 @@ using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_ENGINE;
-using bririTro.UX_UTILITIES;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using static bririTro.UTIL.INIT;
 namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSTATUS : DevExpress.XtraEditors.XtraUserControl
@@ -328,7 +325,7 @@ namespace bririTro.UX_ASCOSTEL
                 .AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "R_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new j<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
             CK_STATUS_CD.Properties.DataSource = RStatusData;
 
@@ -337,7 +334,7 @@ namespace bririTro.UX_ASCOSTEL
                 .AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "TREAT_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new j<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
             CK_T_STATUS_CD.Properties.DataSource = TStatusData;
 
@@ -346,7 +343,7 @@ namespace bririTro.UX_ASCOSTEL
                 .AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "SHIP_T")
                 .GroupBy(r => r.Field<string>("S_CD"))
-                .Select(group => new j<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
             CK_TYPE_S_CD.Properties.DataSource = TypeSData;
 

@@ -263,7 +263,7 @@ namespace bririTro.UX_ASCOSTEL
 
             sb.AppendLine("ORDER BY A.RCP_DT , A.INSRT_DT , A.RCP_NB ");
             RTNSQL rtn1 = new RTNSQL();
-            rtn1 = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtn1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtn1.RTN_CODE > 0)
             {
                 dtWorkSet.Clear();

@@ -201,7 +201,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("ISNULL(WH_CD,'') AS WH_CD, ISNULL(WH_CD_BAD,'') AS WH_CD_BAD, ISNULL(BASIC_YN,0) AS BASIC_YN ");
                 SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT (NOLOCK) ");
                 SQL.AppendLine("WHERE DEPT_CD != '0000' ORDER BY DEPT_CD ");
-                rTNSQL = proxyService!.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rTNSQL = proxyService!.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                 if (rTNSQL.RTN_CODE > 0) //성공
                 {
                     cboDept = rTNSQL.RTN_DATATABLE!;
@@ -235,7 +235,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) "); 
             SQL.AppendLine("WHERE A.G_CD IN ('TREAT_STATUS','TREAT_STATUS_FG','TREAT','TREAT_REASON','PHOTO_FG','CAUSE','R_STATUS') "); 
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
-            rTNSQL = proxyService!.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rTNSQL = proxyService!.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rTNSQL.RTN_CODE > 0) //성공
             {
                 dtAllCode = rTNSQL.RTN_DATATABLE;
@@ -291,7 +291,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine($"AND ISNULL(DEPT_CD, '') = '{$"{userInfoMore!["DEPT_CD"]}".Replace("'", "''")}' ");
             }
             SQL.AppendLine("ORDER BY RESNO ");
-            rTNSQL = proxyService!.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rTNSQL = proxyService!.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rTNSQL.RTN_CODE > 0) //성공
             {
                 dtUser!.Clear();

@@ -58,7 +58,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) ");
             sbQuery.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            rtnCls = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnCls = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnCls.RTN_CODE > 0)
             {
                 dtAllCode = rtnCls.RTN_DATATABLE;
@@ -155,7 +155,7 @@ namespace bririTro.UX_ASCOSTEL
             }
 
             RTNSQL rtnCls = new RTNSQL();
-            rtnCls = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnCls = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnCls.RTN_CODE > 0) { dtWorkSet.Clear(); dtWorkSet = rtnCls.RTN_DATATABLE; }
             else { dtWorkSet.Clear(); }
 

@@ -91,7 +91,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT (NOLOCK) ");
                 SQL.AppendLine("WHERE DEPT_CD != '0000' ORDER BY DEPT_CD ");
 
-                rtnSql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSql.RTN_CODE <= 0)
                 {
@@ -153,7 +153,7 @@ namespace bririTro.UX_ASCOSTEL
                 
             SQL.AppendLine("ORDER BY RESNO ");
 
-            rtnSql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSql.RTN_CODE > 0)
             {
@@ -186,7 +186,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE A.G_CD IN ('TREAT_STATUS','TREAT_STATUS_FG','TREAT','TREAT_REASON','PHOTO_FG','CAUSE','R_STATUS') ");
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            rtnSql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSql.RTN_CODE > 0)
             {
@@ -210,7 +210,7 @@ namespace bririTro.UX_ASCOSTEL
             .AsEnumerable()
             .Where(row => row.Field<string>("G_CD") == "R_STATUS")
             .GroupBy(row => row.Field<string>("L_CD"))
-            .Select(group => new ValueItem<string>(group.Key)) // 그룹화된 L_CD로 항목 생성
+            .Select(group => new JSON_STANDARD<string>(group.Key)) // 그룹화된 L_CD로 항목 생성
             .ToList();
 
             //콤보 엣지 리스트 추가
@@ -517,7 +517,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY A.RCP_DT , A.INSRT_DT , A.RCP_NB ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSql = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSql.RTN_CODE > 0)
             {

@@ -114,7 +114,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine($"WHERE A.RCP_NB = '{dtHeaders["RCP_NB"].ToString().Replace("'", "''")}'");
                     SQL.AppendLine(@"ORDER BY A.IDID");
                     
-                    iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                     // A non-positive return code leaves the items table empty with no columns.
                     // Sheets that read item columns then see no rows.
                     if (rtnSQL.RTN_CODE > 0)

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using bririTro.UX_EVENT;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
@@ -10,8 +9,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static bririTro.Auth;
-using static bririTro.MSG_Helper;
 
 namespace bririTro.UX_ASCOSTEL
 {

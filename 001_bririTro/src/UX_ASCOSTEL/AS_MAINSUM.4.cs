@@ -10,13 +10,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPivotGrid;
-using bririTro.UX_MAIN;
-using iZPlatformAppClient.ServiceReference1;
 
-using bririTro.BIZ;
-using bririTro.COMMON;
 using bririTro.Properties;
-using bririTro.iZC.ServiceReference1;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -5,7 +5,6 @@ namespace bririTro.UX_ASCOSTEL
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using EasyDataSend.Excute;
 
     using DevExpress.Data;
     using DevExpress.Utils;
@@ -17,7 +16,6 @@ namespace bririTro.UX_ASCOSTEL
     using DevExpress.XtraSpreadsheet.Services;
     using DevExpress.XtraSplashScreen;
     using DevExpress.XtraGrid.Columns;
-    using bririTro.galreLix.Windows;
     #endregion
 
     public partial class AS_MAINSUM : DevExpress.XtraEditors.XtraUserControl

@@ -13,33 +13,12 @@ namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM : DevExpress.XtraEditors.XtraUserControl
     {
-        iMCSINFToolkitWEBAPI_SOAPINFClient proxyService;
-
-        DataTable dtWorkSet;
-        public DataRow dtWorkSetAddRow;
-
-        TB_COM_USER userInfo;
-
-        GridColumn RCP_NB, STATUS_CD, YUMUSANG_CD, CUST_NM, CUST_PHONE1
-            , CUST_PHONE2, ADDRESS_DC, ADDRESS_DETAIL_DC, ITEM_CD, PUR_DT_DC;
-
-        SpinEdit REMINDER_CNT;
-        LookUpEdit CBO_CHARGE_DEPT_CD;
-        TextEdit TX_RCP_NB;
-
-        MemoEdit TX_REMARK_DC_SIMPLE, TX_TREAT_DC_SIMPLE;
-        DateEdit DTP_TREAT_DT_SIMPLE;
-        LookUpEdit CBO_TREAT_STATUS_SIMPLE;
-        CheckEdit CHK_FIX;
-
-
         void RCP_SAVE_FROM(string pReflashYn)
         {
             if (!string.IsNullOrEmpty(TX_RCP_NB.Text))
             {
                 dtWorkSetAddRow["RCP_NB"] = TX_RCP_NB.Text;
             }
-
             if (dtWorkSetAddRow == null)
             {
                 dtWorkSetAddRow = dtWorkSet.NewRow();
@@ -312,7 +291,7 @@ namespace bririTro.UX_ASCOSTEL
             sb.AppendLine(";");
             sb.AppendLine("END ");
 
-            RTNSQL RTN = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL RTN = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (RTN.RTN_CODE > 0)
             {
                 if (TX_RCP_NB.Text == "")
@@ -450,7 +429,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine(";");
             }
 
-            RTNSQL RTN = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL RTN = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (RTN.RTN_CODE > 0)
             {
                 CONTROL_SAVE_AFTER_SIMPLETREAT();

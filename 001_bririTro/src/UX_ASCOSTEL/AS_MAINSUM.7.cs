@@ -17,6 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using bririTro.UX_POP;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -9,13 +9,13 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_POP;
-using bririTro.UX_POP.members;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraLayout;
 using bririTro;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_ASCOSTEL;
-using bririTro.UX_DialogCtrl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,7 +13,6 @@ using System.Runtime.Serialization.Formatters;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static UX_dorlaLin_ASGrid;
 using MessageBox = System.Windows.Forms.MessageBox;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;
@@ -33,180 +31,6 @@ namespace bririTro.UX_ASCOSTEL
         TB_COM_USER userInfo;   // 사용자 정보
         private GridLayoutManager layoutManager;
 
-        private DevExpress.Utils.FlyoutPanel FP_LIST;
-        private DevExpress.Utils.FlyoutPanelControl FPC_LIST;
-        private DevExpress.XtraEditors.TextEdit TX_SEARCH;
-        private DevExpress.XtraEditors.TextEdit TX_RCP_RESNO_CON;
-        private DevExpress.XtraEditors.TextEdit TX_CHARGE_NM_CON;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_PHONE_CON;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_NM_CON;
-        private DevExpress.XtraGrid.GridControl GRID_LIST;
-        private DevExpress.XtraGrid.Views.Grid.GridView masterView;
-        private DevExpress.XtraGrid.Columns.GridColumn COPY_NEW;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_NB;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn STATUS_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_DEPT_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_RESNO_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn YUMUSANG_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_PHONE1;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_PHONE2;
-        private DevExpress.XtraGrid.Columns.GridColumn ADDRESS_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn ADDRESS_DETAIL_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn PUR_DT_DC;
-        private DevExpress.XtraEditors.SimpleButton BTN_CLEAR;
-        private DevExpress.XtraEditors.SimpleButton BTN_SELECT;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.TextEdit TX_RCP_NB_CON;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_STATUS_CD;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_DEPT;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.DateEdit DTP_TO_DT;
-        private DevExpress.XtraEditors.DateEdit DTP_FROM_DT;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.TextEdit TX_UPDT_USER_NM;
-        private DevExpress.XtraEditors.TextEdit TX_UPDT_DT;
-        private DevExpress.XtraEditors.SimpleButton BTN_REMINDER_CNT;
-        private DevExpress.XtraEditors.SpinEdit REMINDER_CNT;
-        private DevExpress.XtraEditors.SimpleButton BTN_SMS;
-        private DevExpress.XtraEditors.SimpleButton BTN_HISTORY_CLEAR;
-        private DevExpress.XtraEditors.LookUpEdit CBO_STATUS_CD;
-        private DevExpress.XtraEditors.TextEdit TX_CHAGE_RESNO_CONTACT_DC;
-        private DevExpress.XtraEditors.LookUpEdit CBO_CHARGE_RESNO;
-        private DevExpress.XtraEditors.LookUpEdit CBO_CHARGE_DEPT_CD;
-        private DevExpress.XtraEditors.TextEdit TX_CHARGE_RESNO_DC;
-        private DevExpress.XtraEditors.TextEdit TX_MUSANG_DC;
-        private DevExpress.XtraEditors.LookUpEdit CBO_YUMUSANG_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_OPER_YUMUSANG;
-        private DevExpress.XtraEditors.LookUpEdit CBO_TYPE_S_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_TYPE_M_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_TYPE_L_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_METHOD_S_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_METHOD_M_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_METHOD_L_CD;
-        private DevExpress.XtraEditors.TextEdit TX_INSRT_USER_NM;
-        private DevExpress.XtraEditors.TimeEdit TX_RCP_HHMM;
-        private DevExpress.XtraEditors.DateEdit DTP_RCP_DT;
-        private DevExpress.XtraEditors.TextEdit TX_RCP_NB;
-        private DevExpress.XtraEditors.MemoEdit TX_REMARK_DC;
-        private DevExpress.XtraEditors.MemoEdit TX_DETAIL_DC;
-        private DevExpress.XtraEditors.LookUpEdit CBO_SYMPTOM_SS_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_SYMPTOM_S_CD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_SYMPTOM_M_CD;
-        private DevExpress.XtraEditors.TextEdit TX_ITEM_DC;
-        private DevExpress.XtraEditors.TextEdit TX_ITEM_CD;
-        private DevExpress.XtraEditors.TextEdit TX_ITEM_NM;
-        private DevExpress.XtraEditors.TextEdit TX_PUR_LOC_DC;
-        private DevExpress.XtraEditors.TextEdit TX_PUR_DT_DC;
-        private DevExpress.XtraEditors.LookUpEdit CBO_ITEMGRP_CD;
-        private DevExpress.XtraEditors.TextEdit TX_ADDRESS_DETAIL_DC;
-        private DevExpress.XtraEditors.TextEdit TX_ADDRESS_DC;
-        private DevExpress.XtraEditors.TextEdit TX_ZIP_CD;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_PHONE2;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_PHONE1;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_NM;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.LabelControl LBL_TECH;
-        private DevExpress.XtraEditors.LabelControl label18;
-        private DevExpress.XtraEditors.LabelControl label46;
-        private DevExpress.XtraEditors.LabelControl label44;
-        private DevExpress.XtraEditors.LabelControl label26;
-        private DevExpress.XtraEditors.LabelControl label28;
-        private DevExpress.XtraEditors.LabelControl LBL_MODIFY_NM;
-        private DevExpress.XtraEditors.LabelControl label16;
-        private DevExpress.XtraEditors.LabelControl label27;
-        private DevExpress.XtraEditors.LabelControl label25;
-        private DevExpress.XtraEditors.LabelControl label22;
-        private DevExpress.XtraEditors.LabelControl labelOPER_YUMUSANG2;
-        private DevExpress.XtraEditors.LabelControl labelOPER_YUMUSANG1;
-        private DevExpress.XtraEditors.LabelControl label10;
-        private DevExpress.XtraEditors.LabelControl label11;
-        private DevExpress.XtraEditors.LabelControl label41;
-        private DevExpress.XtraEditors.LabelControl label2;
-        private DevExpress.XtraEditors.LabelControl label3;
-        private DevExpress.XtraEditors.LabelControl label21;
-        private DevExpress.XtraEditors.LabelControl label24;
-        private DevExpress.XtraEditors.LabelControl label7;
-        private DevExpress.XtraEditors.LabelControl label29;
-        private DevExpress.XtraEditors.LabelControl label19;
-        private DevExpress.XtraEditors.LabelControl lbl_type;
-        private DevExpress.XtraEditors.LabelControl label1;
-        private DevExpress.XtraEditors.LabelControl label5;
-        private DevExpress.XtraEditors.LabelControl label17;
-        private DevExpress.XtraEditors.LabelControl label23;
-        private DevExpress.XtraEditors.LabelControl label14;
-        private DevExpress.XtraEditors.SimpleButton BTN_SAVE;
-        private DevExpress.XtraEditors.SimpleButton BTN_NEW;
-        private DevExpress.XtraEditors.SimpleButton BTN_CLOSE_EDIT;
-        private DevExpress.Utils.FlyoutPanel FP_TREAT;
-        private DevExpress.Utils.FlyoutPanelControl FPC_TREAT;
-        private DevExpress.XtraEditors.LookUpEdit CBO_SYMPTOM_L_CD;
-        private DevExpress.XtraEditors.MemoEdit TX_REMARK_DC_SIMPLE;
-        private DevExpress.XtraEditors.MemoEdit TX_TREAT_DC_SIMPLE;
-        private DevExpress.XtraEditors.DateEdit DTP_TREAT_DT_SIMPLE;
-        private DevExpress.XtraEditors.LookUpEdit CBO_TREAT_STATUS_SIMPLE;
-        private DevExpress.XtraEditors.CheckEdit CHK_FIX;
-        private DevExpress.XtraEditors.SimpleButton BTN_SAVE_TREAT;
-        private DevExpress.XtraEditors.LookUpEdit CBO_RCP_STATUS_SIMPLE;
-        private DevExpress.XtraEditors.SimpleButton BTN_LIST_CLOSE;
-        private DevExpress.XtraEditors.LabelControl labelControl19;
-        private DevExpress.XtraEditors.LabelControl labelControl20;
-        private DevExpress.XtraEditors.SimpleButton BTN_CLOSE_TREAT;
-        private DevExpress.XtraEditors.SimpleButton BTN_TREAT_OPEN;
-        private DevExpress.XtraEditors.SimpleButton BTN_CUST_OPEN;
-        private DevExpress.XtraEditors.SimpleButton BTN_OPEN_LIST;
-        private DevExpress.XtraEditors.GroupControl groupControl1;
-        private DevExpress.XtraEditors.GroupControl groupControl2;
-        private DevExpress.XtraEditors.GroupControl groupControl4;
-        private DevExpress.XtraEditors.GroupControl groupControl3;
-        private DevExpress.XtraEditors.GroupControl groupControl5;
-        private DevExpress.XtraLayout.LayoutControl LAYOUT_GRID;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraLayout.LayoutControl LAYOUT_TREAT;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private System.Windows.Forms.Timer CUST_TIMER;
-        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
-        private DevExpress.XtraEditors.XtraScrollableControl PNL_HISTORY;
-        private DevExpress.XtraEditors.TextEdit TX_COUNT;
-        private DevExpress.XtraLayout.LayoutControlItem TX_SEARCHitem1;
-        private DevExpress.XtraEditors.SimpleButton BTN_PRINT;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
 
         private bool isNavigating = false; // 네비게이션 상태 추적 플래그
         private bool isPanel2Collapsed = false;
@@ -215,7 +39,6 @@ namespace bririTro.UX_ASCOSTEL
         private int animationStep = 30; // 애니메이션 속도 (픽셀/스텝)
         private int targetPosition = 0;
         private bool isUpdatingCombo = false;
-        private System.ComponentModel.IContainer components = null;
 
         public AS_MAINSUM(iMCSINFToolkitWEBAPI_SOAP.TB_COM_USER paramUserInfo)
         {
@@ -368,7 +191,7 @@ namespace bririTro.UX_ASCOSTEL
             // The three queries run one after another through a synchronous service call on the
             // calling thread. The method is marked async but contains no await, so it finishes
             // before returning and the UI waits for all three.
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             // A return code of zero or less counts as failure. The first failure shows its code,
             // message and detail, then returns false, so later queries are not run.
             if (rtnSQL.RTN_CODE <= 0)
@@ -388,7 +211,7 @@ namespace bririTro.UX_ASCOSTEL
             // Department 0000 is excluded, so it never appears in either department combo.
             SQL.AppendLine("WHERE DEPT_CD != '0000' ORDER BY DEPT_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE <= 0)
             {
                 XtraMessageBox.Show($"부서 기준 데이터를 가져오는데 에러가 발생했습니다.\n{rtnSQL.RTN_CODE}:{rtnSQL.RTN_MESSAGE}\n{rtnSQL.RTN_DETAIL}", "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -406,7 +229,7 @@ namespace bririTro.UX_ASCOSTEL
             // of the staff combo.
             SQL.AppendLine("WHERE ISNULL(VALID_YN,'N') = 'Y' ORDER BY RESNO ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE <= 0)
             {
                 XtraMessageBox.Show($"사용자 데이터를 가져오는데 에러가 발생했습니다.\n{rtnSQL.RTN_CODE}:{rtnSQL.RTN_MESSAGE}\n{rtnSQL.RTN_DETAIL}", "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);

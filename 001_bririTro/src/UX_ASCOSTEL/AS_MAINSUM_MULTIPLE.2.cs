@@ -15,7 +15,6 @@ using Google.Apis.Drive.v3.Data;
 using Google.Apis.Drive.v3;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Services;
-using bririTro.UI;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -23,8 +22,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static bririTro.CommonService;
-using static bririTro.EPLogin;
 using File = System.IO.File;
 
 namespace bririTro.UX_ASCOSTEL

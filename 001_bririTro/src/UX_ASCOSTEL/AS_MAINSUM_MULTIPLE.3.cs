@@ -18,8 +18,6 @@ using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraSpreadsheet.Localization;
 
-using bririTro.CLS;
-using bririTro.UTIL;
 
 namespace bririTro.UX_ASCOSTEL
 {

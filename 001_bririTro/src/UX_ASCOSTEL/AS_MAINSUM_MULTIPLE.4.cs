@@ -12,13 +12,10 @@ using System.Linq.Expressions;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.IO;
-using static bririTro.Utility.Encrypt_AES;
 using DevExpress.XtraEditors.DXErrorProvider;
-using bririTro.Utility;
 using DevExpress.SpreadsheetSource.Xlsx;
 using DataTable = System.Data.DataTable;
 using System.Text;
-using bririTro.UX_CALLETO;
 using static DevExpress.Xpo.DB.DataStoreLongrunnersWatch;
 
 namespace bririTro.UX_ASCOSTEL
@@ -195,7 +192,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine($"WHERE RCP_NB = '{row.Field<string>("RCP_NB").Replace("'", "''")}'; ");
             }
 
-            var result = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            var result = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (result.RTN_CODE <= 0)
             {
                 XtraMessageBox.Show($"저장 중 오류가 발생했습니다.\n{result.RTN_CODE}:{result.RTN_MESSAGE}\n{result.RTN_DETAIL}",

@@ -23,7 +23,6 @@ using Google.Apis.Util.Store;
 using System.Net.Mail;
 using System.Net.Mime;
 using System.Security.Cryptography;
-using bririTro.UX_CALLETO;
 using DevExpress.XtraCharts;
 using Google.Apis.Drive;
 using Microsoft.Win32.SafeHandles;
@@ -35,7 +34,6 @@ using Colors = DevExpress.Office.Utils.Colors;
 using DataTable = System.Data.DataTable;
 using Font = System.Drawing.Font;
 using System.Resources;
-using bririTro.UX_COMMON;
 using File = System.IO.File;
 #endregion
 

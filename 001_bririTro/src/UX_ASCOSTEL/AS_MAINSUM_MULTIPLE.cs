@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraLayout;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using iMCSINFToolkitModuleLIB;
 using System;
 using System.Collections.Generic;
 using System.Data;

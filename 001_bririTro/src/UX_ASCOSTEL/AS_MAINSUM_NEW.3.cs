@@ -16,7 +16,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Commands;
-using bririTro.Class_File;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 
 namespace bririTro.UX_ASCOSTEL

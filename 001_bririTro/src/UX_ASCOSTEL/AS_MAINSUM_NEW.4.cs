@@ -22,6 +22,7 @@ using DevExpress.XtraGrid;
 using Google.Apis.Drive.v3.Data;
 using File = System.IO.File;
 using System.Text.Json;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -10,8 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using bririTro.UX_ASCOSTEL.CommonX;
-using bririTro.UX_DIALOG;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -182,7 +180,7 @@ namespace bririTro.UX_ASCOSTEL
         {
             if (PRE_SAVE_CHECK()) // 사전 체크
             {
-                await RUN_BUSY_ASYNC(() => RCP_SAVE_FROM());
+                await RUN_BUSY_ASYNC(() => RCP_SAVE_FROM(""));
             }
         }
 

@@ -1,10 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Customization;
-using bririTro.BIZ;
-using bririTro.Popup_ASCOSTEL;
 using System.Windows.Forms;
-using bririTro.Common_BIZ;
 using System.ServiceModel;
 using DevExpress.Export;
 using RestSharp;
@@ -17,7 +14,6 @@ using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraLayout;
 using System.Net.Sockets;
 using DevExpress.XtraCharts.Native;
-using SD;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSpreadsheet.Menu;

@@ -8,7 +8,6 @@ using DevExpress.XtraSpreadsheet;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using RestSheetUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -429,14 +428,14 @@ namespace bririTro.UX_ASCOSTEL
 
         private Task<RTNSQL> DB_SELECT_ASYNC(string paramSql)
         {
-            SEC_MODEL sec = AES_DORLALIN.GetSECObject();
+            SEC_MODEL sec = AES_IMCS.GetSECObject();
 
             return Task.Run(() => proxyService.DBQuerySelect(sec, paramSql));
         }
 
         private Task<RTNSQL> DB_EXECUTE_ASYNC(string paramSql)
         {
-            SEC_MODEL sec = AES_DORLALIN.GetSECObject();
+            SEC_MODEL sec = AES_IMCS.GetSECObject();
 
             return Task.Run(() => proxyService.DBQueryExcute(sec, paramSql));
         }

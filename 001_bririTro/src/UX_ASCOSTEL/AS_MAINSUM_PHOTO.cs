@@ -20,6 +20,7 @@ using RestSharp;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.Gallery;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -67,7 +68,7 @@ namespace bririTro.UX_ASCOSTEL
             proxyService = new iMCSINFToolkitWEBAPI_SOAPINFClient();
             proxyService.Endpoint.Address = new EndpointAddress(userInfo.SERVICE_URL_SOAP);
             dtPhotoList = new DataTable();
-            client = new RestClient("https://cs.example/iMCSINFToolkitWEBAPI_REST/api/");
+            client = new RestClient(userInfo.SERVICE_URL_REST + "api/");
 
             // 그룹 초기화
             _groupMessage = new GalleryItemGroup { Caption = "📢 MESSAGE 사진" };

@@ -6,17 +6,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security;
 using System.IO.MemoryMappedFiles;
-using iMCSINFDLL.app;
-using bririTro.UX_KERYXCOD;
 using bririTro.UX_POP;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using iMCSINFDLL.servers;
-using Softmoore.WPF.GoogleMapsWrapped;
 using bririTro;
 using galreNia.UX_ASCOSTEL;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using static iMCSINFDLL.servers.CenterServControl;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo.DB.Helpers;
-using static AS_GENERAL_MAIN;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Charts.Native;
 using DevExpress.XtraCharts;
@@ -38,7 +37,6 @@ using DevExpress.XtraSpreadsheet.Menu;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Office.Crypto;
-using bririTro.Classes;
 using DevExpress.XtraGrid.Menu;
 using static DevExpress.Xpo.DB.DataStoreLongrunnersWatch;
 
@@ -57,149 +55,8 @@ namespace bririTro.UX_ASCOSTEL
         private GridLayoutManager layoutManager;
 
         private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraEditors.DateEdit DTP_FROM_DT;
-        private DevExpress.XtraEditors.DateEdit DTP_TO_DT;
-        private DevExpress.XtraEditors.TextEdit TX_SEARCH;
-        private DevExpress.XtraGrid.GridControl GRID_LIST;
-        private DevExpress.XtraGrid.Views.Grid.GridView masterView;
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private DevExpress.XtraEditors.CheckEdit CHK_NOT_FINISHED;
-        private DevExpress.XtraGrid.Columns.GridColumn CHK;
-        private DevExpress.XtraGrid.Columns.GridColumn MODE;
-        private DevExpress.XtraGrid.Columns.GridColumn IDID;
-        private DevExpress.XtraGrid.Columns.GridColumn ROW_NUM;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_NB;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn INSRT_USER_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn STATUS_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn YUMUSANG_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_DEPT_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_RESNO_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEMGRP_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn METHOD_L_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn METHOD_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn METHOD_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_L_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_PHONE1;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_PHONE2;
-        private DevExpress.XtraGrid.Columns.GridColumn ZIP_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ADDRESS_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn ADDRESS_DETAIL_DC;
         private DevExpress.XtraGrid.Columns.GridColumn DETAIL_DC;
         private DevExpress.XtraGrid.Columns.GridColumn REMARK_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn MUSANG_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn PUR_DT_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn PUR_LOC_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn INSRT_DT;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_DT;
-        private DevExpress.XtraGrid.Columns.GridColumn LONG_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn UNIT_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn SERIAL_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn INSRT_RESNO;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_L_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_RESNO_CONTACT_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_DEPT_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_RESNO;
-        private DevExpress.XtraGrid.Columns.GridColumn UPDT_RESNO;
-        private DevExpress.XtraGrid.Columns.GridColumn UPDT_USER_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn UPDT_DT;
-        private DevExpress.XtraGrid.Columns.GridColumn T_IDID;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_NB;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_DT;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_SYMPTOM_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_SYMPTOM_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_FG1;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_FG2;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_S_CD2;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_FG3;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_S_CD3;
-        private DevExpress.XtraGrid.Columns.GridColumn T_REASON_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_STATUS;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_STATUS_FG;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn T_REMARK_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn T_SERIAL_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_AM1;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_AM2;
-        private DevExpress.XtraGrid.Columns.GridColumn T_TREAT_AM3;
-        private DevExpress.XtraGrid.Columns.GridColumn T_LONG_DIST_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn T_LONG_DIST_CONFIRM_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn T_NIGHT_SURCHARGE_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn T_MNG_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn T_CLOSE_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn T_CALC_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn T_INSRT_RESNO;
-        private DevExpress.XtraGrid.Columns.GridColumn T_INSRT_USER_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn T_INSRT_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_UPDT_RESNO;
-        private DevExpress.XtraGrid.Columns.GridColumn T_UPDT_USER_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn T_UPDT_DT;
-        private DevExpress.XtraLayout.LayoutControl AS_MAINTREATlayoutControl1ConvertedLayout;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem TX_SEARCHitem;
-        private DevExpress.XtraLayout.LayoutControlItem DTP_TO_DTitem;
-        private DevExpress.XtraLayout.LayoutControlItem DTP_FROM_DTitem;
-        private DevExpress.XtraLayout.LayoutControlItem GRID_LISTitem;
-        private DevExpress.XtraLayout.LayoutControlItem CHK_NOT_FINISHEDitem;
-        private DevExpress.XtraEditors.SplitContainerControl splitContainerControl1;
-        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-        private AS_GENERAL_MAIN PL_HEADER;
-        private AS_GENERAL_TREAT PL_TREAT;
-        private DevExpress.XtraEditors.SimpleButton BTN_SELECT;
-        private DevExpress.XtraLayout.LayoutControlItem BTN_SELECTitem;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit RI_YESNO;
-        private DevExpress.XtraEditors.SimpleButton BTN_EXCEL;
-        private DevExpress.XtraLayout.LayoutControlItem BTN_EXCELitem;
-        private DevExpress.XtraEditors.TextEdit TX_RCP_NB_CON;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_NM_CON;
-        private DevExpress.XtraEditors.TextEdit TX_CUST_PHONE1_CON;
-        private DevExpress.XtraEditors.TextEdit TX_ADD_CON;
-        private DevExpress.XtraEditors.TextEdit TX_ADD_DETAIL_CON;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraLayout.LayoutControlItem TX_RCP_NB_CONitem;
-        private DevExpress.XtraLayout.LayoutControlItem TX_CUST_NM_CONitem;
-        private DevExpress.XtraLayout.LayoutControlItem TX_CUST_PHONE1_CONitem;
-        private DevExpress.XtraLayout.LayoutControlItem TX_ADD_CONitem;
-        private DevExpress.XtraLayout.LayoutControlItem TX_ADD_DETAIL_CONitem;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraEditors.SimpleButton BTN_CLEAR;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraBars.Docking.DockManager DOCK;
-        private DevExpress.XtraBars.Docking.DockPanel DP_DETAIL;
-        private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
-        private DevExpress.XtraBars.Docking.AutoHideContainer hideContainerBottom;
-        private DevExpress.XtraEditors.SvgImageBox svgImageBox1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraEditors.SimpleButton BTN_SAVE;
-        private DevExpress.XtraEditors.SimpleButton simpleButton1;
-        private DevExpress.XtraEditors.TokenEdit CBO_STATUS_CD_CON;
-        private DevExpress.XtraEditors.TokenEdit CBO_TSTATUS_CD_CON;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraEditors.TokenEdit CBO_DEPT;
-        private DevExpress.XtraEditors.TokenEdit CK_TYPE_S_CD;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraEditors.TokenEdit CK_STATUS_CD;
-        private DevExpress.XtraEditors.TokenEdit CK_T_STATUS_CD;
-        private DevExpress.XtraEditors.TokenEdit CK_CHARGE_NM;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraGrid.Columns.GridColumn PHOTO_COUNT_FG3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox RI_HAS_PHOTO;
-        private DevExpress.Utils.SvgImageCollection SVG_PHOTO;
-        private DevExpress.XtraGrid.Columns.GridColumn D_DAY;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_RESNO_DC;
 
         // Docking 해제 (Escape + Ctrl + 1)
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -297,7 +154,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE A.G_CD IN ('TREAT_STATUS','TREAT_STATUS_FG','TREAT','TREAT_REASON','PHOTO_FG','CAUSE','R_STATUS', 'SHIP_T') ");
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            RTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             // A non-positive RTN_CODE is treated as failure: the dialog reports code, message and
             // detail, and the method stops, so the user list, department list, token sources and
@@ -342,7 +199,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             SQL.AppendLine("ORDER BY RESNO ");
 
-            RTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (RTNSQL.RTN_CODE > 0)
             {
@@ -369,7 +226,7 @@ namespace bririTro.UX_ASCOSTEL
                 // Department '0000' is left out of the list on purpose.
                 SQL.AppendLine("WHERE DEPT_CD != '0000' ORDER BY DEPT_CD ");
 
-                RTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                RTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (RTNSQL.RTN_CODE > 0)
                 {
@@ -397,7 +254,7 @@ namespace bririTro.UX_ASCOSTEL
             var statusCheckItems = dtAllCode.AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "R_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new TokenItem<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
 
             CBO_STATUS_CD_CON.Properties.DataSource = statusCheckItems;
@@ -407,7 +264,7 @@ namespace bririTro.UX_ASCOSTEL
             var TstatusCheckItems = dtAllCode.AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "TREAT_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new TokenItem<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
 
             CBO_TSTATUS_CD_CON.Properties.DataSource = TstatusCheckItems;
@@ -417,7 +274,7 @@ namespace bririTro.UX_ASCOSTEL
             var TypeSData = dtAllCode.AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "SHIP_T")
                 .GroupBy(r => r.Field<string>("S_CD"))
-                .Select(group => new CodeItem<string>(group.Key))
+                .Select(group => new JSON_STANDARD<string>(group.Key))
                 .ToList();
 
             CK_TYPE_S_CD.Properties.DataSource = TypeSData;

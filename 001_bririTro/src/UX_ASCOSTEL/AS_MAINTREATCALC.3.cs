@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static bririTro.bririTro;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -103,7 +102,7 @@ namespace bririTro.UX_ASCOSTEL
                 sbQuery.AppendLine(", PRICE_UMS50");
                 sbQuery.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE ");
                 RTNSQL rtnRepairSale = new RTNSQL();
-                rtnRepairSale = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                rtnRepairSale = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                 // Only a positive RTN_CODE replaces the empty default table. On failure, lookups
                 // against the empty table find no rows and every charge stays zero.
@@ -123,7 +122,7 @@ namespace bririTro.UX_ASCOSTEL
                 sbQuery.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_CODE ");
                 sbQuery.AppendLine("WHERE G_CD = 'SHIP_T' ");
                 rtnRepairSale = new RTNSQL();
-                rtnRepairSale = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                rtnRepairSale = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                 if (rtnRepairSale.RTN_CODE > 0)
                 {
@@ -189,7 +188,7 @@ namespace bririTro.UX_ASCOSTEL
                 sbQuery.AppendLine(", PRICE_UMS50");
                 sbQuery.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_TRIP_PRICE ");
                 rtnRepairSale = new RTNSQL();
-                rtnRepairSale = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                rtnRepairSale = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                 if (rtnRepairSale.RTN_CODE > 0)
                 {
@@ -206,7 +205,7 @@ namespace bririTro.UX_ASCOSTEL
                 sbQuery.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_CODE ");
                 sbQuery.AppendLine("WHERE G_CD = 'TREAT' ");
                 rtnRepairSale = new RTNSQL();
-                rtnRepairSale = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                rtnRepairSale = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                 if (rtnRepairSale.RTN_CODE > 0)
                 {
@@ -630,7 +629,7 @@ namespace bririTro.UX_ASCOSTEL
                         // written back and still counted in the part totals.
                         sbQuery.AppendLine("ORDER BY P." + col_name + " DESC ");
                         RTNSQL rtnWorkTreat = new RTNSQL();
-                        rtnWorkTreat = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                        rtnWorkTreat = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                         // The shared table is cleared before each receipt. A failed query then
                         // leaves no rows, so the previous receipt's items are not reused.
@@ -717,7 +716,7 @@ namespace bririTro.UX_ASCOSTEL
 
                             // The batch result is not inspected. The grid totals below are set
                             // whether or not the write succeeded.
-                            var rtnSequel = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                            var rtnSequel = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                             dtWorkPart.AcceptChanges();
 
@@ -771,7 +770,7 @@ namespace bririTro.UX_ASCOSTEL
                         // Each receipt number is quoted and has its quotes doubled before joining.
                         sbQuery.AppendLine("WHERE RCP_NB IN (" + string.Join(",", GPart.Select(x => "'" + EscapeSqlLiteral(x) + "'")) + ") ");
 
-                        var rtnSequel2 = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+                        var rtnSequel2 = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
                     }
                 }
             }

@@ -20,7 +20,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using eltetra;
 using DevExpress.Export;
 
 namespace bririTro.UX_ASCOSTEL
@@ -52,7 +51,7 @@ namespace bririTro.UX_ASCOSTEL
             sb1.AppendLine("ORDER BY  DEPT_CD , DIST_DC  ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL res1 = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            res1 = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb1.ToString());
+            res1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
             if (res1.RTN_CODE > 0)
             {
                 tb1R = res1.RTN_DATATABLE;
@@ -240,7 +239,7 @@ namespace bririTro.UX_ASCOSTEL
             sb1.AppendLine("ORDER BY  DEPT_CD , DIST_DC  ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL res1 = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            res1 = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb1.ToString());
+            res1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
             if (res1.RTN_CODE > 0)
             {
                 tb1R = res1.RTN_DATATABLE;
@@ -403,7 +402,7 @@ namespace bririTro.UX_ASCOSTEL
             sb1.AppendLine("WHERE A.RCP_NB = '" + ConvertX.ToString(gv.GetRowCellValue(currentRow, "RCP_NB")).Replace("'", "''") + "' ");
             sb1.AppendLine("ORDER BY A.IDID ");
 
-            iMCSITK.RTNSQL resultSet = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb1.ToString());
+            iMCSITK.RTNSQL resultSet = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
             if (resultSet.RTN_CODE > 0)
             {
                 tb1R.Clear();

@@ -287,7 +287,7 @@ namespace bririTro.UX_ASCOSTEL
             sbSQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) ");
             sbSQL.AppendLine("WHERE A.G_CD IN ('SHIP_T','TREAT_STATUS') ");
             sbSQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
-            proc1_result = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSQL.ToString()); //자료 읽기
+            proc1_result = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSQL.ToString()); //자료 읽기
 
             if (proc1_result.RTN_CODE > 0)
             {
@@ -359,7 +359,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             sbQuery.AppendLine("ORDER BY DEPT_CD ");
 
-            proc1_result = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            proc1_result = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (proc1_result.RTN_CODE > 0)
             {
                 var dataTable = proc1_result.RTN_DATATABLE;
@@ -381,7 +381,7 @@ namespace bririTro.UX_ASCOSTEL
                         System.Data.DataTableExtensions.AsEnumerable(dtAllCode)
                                                    .Where(row => row.Field<string>("G_CD") == "TREAT_STATUS"),
                         row => row.Field<string>("L_CD")),
-                    group => new j<string>(group.Key)));
+                    group => new JSON_STANDARD<string>(group.Key)));
             this.CBO_TSTATUS_CD_CON.Properties.DataSource = masterList;
             this.CBO_TSTATUS_CD_CON.Properties.DisplayMember = "Code";
             this.CBO_TSTATUS_CD_CON.Properties.ValueMember = "Code";

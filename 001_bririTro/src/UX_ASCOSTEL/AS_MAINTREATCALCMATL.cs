@@ -203,7 +203,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("WHERE A.G_CD IN ('SHIP_T') ");
             sbQuery.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtAllCode = rtnSQL.RTN_DATATABLE;
@@ -264,7 +264,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("FROM " + userInfo.INFDB_NAME + "..[AS_BASE_ITEM]  (NOLOCK) ");
             sbQuery.AppendLine("ORDER BY ITEM_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 CBO_MODEL.Properties.DataSource = rtnSQL.RTN_DATATABLE;
@@ -285,7 +285,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("WHERE ACCT_FG = '원자재' ");
             sbQuery.AppendLine("ORDER BY ITEM_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 CBO_ITEM.Properties.DataSource = rtnSQL.RTN_DATATABLE;
@@ -317,7 +317,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             sbQuery.AppendLine("ORDER BY DEPT_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DataTable dtDepts = rtnSQL.RTN_DATATABLE;
@@ -525,7 +525,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("ORDER BY  R.CHARGE_DEPT_CD , T.TREAT_DT , R.ADDRESS_DC  ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet1.Clear();

@@ -247,7 +247,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY  R.TYPE_S_CD , T.TREAT_DT , R.RCP_NB , R.ADDRESS_DC  ");
 
             RTNSQL response = new RTNSQL();
-            response = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            response = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (response.RTN_CODE > 0)
             {
@@ -361,7 +361,7 @@ namespace bririTro.UX_ASCOSTEL
 
             SQL.AppendLine("ORDER BY  R.TYPE_S_CD , T.TREAT_DT , R.RCP_NB , R.ADDRESS_DC  ");
 
-            response = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            response = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (response.RTN_CODE > 0)
             {

@@ -233,7 +233,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine($"FROM {userInfo.INFDB_NAME}..AS_BASE_CODE A (NOLOCK) ");
             sbQuery.AppendLine("WHERE A.G_CD IN ('SHIP_T') ");
             sbQuery.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
-            returnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            returnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             // Only a positive RTN_CODE counts as success. Zero or a negative value shows the code,
             // message and detail, then stops filling all later combos.
             if (returnSQL.RTN_CODE > 0)
@@ -312,7 +312,7 @@ namespace bririTro.UX_ASCOSTEL
             }
 
             sbQuery.AppendLine("ORDER BY DEPT_CD ");
-            returnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            returnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             // On failure the status combo below is not filled, because the method returns.
             if (returnSQL.RTN_CODE > 0)
             {

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
-using bririTro.common_asp;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using iMCSINFToolkitLIM;
 using Newtonsoft.Json;
 using System;
 using System.Data;

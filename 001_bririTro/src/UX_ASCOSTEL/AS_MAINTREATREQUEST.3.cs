@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using bririTro.UX_ASCOSTEL_SELF;
 using bririTro.UX_POP;
 using System;
 using System.Collections.Generic;
@@ -13,6 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -91,7 +91,7 @@ namespace bririTro.UX_ASCOSTEL
             {
                 if (this.TX_CUST_PHONE1_CON.Text.Length > 0)
                 {
-                    UX_POP.PhoneFormatter.PHONE_NO_FORMAT(sender as DevExpress.XtraEditors.TextEdit);                    
+                    PhoneFormatter.PHONE_NO_FORMAT(sender as DevExpress.XtraEditors.TextEdit);                    
                 }
                 DATA_REFLASH();
             }
@@ -111,7 +111,7 @@ namespace bririTro.UX_ASCOSTEL
             {
                 if (this.TX_PHONE2_CON.Text.Length > 0)
                 {
-                    UX_POP.PhoneFormatter.PHONE_NO_FORMAT(sender as DevExpress.XtraEditors.TextEdit);
+                    PhoneFormatter.PHONE_NO_FORMAT(sender as DevExpress.XtraEditors.TextEdit);
                 }
                 DATA_REFLASH();
             }
@@ -285,7 +285,7 @@ namespace bririTro.UX_ASCOSTEL
 
             // QUERY EXE
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtn_sql = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtn_sql = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sqlString.ToString());
+            rtn_sql = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sqlString.ToString());
 
             if (rtn_sql.RTN_CODE > 0)
             {
@@ -435,7 +435,7 @@ namespace bririTro.UX_ASCOSTEL
                         SMS_INSERT_STRING.AppendLine("); ");
 
                         iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtn_sql_err = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-                        rtn_sql_err = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SMS_INSERT_STRING.ToString());
+                        rtn_sql_err = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SMS_INSERT_STRING.ToString());
                         if (rtn_sql_err.RTN_CODE <= 0)
                         {
                             failCount++;

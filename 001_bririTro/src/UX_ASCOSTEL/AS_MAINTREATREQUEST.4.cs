@@ -10,9 +10,7 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
-using bririTro.UX_ORDER;
 using DevExpress.Spreadsheet;
-using restModel = bririTro.ServiceReference_OD;
 
 using Newtonsoft.Json.Linq;
 using System.Net.Http;

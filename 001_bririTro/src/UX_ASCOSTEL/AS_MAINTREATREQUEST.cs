@@ -49,7 +49,6 @@ namespace bririTro.UX_ASCOSTEL
         private bool isLoading = false;              /* 조회 중 여부 (중복 조회·편집 방지) */
         private bririTro.GridLayoutManager layoutManager;  /* Grid 레이아웃 저장/복원 */
 
-        private System.ComponentModel.IContainer components = null;
 
         private DevExpress.XtraGrid.GridControl GRID_LIST;
         private DevExpress.XtraGrid.Views.Grid.GridView masterView;
@@ -233,7 +232,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) ");
             SQL.AppendLine("WHERE A.G_CD IN ('R_STATUS','TREAT_STATUS'  ) ");
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
-            rTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rTNSQL.RTN_CODE > 0)
             {
                 dtAllCode = rTNSQL.RTN_DATATABLE;
@@ -248,7 +247,7 @@ namespace bririTro.UX_ASCOSTEL
             var statusCheckItems = dtAllCode.AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "R_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new b<string>(group.Key)) // 값만 설정
+                .Select(group => new JSON_STANDARD<string>(group.Key)) // 값만 설정
                 .ToList();
 
             // CheckedComboBoxEdit에 데이터 바인딩
@@ -257,7 +256,7 @@ namespace bririTro.UX_ASCOSTEL
             var TstatusCheckItems = dtAllCode.AsEnumerable()
                 .Where(row => row.Field<string>("G_CD") == "TREAT_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
-                .Select(group => new b<string>(group.Key)) // 값만 설정
+                .Select(group => new JSON_STANDARD<string>(group.Key)) // 값만 설정
                 .ToList();
 
             // CheckedComboBoxEdit에 데이터 바인딩
@@ -301,7 +300,7 @@ namespace bririTro.UX_ASCOSTEL
             }
 
             SQL.AppendLine("ORDER BY RESNO ");
-            rTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rTNSQL.RTN_CODE > 0)
             {
                 dtUser.Clear();
@@ -323,7 +322,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("ISNULL(WH_CD,'') AS WH_CD, ISNULL(WH_CD_BAD,'') AS WH_CD_BAD, ISNULL(BASIC_YN,0) AS BASIC_YN ");
                 SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT (NOLOCK) ");
                 SQL.AppendLine("WHERE DEPT_CD != '0000' ORDER BY DEPT_CD ");
-                rTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                 if (rTNSQL.RTN_CODE > 0)
                 {
                     cboDept = rTNSQL.RTN_DATATABLE;

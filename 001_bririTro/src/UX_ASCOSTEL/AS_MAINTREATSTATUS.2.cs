@@ -311,7 +311,7 @@ namespace bririTro.UX_ASCOSTEL
             lb_SqlQuery.AppendLine("ORDER BY A.RCP_DT , A.INSRT_DT , A.RCP_NB ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtn = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), lb_SqlQuery.ToString());
+            rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), lb_SqlQuery.ToString());
 
 
 

@@ -7,7 +7,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static bririTro._USER_FUNC;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -213,7 +212,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             SQL.AppendLine("ORDER BY DEPT_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DataTable cboDept = rtnSQL.RTN_DATATABLE;
@@ -240,7 +239,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) ");
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 //서비스코드 SELECT 문이 길기때문에 따로 선언
@@ -274,7 +273,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             SQL.AppendLine("ORDER BY RESNO ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

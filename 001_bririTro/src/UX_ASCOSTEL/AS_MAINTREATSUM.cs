@@ -69,7 +69,7 @@ namespace bririTro.UX_ASCOSTEL
             strSQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_CODE A (NOLOCK) ");
             strSQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            strRTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strSQL.ToString());
+            strRTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strSQL.ToString());
             if (strRTNSQL.RTN_CODE > 0)
             {
                 dtAllCode = strRTNSQL.RTN_DATATABLE;
@@ -139,7 +139,7 @@ namespace bririTro.UX_ASCOSTEL
                 strSQL.AppendLine(")");
             }
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strSQL.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strSQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet.Clear();

@@ -4,8 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using bririTro.UTIL;
-using bririTro.DAL;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -14,7 +12,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 using bririTro.UX_ASCOSTEL;
-using bririTro.UX_ASICOSTEL;
 
 namespace bririTro.UX_ASCOSTEL
 {

@@ -256,7 +256,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 // The combined document is saved before the temp files are removed. The copied
                 // sheets live in SHEET_CONTROLLER, so they no longer need the source files.
-                SHEET_CONTROLLER.Document.SaveDocument(savefile, DocumentFormat.Xlsx);
+                SHEET_CONTROLLER.Document.SaveDocument(savefile, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
 
                 DeleteTempFiles(sheetList);
 

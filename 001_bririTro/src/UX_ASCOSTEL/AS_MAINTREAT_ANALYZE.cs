@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_ASCOSTEL.common;
 using System;
 using System.CodeDom;
 using System.Data;
@@ -33,88 +32,6 @@ namespace bririTro.UX_ASCOSTEL
         DataTable dtItem = new DataTable();
         DataTable dtDept = new DataTable();
 
-        private DevExpress.XtraCharts.ChartControl CT_MONTH;
-        private DevExpress.XtraBars.Navigation.TabPane TAB_MAIN;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage1;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage2;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage3;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage4;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage5;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage6;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage7;
-        private DevExpress.XtraCharts.ChartControl CT_DEPT;
-        private DevExpress.XtraCharts.ChartControl CT_YUMUSANG;
-        private DevExpress.XtraCharts.ChartControl CT_ITEMGRP;
-        private DevExpress.XtraCharts.ChartControl CT_MODEL;
-        private DevExpress.XtraCharts.ChartControl CT_SYMPTOM;
-        private DevExpress.XtraCharts.ChartControl CT_COMPANY;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_YUMUSANG;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_ITEMGRP;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_SYMPTOM;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_COMPANY;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_DEPT;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.ComboBoxEdit CBO_STANDARD;
-        private DevExpress.XtraEditors.LookUpEdit CBO_MODEL;
-        private DevExpress.XtraSpreadsheet.SpreadsheetControl SHEET_CONTROLLER;
-        private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage8;
-        private DevExpress.XtraGrid.GridControl GRID;
-        private DevExpress.XtraGrid.Views.Grid.GridView masterView;
-        private DevExpress.XtraGrid.Columns.GridColumn ROW_NUM;
-        private DevExpress.XtraGrid.Columns.GridColumn CLOSE_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn DEPT_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn CHARGE_USER_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_NB;
-        private DevExpress.XtraGrid.Columns.GridColumn RCP_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_DTD;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEMGRP_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_DC;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn SYMPTOM_SS_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn T_SYMPTOM_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn YUMUSANG_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn YUSANG_SPECIAL;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_L_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_M_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn TYPE_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_FG1;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_S_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_FG2;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_S_CD2;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_FG3;
-        private DevExpress.XtraGrid.Columns.GridColumn TREAT_S_CD3;
-        private DevExpress.XtraEditors.CheckedComboBoxEdit CK_TREAT_STATUS;
-        private DevExpress.XtraEditors.TextEdit TXT_COUNT;
-        private DevExpress.XtraEditors.SimpleButton BTN_SELECT;
-        private DevExpress.XtraEditors.DateEdit DTP_END_TO;
-        private DevExpress.XtraEditors.DateEdit DTP_END_FROM;
-        private DevExpress.XtraEditors.SimpleButton BTN_EXCEL;
-        private DevExpress.XtraLayout.LayoutControl AS_MAINTREAT_ANALYZElayoutControl1ConvertedLayout;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem DTP_END_FROMitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_TREAT_STATUSitem;
-        private DevExpress.XtraLayout.LayoutControlItem CBO_MODELitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_DEPTitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_COMPANYitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_SYMPTOMitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_ITEMGRPitem;
-        private DevExpress.XtraLayout.LayoutControlItem CK_YUMUSANGitem;
-        private DevExpress.XtraLayout.LayoutControlItem DTP_END_TOitem;
-        private DevExpress.XtraLayout.LayoutControlItem TXT_COUNTitem;
-        private DevExpress.XtraLayout.LayoutControlItem SHEET_CONTROLLERitem;
-        private DevExpress.XtraLayout.LayoutControlItem TAB_MAINitem;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.LayoutControlItem BTN_SELECTitem;
-        private DevExpress.XtraLayout.LayoutControlItem BTN_EXCELitem;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraEditors.SimpleButton BTN_CLEAR;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
 
         bool isFirst = true;
 
@@ -209,7 +126,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine("WHERE A.G_CD IN ('SHIP_T','CAUSE','ITEMGRPS') ");
                 sb.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-                sqlResult = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+                sqlResult = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
 
                 // Only a positive RTN_CODE counts as success. Zero or a negative code shows the
                 // code, message and detail, then returns. That skips the remaining lookups, the
@@ -244,7 +161,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine("WHERE DEPT_CD != '0000' ");
                 sb.AppendLine("ORDER BY DEPT_CD ");
 
-                sqlResult = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+                sqlResult = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
 
                 if (sqlResult.RTN_CODE > 0)
                 {
@@ -270,7 +187,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine("WHERE ACCT_FG = '제품'");
                 sb.AppendLine("ORDER BY ITEM_CD ");
 
-                sqlResult = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+                sqlResult = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
 
                 if (sqlResult.RTN_CODE > 0)
                 {
@@ -294,7 +211,7 @@ namespace bririTro.UX_ASCOSTEL
                     .Where(row => row.Field<string>("G_CD") == "ITEMGRPS") // "G_CD" 값 필터링
                     .OrderBy(row => row.Field<int>("DISP_SQ")) // "DISP_SQ" 기준 오름차순 정렬
                     .GroupBy(row => row.Field<string>("L_CD")) // "L_CD" 값으로 그룹화
-                    .Select(group => new UCodeData<string>(group.Key)) // 그룹 키를 UCodeData로 매핑
+                    .Select(group => new JSON_STANDARD<string>(group.Key)) // 그룹 키를 UCodeData로 매핑
                     .ToList(); // 리스트로 변환
 
                 // ComboBox 데이터 바인딩
@@ -317,7 +234,7 @@ namespace bririTro.UX_ASCOSTEL
                     .Where(row => row.Field<string>("G_CD") == "CAUSE") // "G_CD" 값 필터링
                     .OrderBy(row => row.Field<int>("DISP_SQ")) // "DISP_SQ" 기준 오름차순 정렬
                     .GroupBy(row => row.Field<string>("M_CD")) // "M_CD" 값으로 그룹화
-                    .Select(group => new UCodeData<string>(group.Key)) // 그룹 키를 UCodeData로 매핑
+                    .Select(group => new JSON_STANDARD<string>(group.Key)) // 그룹 키를 UCodeData로 매핑
                     .ToList(); // 리스트로 변환
 
                 // ComboBox 데이터 바인딩
@@ -338,7 +255,7 @@ namespace bririTro.UX_ASCOSTEL
                 var 고객사Group = dtAllCode.AsEnumerable()
                     .Where(row => row.Field<string>("G_CD") == "SHIP_T") // "G_CD" 값 필터링
                     .OrderBy(row => row.Field<int>("DISP_SQ")) // "DISP_SQ" 기준 오름차순 정렬
-                    .Select(row => new UCodeData<string>(row.Field<string>("S_CD"))) // "S_CD" 값을 UCodeData로 매핑
+                    .Select(row => new JSON_STANDARD<string>(row.Field<string>("S_CD"))) // "S_CD" 값을 UCodeData로 매핑
                     .ToList(); // 리스트로 변환
 
                 // ComboBox 데이터 바인딩

@@ -39,7 +39,6 @@ using Google.Apis.Services;
 using Google.Apis.Util.Store;
 
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_CONTROL;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -60,6 +59,7 @@ namespace bririTro.UX_ASCOSTEL
 
         //최초 실행 여부 확인
         private bool isFirst = true;
+        private bool isMLegendHide;
         public AS_MPART_ANALYZE(TB_COM_USER paramUserInfo)
         {
             InitializeComponent();
@@ -112,7 +112,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE A.G_CD IN ('SHIP_T','ITEMGRPZ','ITEMGRPS') ");
             SQL.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             // A positive RTN_CODE means success; otherwise the error is shown and the rest of the
             // combo setup is skipped, leaving later lookups unbound.
@@ -143,7 +143,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE DEPT_CD != '0000' ");
             SQL.AppendLine("ORDER BY DEPT_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -170,7 +170,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE ACCT_FG = '제품'");
             SQL.AppendLine("ORDER BY ITEM_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -200,7 +200,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE ACCT_FG = '원자재' ");
             SQL.AppendLine("ORDER BY ITEM_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -390,7 +390,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY T.TREAT_DT, H.RCP_NB");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

@@ -116,7 +116,7 @@ namespace bririTro.UX_ASCOSTEL {
 
             // The grid is bound to the table the service returns, which replaces the one cleared
             // above.
-            dtPOP = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), strQry.ToString());
+            dtPOP = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), strQry.ToString());
             GRID_POP.DataSource = dtPOP;
         }
 

@@ -66,7 +66,7 @@ namespace bririTro.UX_ASCOSTEL
             strSql.AppendLine(@"WHERE A.G_CD IN ('ITEMGRPT' ,'ITEMGRPZ','ACCT_FG','SHIP_T' ) ");
             strSql.AppendLine("ORDER BY A.DISP_SQ , A.S_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strSql.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strSql.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -193,7 +193,7 @@ namespace bririTro.UX_ASCOSTEL
 
             RTNSQL rtnSQL = new RTNSQL();
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strSql.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strSql.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -386,7 +386,7 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
-            rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), strSql.ToString());
+            rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSql.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

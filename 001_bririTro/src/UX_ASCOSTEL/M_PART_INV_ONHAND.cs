@@ -71,7 +71,7 @@ namespace bririTro.UX_ASCOSTEL
             S_Qry_Sql.AppendLine("FROM  " + this.userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
             S_Qry_Sql.AppendLine("ORDER BY A.WH_CD");
 
-            dtBaseWH = this.proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), S_Qry_Sql.ToString());
+            dtBaseWH = this.proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), S_Qry_Sql.ToString());
 
             if (userInfo.AUTH_CD == "AU00" ||
                 userInfo.AUTH_CD == "AU10" ||
@@ -120,7 +120,7 @@ namespace bririTro.UX_ASCOSTEL
                 S_Qry_Sql.AppendLine("GROUP BY X.WH_CD, W.WH_NM ");
                 S_Qry_Sql.AppendLine("ORDER BY X.WH_CD ");
 
-                RTNSQL rtnSql = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), S_Qry_Sql.ToString());
+                RTNSQL rtnSql = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), S_Qry_Sql.ToString());
                 DataTable dtTemp = new DataTable();
                 if (rtnSql.RTN_CODE > 0)
                 {
@@ -139,7 +139,7 @@ namespace bririTro.UX_ASCOSTEL
             S_Qry_Sql.AppendLine("FROM " + this.userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM");
             S_Qry_Sql.AppendLine("ORDER BY ITEM_CD");
 
-            RTNSQL _rtnSql = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), S_Qry_Sql.ToString());
+            RTNSQL _rtnSql = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), S_Qry_Sql.ToString());
 
             if (_rtnSql.RTN_CODE > 0)
             {
@@ -230,7 +230,7 @@ namespace bririTro.UX_ASCOSTEL
 
             S_Qry_Sql.AppendLine(" ORDER BY A.WH_CD , A.ITEM_CD ");
 
-            RTNSQL rtnSql = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), S_Qry_Sql.ToString());
+            RTNSQL rtnSql = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), S_Qry_Sql.ToString());
 
             if (rtnSql.RTN_CODE > 0)
             {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.iMCSUTIL;
 using System;
 using System.Data;
 using System.IO;

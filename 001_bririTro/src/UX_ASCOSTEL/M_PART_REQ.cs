@@ -72,7 +72,7 @@ namespace bririTro.UX_ASCOSTEL
             // it and disabled, so the later filter always applies.
             if (!isAdm) SQL.AppendLine(string.Format("WHERE A.WH_CD = '{0}' ", string.Format("{0}", userInfoMore["WH_CD"]).Replace("'", "''")));
             SQL.AppendLine("ORDER BY A.WH_CD");
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtBaseWH = rtnSQL.RTN_DATATABLE;
@@ -100,7 +100,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("WHERE DEPT_CD != '0000' ");
             if (!isAdm) SQL.AppendLine(string.Format("AND DEPT_CD = '{0}' ", string.Format("{0}", userInfoMore["DEPT_CD"]).Replace("'", "''")));
             SQL.AppendLine("ORDER BY DEPT_CD ");
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DataTable dtComboData = rtnSQL.RTN_DATATABLE;
@@ -185,7 +185,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY A.REQ_DT , A.REQ_NB ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet.Clear();
@@ -233,7 +233,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSetDetail.Clear();
@@ -294,7 +294,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSetMerge.Clear();
@@ -660,7 +660,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine("WHERE A.REQ_NB = '" + dtHeader["REQ_NB"].ToString().Replace("'", "''") + "' ");
                     SQL.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
 
-                    rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                     if (rtnSQL.RTN_CODE > 0)
                     {
                         dtWorkSetDetailPrint = rtnSQL.RTN_DATATABLE;

@@ -12,7 +12,6 @@ using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraSpreadsheet.Tables;
 using DevExpress.XtraSpreadsheet.Utils;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.iMCSINFToolkitWEBAPI_SSL;
 using System;
 using System.Data;
 using System.IO;
@@ -21,7 +20,6 @@ using System.Runtime;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static bririTro.UX_LORBERIA.M_SERIAL_MGMT;
 namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT : DevExpress.XtraEditors.XtraUserControl
@@ -146,7 +144,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
                     // QUERY 해서 출력할 데이터 테이블 가져오기
-                    rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                     if (rtnSQL.RTN_CODE > 0)
                     {
                         dtWorkSetDetailPrint = rtnSQL.RTN_DATATABLE;

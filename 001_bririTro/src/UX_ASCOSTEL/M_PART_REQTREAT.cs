@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet;
 using System.Linq;
-using ComControl;
 using DevExpress.XtraPrinting;
 
 namespace bririTro.UX_ASCOSTEL
@@ -137,7 +136,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 strQuery.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
-                SooRTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strQuery.ToString());
+                SooRTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
 
                 if (SooRTNSQL.RTN_CODE > 0)
                 {
@@ -222,7 +221,7 @@ namespace bririTro.UX_ASCOSTEL
 
 
 
-            SooRTNSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), strSQL.ToString());
+            SooRTNSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
 
             if (SooRTNSQL.RTN_CODE > 0)
             {
@@ -355,7 +354,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 strQuery.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
-                SooRTNSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strQuery.ToString());
+                SooRTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
 
                 if (SooRTNSQL.RTN_CODE > 0)
                 {
@@ -389,7 +388,7 @@ namespace bririTro.UX_ASCOSTEL
 
 
 
-            SooRTNSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), strSQL.ToString());
+            SooRTNSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
 
             if (SooRTNSQL.RTN_CODE > 0)
             {

@@ -22,7 +22,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraTreeList.Nodes;
-using EP30.EPIO.CommonManager;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using FontStyle = System.Drawing.FontStyle;
 

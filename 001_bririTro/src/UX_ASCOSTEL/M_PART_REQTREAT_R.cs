@@ -121,7 +121,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine("ORDER BY H.REQ_NB , L.ITEM_CD ");
 
                     //쿼리 실행
-                    rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                     // Only a positive RTN_CODE counts as success. On failure or on an empty result
                     // the sheet is skipped but stays in the workbook with only its template
                     // content and name.

@@ -9,6 +9,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using bririTro.UX_ZALTADOR;
 
 namespace bririTro.UX_ASCOSTEL
 {
@@ -91,7 +92,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine(", A.WH_NM ");
                 sb.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
                 sb.AppendLine("ORDER BY A.WH_CD");
-                rs = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sb.ToString());
+                rs = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sb.ToString());
                 if (rs.RTN_CODE > 0)
                 {
                     CBO_WH_CD_FROM.Properties.DataSource = rs.RTN_DATATABLE;
@@ -111,7 +112,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
                 sb.AppendLine(string.Format("WHERE A.WH_CD = '{0}' ", ConvertX.ToString(userInfoMore["WH_CD"]).Replace("'", "''")));
                 sb.AppendLine("ORDER BY A.WH_CD");
-                rs = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sb.ToString());
+                rs = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sb.ToString());
                 if (rs.RTN_CODE > 0)
                 {
                     CBO_WH_CD_FROM.Properties.DataSource = rs.RTN_DATATABLE;
@@ -161,7 +162,7 @@ namespace bririTro.UX_ASCOSTEL
             sb.AppendLine(" ORDER BY A.REQ_NB, A.REQ_DT ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rs = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rs = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sb.ToString());
+            rs = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sb.ToString());
             if(rs.RTN_CODE > 0)
             {
                 dtWorkSet = rs.RTN_DATATABLE;
@@ -236,7 +237,7 @@ namespace bririTro.UX_ASCOSTEL
             sb.AppendLine("WHERE A.REQ_NB = '" + ConvertX.ToString(pREQ_NB).Replace("'", "''") + "' ");
             sb.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
             rs = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rs = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sb.ToString());
+            rs = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sb.ToString());
             if (rs.RTN_CODE > 0)
             {
                 dtWorkSetDetail.Clear();
@@ -531,7 +532,7 @@ namespace bririTro.UX_ASCOSTEL
                 XtraMessageBox.Show("저장할 품목 데이터가 없습니다.2", "오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return;
             }
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rs = await proxyService.DBQueryExcuteTransactionAsync(bririTro.AES_DORLALIN.GetSECObject(), sb.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rs = await proxyService.DBQueryExcuteTransactionAsync(bririTro.AES_IMCS.GetSECObject(), sb.ToString());
             if (rs.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);

@@ -123,7 +123,7 @@ namespace bririTro.UX_ASCOSTEL
 
             SQL.AppendLine("ORDER BY A.WH_CD");
 
-            dtBaseWH = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            dtBaseWH = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
             CBO_WH_CD.Properties.DataSource = dtBaseWH;
 
 
@@ -146,7 +146,7 @@ namespace bririTro.UX_ASCOSTEL
 
             SQL.AppendLine("ORDER BY DEPT_CD ");
 
-            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
 
             DATA_REFLASH();
 
@@ -226,7 +226,7 @@ namespace bririTro.UX_ASCOSTEL
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -282,7 +282,7 @@ namespace bririTro.UX_ASCOSTEL
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -351,7 +351,7 @@ namespace bririTro.UX_ASCOSTEL
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -796,7 +796,7 @@ namespace bririTro.UX_ASCOSTEL
 
                     SQL.AppendLine("ORDER BY H.REQ_NB , L.ITEM_CD ");
 
-                    rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
 
                     if (rtnSQL.RTN_CODE > 0)

@@ -84,7 +84,7 @@ namespace bririTro.UX_ASCOSTEL
 
             sbQuery.AppendLine("ORDER BY A.ITEM_CD ,A.ITEM_NM ,A.ADD_DC");
 
-            dtPOP = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            dtPOP = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbQuery.ToString());
             GRID_POP.DataSource = dtPOP;
         }
 

@@ -84,7 +84,7 @@ namespace bririTro.UX_ASCOSTEL
    
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), strSQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strSQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

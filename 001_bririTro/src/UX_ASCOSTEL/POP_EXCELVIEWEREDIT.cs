@@ -123,7 +123,7 @@ namespace bririTro.UX_ASCOSTEL
 
             #endregion
             // REST API 클라이언트 초기화
-            client = new RestClient("https://service.example/iMCSINFToolkitWEBAPI_REST/api/");
+            client = new RestClient(userInfo.SERVICE_URL_REST + "api/");
         }
 
         /// <summary>

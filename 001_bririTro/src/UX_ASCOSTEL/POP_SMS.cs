@@ -106,7 +106,7 @@ namespace bririTro.UX_ASCOSTEL
             dtPOP = new DataTable();
             dtContent = new DataTable();
 
-            client = new RestClient("https://service.example/iMCSINFToolkitWEBAPI_REST/api/");
+            client = new RestClient(userInfo.SERVICE_URL_REST + "api/");
 
             // Must run first, because DATA_CONTENT_REFLASH filters photos by TX_RCP_NB.Text, which
             // this call fills.
@@ -156,7 +156,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY  M.SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtPOP = rtnSQL.RTN_DATATABLE;
@@ -325,7 +325,7 @@ namespace bririTro.UX_ASCOSTEL
             // Puts the charge person first. This makes the first row the charge person whenever
             // that person is a valid user in the department.
             SQL.AppendLine(string.Format("ORDER BY CASE WHEN A.RESNO = '{0}' THEN 0 ELSE 1 END, A.RESNO ", SQL_STR(drRCP["CHARGE_RESNO"])));
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dt.Clear();
@@ -390,7 +390,7 @@ namespace bririTro.UX_ASCOSTEL
             RTNSQL rtnSQL = new RTNSQL();
 
             // 무거운 작업을 별도 스레드에서 수행
-            rtnSQL = await Task.Run(() => proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString()));
+            rtnSQL = await Task.Run(() => proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString()));
 
             // The form may have closed during the await. This check keeps the grid of a disposed
             // form from being touched.
@@ -429,7 +429,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("ORDER BY RCP_NB, PHOTO_SQ");
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtContent = rtnSQL.RTN_DATATABLE;
@@ -838,7 +838,7 @@ namespace bririTro.UX_ASCOSTEL
             {
                 // All customer and staff inserts go to the server as a single batch in one call.
                 // The success message covers the whole batch.
-                RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
                 if (rtnSQL.RTN_CODE > 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("SMS 메시지 정보를 서버에 등록되었습니다.", "등록 완료", MessageBoxButtons.OK, MessageBoxIcon.Information);

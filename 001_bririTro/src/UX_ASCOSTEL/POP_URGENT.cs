@@ -87,7 +87,7 @@ namespace bririTro.UX_ASCOSTEL
             sb.AppendLine("ORDER BY  M.INSRT_DT ");
 
             RTNSQL rtnData = new RTNSQL();
-            rtnData = this.proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnData = this.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnData.RTN_CODE > 0)
             {
                 this.dtPOP.Clear();
@@ -147,7 +147,7 @@ namespace bririTro.UX_ASCOSTEL
             sb.AppendLine("; ");
 
             RTNSQL rtnData = new RTNSQL();
-            rtnData = this.proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnData = this.proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnData.RTN_CODE > 0)
             {
                 //저장 OK

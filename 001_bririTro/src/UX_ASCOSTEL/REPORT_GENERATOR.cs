@@ -140,7 +140,7 @@ namespace bririTro.UX_ASCOSTEL
                         SQL.AppendLine($"WHERE A.RCP_NB = '{headerRow["RCP_NB"].ToString().Replace("'", "''")}'");
                         SQL.AppendLine("ORDER BY A.IDID");
 
-                        RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                        RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                         // Only a positive result code replaces the item table. Otherwise the table
                         // from the previous iteration, or the empty table, is passed on.

@@ -112,7 +112,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("ORDER BY A.ADD_DC , A.ITEM_CD ");
 
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
             if (rtnSql.RTN_CODE > 0)
             {

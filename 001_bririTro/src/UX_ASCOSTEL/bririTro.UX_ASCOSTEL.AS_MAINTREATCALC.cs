@@ -16,7 +16,6 @@ namespace bririTro.UX_ASCOSTEL
     using System.Linq;
     using System.Text;
 
-    using bririTro.UX_ASCOSTEL.ASCOSTEL;
 
     public partial class AS_MAINTREATCALC : DevExpress.XtraEditors.XtraUserControl
     {
@@ -49,7 +48,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE ");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             // A non-positive RTN_CODE leaves the table empty with no columns. The Field lookups
             // below then throw on the first free, completed row instead of yielding zero prices.
@@ -68,7 +67,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE_DEPT ");
 
             rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -89,7 +88,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("WHERE G_CD = 'SHIP_T' ");
 
             rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -107,7 +106,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_TRIP_PRICE ");
 
             rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -127,7 +126,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("WHERE G_CD = 'TREAT' ");
 
             rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -145,7 +144,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL_TEXT.AppendLine("FROM iMCSINFDB.dbo.AS_BASE_URGENT (NOLOCK) ");
 
             rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL_TEXT.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL_TEXT.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

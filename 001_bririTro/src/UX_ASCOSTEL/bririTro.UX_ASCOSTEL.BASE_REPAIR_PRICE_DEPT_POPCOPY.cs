@@ -49,7 +49,7 @@ namespace bririTro.UX_ASCOSTEL
             sql.AppendLine("WHERE  ( ISNULL(DEPT_CD,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' OR ISNULL(DEPT_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' )   ");
             sql.AppendLine("AND DEPT_CD NOT IN ('0000','" + (paramRtn.QUERY_DUMMY1 ?? "").Replace("'", "''") + "') ");
             sql.AppendLine("ORDER BY DEPT_CD ");
-            dtPOP = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sql.ToString());
+            dtPOP = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sql.ToString());
             GRID_POP.DataSource = dtPOP;
         }
 
@@ -87,7 +87,7 @@ namespace bririTro.UX_ASCOSTEL
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
             sql.AppendLine("EXEC SP_DEPT_REPAIR_PRICE_COPY '" + (fromDept ?? "").Replace("'", "''") + "' , '" + (paramRtn.RTN_CD ?? "").Replace("'", "''") + "' ;");
 
-            RTNSQL rtn = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sql.ToString());
+            RTNSQL rtn = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sql.ToString());
             if (rtn.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

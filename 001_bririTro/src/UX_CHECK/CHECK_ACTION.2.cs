@@ -236,7 +236,7 @@ namespace bririTro.UX_CHECK
                 sb.AppendLine($"WHERE CHECK_NB = N'{checkNb}' ");
             }
 
-            RTNSQL rtn = await proxyService.DBQueryExcuteAsync(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtn = await proxyService.DBQueryExcuteAsync(AES_IMCS.GetSECObject(), sb.ToString());
             sb.Clear();
             if (rtn.RTN_CODE > 0) return true;
 
@@ -269,7 +269,7 @@ namespace bririTro.UX_CHECK
             var sb = new System.Text.StringBuilder();
             sb.AppendLine("SELECT ISNULL(MAX(A.IDID), 0) AS MAX_IDID ");
             sb.AppendLine($"FROM {userInfo.INFDB_NAME}..UTIL_CHECK_ACTION A (NOLOCK) ");
-            RTNSQL rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             sb.Clear();
             sb = null;
             if (rtn.RTN_CODE > 0 && rtn.RTN_DATATABLE != null && rtn.RTN_DATATABLE.Rows.Count > 0)
@@ -288,7 +288,7 @@ namespace bririTro.UX_CHECK
             sb.AppendLine($"AND A.INSRT_RESNO = N'{SQL_ESCAPE(ConvertX.ToString(MyResno))}' ");
             sb.AppendLine($"AND A.IDID > {baseIdid} ");
             sb.AppendLine("ORDER BY A.IDID ");
-            RTNSQL rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             sb.Clear();
             sb = null;
             if (rtn.RTN_CODE <= 0 || rtn.RTN_DATATABLE == null) return null;

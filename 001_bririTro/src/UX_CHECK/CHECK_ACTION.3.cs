@@ -28,23 +28,12 @@ namespace bririTro.UX_CHECK
     {
         #region "Private Value Define"
         #region "- Public Value Define -"
-        public iMCSINFToolkitWEBAPI_SOAPINFClient proxyService;
-        public DataTable dtWorkSet; // 점검 마스터 테이블
-        public DataTable dtWorkSetSub; // 조치 내역 테이블
-        public TB_COM_USER userInfo; // 사용자 정보
-        private DataRow userInfoMore; // 사용자 상세 정보
         #endregion
 
         #region "- 화면 UI 컨트롤 레이아웃 정보 -" //화면 UI 컨트롤 레이아웃(그리드) 정보 기본으로 보이기
         //화면 디자인, 컨트롤 사이징 등 정보 조정을 위한 매니저 영역(필수 아님)
-        private GridLayoutManager layoutManager; //화면에 표시되는 그리드 관련 매니저 클래스(필수아님)
-        private GridLayoutManager layoutManagerDetail;
-        private GridLayoutManager layoutManagerItem;
         #endregion
 
-        public DataTable dtItem; //점검 결과 항목
-        private GridView lastFocusedView; // 마지막으로 포커스 받은 리포트 뷰
-        private const string NEW_KEY_PREFIX = "NEW_"; // 신규 조치를 구분하는 신규 사진 키 접두어
         #endregion
 
         #region "Method Override & Event - 사용자 ActionResult"
@@ -107,7 +96,7 @@ namespace bririTro.UX_CHECK
                 try
                 {
                     string fileId = ConvertX.ToString(f["FILE_ID"]); string thumbId = ConvertX.ToString(f["THUMB_PATH"]);
-                    await DRIVE_TRASH_ASYNC(service, fileId, true); await DRIVE_TRASH_ASYNC(service, thumbId, true);
+                    await SetFileTrashedAsync(service, fileId, true); await SetFileTrashedAsync(service, thumbId, true);
                     trashedIds.Add(fileId); trashedIds.Add(thumbId);
                     sb.AppendLine("DELETE FROM " + tblFile + " "); sb.AppendLine("WHERE IDID = " + ConvertX.ToInt64(f["IDID"]) + " ");
                 }
@@ -162,11 +151,11 @@ namespace bririTro.UX_CHECK
             }
             if (sb.Length > 0)
             {
-                RTNSQL ret = await proxyService.DBQueryExcuteAsync(AES_DORLALIN.GetSECObject(), sb.ToString());
+                RTNSQL ret = await proxyService.DBQueryExcuteAsync(AES_IMCS.GetSECObject(), sb.ToString());
                 if (ret.RTN_CODE <= 0)
                 {
-                    foreach (string id in createdIds) { try { await DRIVE_TRASH_ASYNC(service, id, true); } catch { } }
-                    foreach (string id in trashedIds) { try { await DRIVE_TRASH_ASYNC(service, id, false); } catch { } }
+                    foreach (string id in createdIds) { try { await SetFileTrashedAsync(service, id, true); } catch { } }
+                    foreach (string id in trashedIds) { try { await SetFileTrashedAsync(service, id, false); } catch { } }
                     err.Insert(0, "사진 정보 저장 실패 " + ret.RTN_CODE + ":" + ret.RTN_MESSAGE + "\n" + ret.RTN_DETAIL + "\n");
                 }
             }
@@ -233,7 +222,7 @@ namespace bririTro.UX_CHECK
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                RTNSQL ret = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+                RTNSQL ret = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
                 if (ret.RTN_CODE > 0)
                 {
                     isBinding = true;
@@ -313,7 +302,7 @@ namespace bririTro.UX_CHECK
             sb.AppendLine("FROM " + userInfo.INFDB_NAME + "..UTIL_CHECK_ACTION A (NOLOCK) ");
             sb.AppendLine("WHERE A.CHECK_NB = N'" + SQL_TEXT(ConvertX.ToString(focusedCheckNb)) + "' ");
             sb.AppendLine("ORDER BY A.ACTION_SEQ ");
-            RTNSQL ret = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL ret = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (ret.RTN_CODE > 0)
             {
                 REPLACE_FILE_TABLE(LOAD_FILES(focusedCheckNb));
@@ -362,7 +351,7 @@ namespace bririTro.UX_CHECK
             sb.AppendLine("WHERE F.REF_TYPE_CD IN (N'ACTION_BF', N'ACTION_AF') ");
             sb.AppendLine("AND A.CHECK_NB = N'" + SQL_TEXT(ConvertX.ToString(checkNb)) + "' ");
             sb.AppendLine("ORDER BY F.REF_NB, F.REF_TYPE_CD, F.REF_SEQ ");
-            RTNSQL ret = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL ret = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             sb.Clear(); sb = null;
             if (ret.RTN_CODE <= 0)
             {

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Google.Apis.Drive.v3;
-using bririTro.UX_STATION;
 using System;
 using System.Drawing.Printing;
 using System.IO;

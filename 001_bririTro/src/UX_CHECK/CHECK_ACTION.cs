@@ -46,7 +46,7 @@ namespace bririTro.UX_CHECK
         private const string NEW_KEY_PREFIX = "NEW_";
         private string MyResno { get { return userInfo.RESNO; } }
 
-        private const string TOKEN_API_URL = "https://api.toolkit.example/iMCSINFToolkitWEBAPI_REST/api/";
+        private string TOKEN_API_URL => userInfo.SERVICE_URL_REST + "api/";
         private const string DRIVE_ROOT_ID = "DRIVE_ROOT_ID_PLACEHOLDER";
 
         /// <summary>

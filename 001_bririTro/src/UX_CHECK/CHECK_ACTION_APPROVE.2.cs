@@ -64,7 +64,7 @@ namespace bririTro.UX_CHECK
             sb_sql.AppendLine("WHERE I.CHECK_NB = N'" + SQL_TEXT(ConvertX.ToString(checkNb)) + "' ");
             sb_sql.AppendLine("ORDER BY I.ACTION_SEQ, I.IDID ");
 
-            RTNSQL rtn_sql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb_sql.ToString());
+            RTNSQL rtn_sql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_sql.ToString());
             if (rtn_sql.RTN_CODE > 0)
             {
                 dtItem = rtn_sql.RTN_DATATABLE;
@@ -273,7 +273,7 @@ namespace bririTro.UX_CHECK
             Cursor = Cursors.WaitCursor;
             try
             {
-                RTNSQL rtn_sql = await proxyService.DBQueryExcuteAsync(AES_DORLALIN.GetSECObject(), sb.ToString());
+                RTNSQL rtn_sql = await proxyService.DBQueryExcuteAsync(AES_IMCS.GetSECObject(), sb.ToString());
                 if (rtn_sql.RTN_CODE > 0)
                 {
                     // On success the master is reloaded for the same check, which also reloads the
@@ -541,7 +541,7 @@ namespace bririTro.UX_CHECK
             sb_sql.AppendLine("AND A.CHECK_NB = N'" + SQL_TEXT(ConvertX.ToString(checkNb)) + "' ");
             sb_sql.AppendLine("ORDER BY F.REF_NB, F.REF_TYPE_CD, F.REF_SEQ ");
 
-            RTNSQL rtn_sql = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb_sql.ToString());
+            RTNSQL rtn_sql = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_sql.ToString());
             sb_sql.Clear();
             sb_sql = null;
 

@@ -66,7 +66,7 @@ namespace bririTro.UX_CHECK
         private const string REF_AF = "ACTION_AF";
 
         /// <summary>Shortcut URL 해석용 처리시스템 서버 주소</summary>
-        private const string TOKEN_API_URL = "https://cs.example/iMCSINFToolkitWEBAPI_REST/api/";
+        private string TOKEN_API_URL => userInfo.SERVICE_URL_REST + "api/";
 
         /// <summary>Shortcut Drive 서비스 캐시 TTL</summary>
         private const int DRIVE_CACHE_MINUTES = 10;

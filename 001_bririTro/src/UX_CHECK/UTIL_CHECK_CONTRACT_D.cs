@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_POP;
 using bririTro.UX_ZALTADOR;
+using bririTro.UX_ASCOSTEL;
 
 namespace bririTro.UX_CHECK
 {
@@ -344,7 +345,7 @@ namespace bririTro.UX_CHECK
                 }
                 sb.AppendLine("ORDER BY A.FROM_DT DESC, A.CONTRACT_NB DESC ");
 
-                RTNSQL rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+                RTNSQL rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
                 if (rtn.RTN_CODE > 0)
                 {
                     isBinding = true;
@@ -590,7 +591,7 @@ namespace bririTro.UX_CHECK
                     sb.AppendLine("WHERE CONTRACT_NB = N'" + contractNb + "'; ");
                 }
 
-                RTNSQL rtn = await proxyService.DBQueryExcuteAsync(AES_DORLALIN.GetSECObject(), sb.ToString());
+                RTNSQL rtn = await proxyService.DBQueryExcuteAsync(AES_IMCS.GetSECObject(), sb.ToString());
                 if (rtn.RTN_CODE > 0)
                 {
                     DATA_REFLASH_FORM(false);
@@ -737,7 +738,7 @@ namespace bririTro.UX_CHECK
             sb.AppendLine("WHERE A.CONTRACT_NB = N'" + SQL_ESCAPE(ConvertX.ToString(master["CONTRACT_NB"])) + "' ");
             sb.AppendLine("ORDER BY A.PLAN_DT, A.CONTRACT_SQ ");
 
-            RTNSQL rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtn.RTN_CODE > 0)
             {
                 dtWorkSetSub = rtn.RTN_DATATABLE;
@@ -771,7 +772,7 @@ namespace bririTro.UX_CHECK
             }
             sb.AppendLine("ORDER BY A.USER_NM ");
 
-            RTNSQL rtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtn.RTN_CODE > 0)
             {
                 dtUser = rtn.RTN_DATATABLE;

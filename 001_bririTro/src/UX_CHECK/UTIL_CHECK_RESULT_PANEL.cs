@@ -55,7 +55,7 @@ namespace bririTro.UX_CHECK
         private const string PHOTO_FILTER = "이미지 파일|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
 
         // 구글 드라이브 토큰 호출 URL
-        private const string TOKEN_API_URL = "https://toolkit.example/iMCSINFToolkitWEBAPI_REST/api/";
+        private string TOKEN_API_URL => userInfo.SERVICE_URL_REST + "api/";
 
         private const string DRIVE_ROOT_ID = "YOUR_SHARED_DRIVE_ID"; // 공유 드라이브 루트 폴더 ID (하위에 날짜폴더)
         private const int DRIVE_CACHE_MINUTES = 10;                  // 드라이브 서비스 인스턴스 재사용 시간

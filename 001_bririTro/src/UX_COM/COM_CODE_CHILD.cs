@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPrinting;
-using bririTro.iMCSINFToolkitWEBAPI_REST;
-using bririTro.iMCSINFToolkitWEBAPI_REST_ASW8PA;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_POP;
 using System;

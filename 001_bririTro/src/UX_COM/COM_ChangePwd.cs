@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using static DevExpress.Data.Filtering.CriteriaOperator;
-using static bririTro.UX_COM.COM_ContactAdmin;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.ValidationHelper;
 using System.Text.RegularExpressions;
 
 namespace bririTro.UX_COM

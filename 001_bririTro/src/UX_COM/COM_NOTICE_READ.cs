@@ -233,7 +233,7 @@ namespace bririTro.UX_COM
 
             sDownloadedFile = cPATH_FILE;
 
-            string fileUrl = userInfo.SERVICE_URL_REST.Replace("iMCSINFToolkitWEBAPI_REST/", "NOTICE_FILES/" + targetServerFile);
+            string fileUrl = userInfo.SERVICE_URL_REST.Replace("velveViaWEBAPI_REST/", "NOTICE_FILES/" + targetServerFile);
             client.DownloadFileCompleted += new AsyncCompletedEventHandler(fileDownloadCompleted);
             client.Credentials = CredentialCache.DefaultNetworkCredentials;
             client.DownloadFileAsync(new Uri(fileUrl), cPATH_FILE);

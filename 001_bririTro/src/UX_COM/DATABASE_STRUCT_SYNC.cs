@@ -119,7 +119,7 @@ namespace bririTro.UX_COM
                         sbSQL.AppendLine(sqlTxt ?? "");
                     }
                 }
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rst = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rst = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 // RTN_CODE above zero counts as success and shows only the message. Zero or below
                 // adds RTN_DETAIL, which holds the error detail.
                 if (rst.RTN_CODE > 0)
@@ -158,7 +158,7 @@ namespace bririTro.UX_COM
                 // Clear empties the table still bound to the grid. The next line then replaces the
                 // reference with the service's table, and line 133 rebinds the grid.
                 dtWorkSet.Clear();
-                dtWorkSet = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                dtWorkSet = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 GRID_SQL_QUERY.DataSource = dtWorkSet;
 
                 if (GRID_SQL_QUERY.MainView is GridView gridView)
@@ -240,7 +240,7 @@ namespace bririTro.UX_COM
                     sbSQL.AppendLine(sqlTxt ?? "");
                 }
                 dtWorkSet.Clear();
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rst = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rst = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 if (rst.RTN_CODE > 0)
                 {
                     // On success the grid is rebound to RTN_DATATABLE. On failure the previous
@@ -303,7 +303,7 @@ namespace bririTro.UX_COM
                 // leave the schema to the default for sp_executeSQL.
                 sbSQL.AppendLine($"EXEC {CBO_SERVER_DATABASE.EditValue}..sp_executeSQL  @sqltext");
                 sbSQL.AppendLine("end");
-                rst = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                rst = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 if (rst.RTN_CODE > 0)
                 {
                     TEXECUTESQL_RESULT.Text = $"{System.DateTime.Now:yyyy-MM-dd HH:mm:ss}{System.Environment.NewLine}{rst.RTN_CODE}:{rst.RTN_MESSAGE}";
@@ -360,7 +360,7 @@ namespace bririTro.UX_COM
 
                 // Changes to the wrapping at lines 293-297 must be mirrored in
                 // BTN_EXCUTESQL_EXCUTE_Click so that both buttons run identical text.
-                rst = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                rst = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 if (rst.RTN_CODE > 0)
                 {
                     TEXECUTESQL_RESULT.Text = $"{System.DateTime.Now:yyyy-MM-dd HH:mm:ss}{System.Environment.NewLine}{rst.RTN_CODE}:{rst.RTN_MESSAGE}";

@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_GENERAL_TREAT : DevExpress.XtraEditors.XtraUserControl
     {
@@ -285,7 +285,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("ORDER BY A.IDID ");
 
             // SQL 실행
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

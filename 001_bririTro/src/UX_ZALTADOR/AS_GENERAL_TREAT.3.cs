@@ -1,15 +1,15 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_ZALTADOR.JOB;
 using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using bririTro.UX_ZALTADOR;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_GENERAL_TREAT : DevExpress.XtraEditors.XtraUserControl
     {
@@ -286,7 +286,7 @@ namespace bririTro.UX_ZALTADOR
                 //SQL 실행
                 if (SQL.ToString().Length > 10)
                 {
-                    RTNSQL result = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    RTNSQL result = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
                     if (result.RTN_CODE > 0)
                     {
                         currentDataRow["CHARGE_RESNO_DC"] = TTX_CHARGE_RESNO_DC.Text;
@@ -377,7 +377,7 @@ namespace bririTro.UX_ZALTADOR
 
                         if (SQL.ToString().Length > 10)
                         {
-                            RTNSQL result = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                            RTNSQL result = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
                             if (result.RTN_CODE > 0)
                             {
                                 continue;

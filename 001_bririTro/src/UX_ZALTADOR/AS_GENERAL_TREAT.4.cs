@@ -22,7 +22,7 @@ using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using static DevExpress.XtraTreeList.Cells.AreaCreator;
 using static DevExpress.XtraTreeList.Cells.AreaCreator.Rectangles;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_GENERAL_TREAT : XtraUserControl
     {

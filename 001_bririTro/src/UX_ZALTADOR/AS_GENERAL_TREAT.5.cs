@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_GENERAL_TREAT : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,4 +1,4 @@
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSTATUSSMS : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace bririTro.UX_ZALTADOR;
+namespace bririTro.UX_ASCOSTEL;
 
 public partial class AS_MAINSUM : DevExpress.XtraEditors.XtraUserControl {
     /// <summary>

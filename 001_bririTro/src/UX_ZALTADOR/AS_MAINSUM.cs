@@ -27,7 +27,7 @@ using bririTro;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Layout;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM : DevExpress.XtraEditors.XtraUserControl
     {

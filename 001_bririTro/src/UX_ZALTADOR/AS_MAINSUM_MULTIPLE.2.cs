@@ -1,4 +1,4 @@
-namespace bririTro.UX_ZALTADOR;
+namespace bririTro.UX_ASCOSTEL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -12,6 +12,7 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Windows.Forms;
+using bririTro.UX_ZALTADOR;
 
 public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserControl
 {

@@ -1,6 +1,3 @@
-using bririTro.Common;
-using bririTro.Controls;
-using bririTro.HELPER_FORM;
 using RestSharp;
 using System;
 using System.Collections.Generic;
@@ -10,7 +7,7 @@ using System.Text.Json;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserControl
     {

@@ -17,7 +17,7 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserControl
     {

@@ -6,12 +6,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using bririTro.Core;
-using bririTro.General;
-using bririTro.UX;
-using bririTro.Module.IMCS;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_ZALTADOR.Popup;
 
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -27,7 +22,7 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Browsing;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserControl
     {

@@ -37,7 +37,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPivotGrid;
 using static DevExpress.Drawing.Printing.Internal.DXPaperKind;
 
-using iMCSINFToolkitHelpdesk.Class.@event;
 
 
 
@@ -45,7 +44,7 @@ using RestSharp;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using static DevExpress.XtraPrinting.Native.DrawTextInfo;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_NEW : DevExpress.XtraEditors.XtraUserControl
     {

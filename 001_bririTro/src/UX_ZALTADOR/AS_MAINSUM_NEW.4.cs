@@ -1,4 +1,3 @@
-using iMCSINFToolkitAppBLL.Administration;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -6,22 +5,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Forms;
-using iMCSINFAppReportShared;
-using iMCSINFAppReportShared.AstraComp;
-using iMCSINFAppReportShared.CardProdComp;
-using iMCSINFAppReportShared.ControlClass;
-using iMCSINFAppReportShared.ISPComp;
-using iMCSINFAppReportShared.KP2Comp;
-using iMCSINFAppReportShared.NexgenTeamLeaderUploadComp;
-using iMCSINFAppReportShared.RESTModel;
-using bririTro.UX_Admin;
 using bririTro.UX_ZALTADOR;
-using bririTro.UX_ZALTADOR.NEW_SUMMARY_FORM;
 using RestSharp;
 using System.Data;
 using System.Windows.Forms;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_NEW : DevExpress.XtraEditors.XtraUserControl
     {

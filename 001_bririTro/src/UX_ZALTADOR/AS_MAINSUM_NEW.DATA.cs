@@ -1,10 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using bririTro.POPUP;
-using bririTro.POPUP.UX_INVENTORY;
-using bririTro.UX_MASTER;
-using bririTro.UX_MASTER.PopUp;
-using bririTro.USER_CONTROL;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,7 +7,7 @@ using System.Linq;
 using Control = System.Windows.Forms.Control;
 using DataTable = System.Data.DataTable;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_NEW : DevExpress.XtraEditors.XtraUserControl
     {

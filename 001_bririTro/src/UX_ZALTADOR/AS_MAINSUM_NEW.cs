@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM_NEW : DevExpress.XtraEditors.XtraUserControl
     {

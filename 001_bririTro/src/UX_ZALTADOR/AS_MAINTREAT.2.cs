@@ -11,8 +11,7 @@ using System.Net.Http.Headers;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using Util;
-using static bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPSoapClient;
+using static bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient;
 using System.IO;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
@@ -24,7 +23,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraSpreadsheet.Export.Utils;
 using DevExpress.XtraBars.Docking;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINTREAT : DevExpress.XtraEditors.XtraUserControl
     {

@@ -2,10 +2,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using bririTro.FORM_SELECT;
-using bririTro.FORM_SELECT.FORM;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UTIL;
 using System;
 using System.Data;
 using System.Linq;
@@ -18,7 +15,7 @@ using Application = System.Windows.Forms.Application;
 using MessageBox = DevExpress.XtraEditors.XtraMessageBox;
 using View = DevExpress.XtraGrid.Views.Grid.GridView;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
 
     public partial class AS_MAINTREAT : DevExpress.XtraEditors.XtraUserControl

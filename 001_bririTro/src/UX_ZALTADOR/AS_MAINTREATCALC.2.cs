@@ -3,16 +3,14 @@ using DevExpress.XtraGrid.Scrolling;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet.Commands;
-using bririTro.common;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using static bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient;
-using static bririTro.RestSharp_Connect;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINTREATCALC : DevExpress.XtraEditors.XtraUserControl
     {
@@ -110,7 +108,7 @@ namespace bririTro.UX_ZALTADOR
                 SQL.AppendLine("DROP TABLE #T2;");
 
                 iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-                rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UTIL;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -22,10 +21,10 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static System.Net.Mime.MediaTypeNames;
-using static bririTro.UX_ZALTADOR.AS_MAINTREATCALC;
+using static bririTro.UX_ASCOSTEL.AS_MAINTREATCALC;
 
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINTREATCALC : DevExpress.XtraEditors.XtraUserControl
     {

@@ -24,7 +24,7 @@ using System.Text.RegularExpressions;
 using DevExpress.Export;
 using DevExpress.XtraPrinting;
 
-namespace bririTro.UX_ZALTADOR;
+namespace bririTro.UX_ASCOSTEL;
 
 /// <summary>
 /// 운영사업자 정산내역서

@@ -21,7 +21,7 @@ using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using Microsoft.Win32;
 using Convert = System.Convert;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINTREATSTATUS : DevExpress.XtraEditors.XtraUserControl
     {

@@ -8,9 +8,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSpreadsheet;
-using bririTro.AppCode;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MPART_ANALYZE : DevExpress.XtraEditors.XtraUserControl
     {
@@ -349,15 +348,6 @@ namespace bririTro.UX_ZALTADOR
         private void BTN_SELECT_Click(object sender, EventArgs e)
         {
             DATA_REFLASH();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

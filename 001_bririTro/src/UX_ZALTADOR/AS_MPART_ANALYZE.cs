@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MPART_ANALYZE : DevExpress.XtraEditors.XtraUserControl
     {

@@ -67,7 +67,7 @@ namespace bririTro.UX_ZALTADOR
             }
             SQL.AppendLine("ORDER BY A.ZIP_CD ,A.DO_DC,A.SI_DC , A.ADD_DC");
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL R1 = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL R1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (R1.RTN_CODE > 0)
             {
@@ -186,7 +186,7 @@ namespace bririTro.UX_ZALTADOR
             }
 
             //저장 실행
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL R1 = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), transCmd.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL R1 = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), transCmd.ToString());
 
             //완료 메시지   
             if (R1.RTN_CODE > 0)

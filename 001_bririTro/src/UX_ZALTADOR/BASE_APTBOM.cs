@@ -99,7 +99,7 @@ namespace bririTro.UX_ZALTADOR
 
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnValue;
-            rtnValue = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+            rtnValue = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSQL.ToString());
             if (rtnValue.RTN_CODE > 0)
             {
                 this.dtWorkSet = rtnValue.RTN_DATATABLE;
@@ -212,7 +212,7 @@ namespace bririTro.UX_ZALTADOR
                     }
                 }
 
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnValue = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnValue = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSQL.ToString());
                 if (rtnValue.RTN_CODE > 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("저장 했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

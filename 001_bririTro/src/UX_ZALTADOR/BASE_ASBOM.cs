@@ -10,7 +10,6 @@ using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using InfToolKit.ComClass;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_POP;
 using Process = System.Diagnostics.Process;

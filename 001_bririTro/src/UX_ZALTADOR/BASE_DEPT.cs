@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using bririTro.Functions;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using bririTro.UX_POP;
 using System;
@@ -95,7 +94,7 @@ namespace bririTro.UX_ZALTADOR
             SBQuery.AppendLine("ORDER BY A.DEPT_CD  ");
 
             // RC CONTROL ( PROXY )
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SBQuery.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SBQuery.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet = rtnSQL.RTN_DATATABLE;
@@ -223,7 +222,7 @@ namespace bririTro.UX_ZALTADOR
                 }
 
                 // RC CONTROL ( PROXY )
-                RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SBQuery.ToString());
+                RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SBQuery.ToString());
                 if (rtnSQL.RTN_CODE > 0)
                 {
                     XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -61,7 +61,7 @@ namespace bririTro.UX_ZALTADOR
             sbSql.AppendLine("WHERE A.G_CD IN ('ITEMGRPT' ,'ITEMGRPZ','ACCT_FG' ) ");
             sbSql.AppendLine("ORDER BY A.DISP_SQ , A.S_CD ");
 
-            returnQuery = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+            returnQuery = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSql.ToString());
 
             if (returnQuery.RTN_CODE > 0)
             {
@@ -174,7 +174,7 @@ namespace bririTro.UX_ZALTADOR
             }
             sbSql.AppendLine("ORDER BY A.ITEM_CD , A.ITEM_NM , A.ITEM_DC");
 
-            RTNSQL returnQuery = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+            RTNSQL returnQuery = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbSql.ToString());
  
             if (returnQuery.RTN_CODE > 0)
             {
@@ -326,7 +326,7 @@ namespace bririTro.UX_ZALTADOR
                     }
                 }
 
-                RTNSQL returnQuery = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+                RTNSQL returnQuery = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSql.ToString());
                 if (returnQuery.RTN_CODE > 0)
                 {
                     XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -368,7 +368,7 @@ namespace bririTro.UX_ZALTADOR
         private async Task DATA_COLLECT_SAFETY_STOCK()
         {
             this.Cursor = Cursors.WaitCursor;
-           int resultCount = proxyService.DBDirectExcuteQuery(AES_DORLALIN.GetSECObject(), $"EXEC iMCSINFDB..SP_SAFETY_STOCK_COLLECT {spinEditMonth.Value} ");
+           int resultCount = proxyService.DBDirectExcuteQuery(AES_IMCS.GetSECObject(), $"EXEC iMCSINFDB..SP_SAFETY_STOCK_COLLECT {spinEditMonth.Value} ");
             this.Cursor = Cursors.Default;
             XtraMessageBox.Show("안전재고를 적용했습니다.");
             DATA_REFLASH();

@@ -64,7 +64,7 @@ namespace bririTro.UX_ZALTADOR
             StringBuilder queryString = new StringBuilder();
 
             RTNSQL rtnSQL = new RTNSQL();
-            bririTro.iMCSINFToolkitWEBAPI_SOAP.ARGUMENT_SEC arg_sec = AES_DORLALIN.GetSECObject();
+            bririTro.iMCSINFToolkitWEBAPI_SOAP.SEC_MODEL arg_sec = AES_IMCS.GetSECObject();
 
 
 
@@ -256,7 +256,7 @@ namespace bririTro.UX_ZALTADOR
 
             queryString.AppendLine("ORDER BY I.ITEM_CD , I.ITEM_NM , I.ITEM_DC");
 
-            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), queryString.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), queryString.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet = rtnSQL.RTN_DATATABLE;
@@ -450,7 +450,7 @@ namespace bririTro.UX_ZALTADOR
                 }
             }
 
-            RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), queryString.ToString());
+            RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), queryString.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -790,7 +790,7 @@ namespace bririTro.UX_ZALTADOR
 
             }
 
-            RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), queryString.ToString());
+            RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), queryString.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장 했습니다.", "완료", MessageBoxButtons.OK, MessageBoxIcon.Information);

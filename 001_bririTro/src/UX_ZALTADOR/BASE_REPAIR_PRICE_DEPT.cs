@@ -30,9 +30,7 @@ namespace bririTro.UX_ZALTADOR
 
     using bririTro.UX_POP;
     using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-    using bririTro.iMCSINFToolkitWEBAPI_SOAP.Biz;
-    using bririTro.ICD;
-    using bririTro.ICD.Biz;
+    using bririTro.UX_ASCOSTEL;
 
     public partial class BASE_REPAIR_PRICE_DEPT: DevExpress.XtraEditors.XtraUserControl
     {
@@ -92,7 +90,7 @@ namespace bririTro.UX_ZALTADOR
             lvsbQuery.AppendLine("WHERE A.G_CD IN ('ITEMGRPT' ,'ITEMGRPZ','ACCT_FG','SHIP_T' ) ");
             lvsbQuery.AppendLine("ORDER BY A.DISP_SQ , A.S_CD ");
 
-            lvsRtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), lvsbQuery.ToString());
+            lvsRtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), lvsbQuery.ToString());
             if (lvsRtn.RTN_CODE > 0) 
             {                 
                 dtAllCode = lvsRtn.RTN_DATATABLE;
@@ -127,7 +125,7 @@ namespace bririTro.UX_ZALTADOR
             lvsbQuery.AppendLine("WHERE DEPT_CD != '0000' ");
             lvsbQuery.AppendLine("ORDER BY DEPT_CD ");
 
-            lvsRtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), lvsbQuery.ToString());
+            lvsRtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), lvsbQuery.ToString());
             if (lvsRtn.RTN_CODE > 0)
             {
                 dtDept.Clear();
@@ -189,7 +187,7 @@ namespace bririTro.UX_ZALTADOR
             }
             sbQuery.AppendLine("ORDER BY I.DISP_SQ ,I.L_CD ,  I.M_CD , I.S_CD ");
 
-            RTNSQL lvsRtn = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            RTNSQL lvsRtn = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (lvsRtn.RTN_CODE > 0)
             {
                 dtWorkSet = lvsRtn.RTN_DATATABLE;
@@ -303,7 +301,7 @@ namespace bririTro.UX_ZALTADOR
             }
 
 
-            RTNSQL lvsRtn = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbQuery.ToString());
+            RTNSQL lvsRtn = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (lvsRtn.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -71,7 +71,7 @@ namespace bririTro.UX_ZALTADOR
             sb.AppendLine("ORDER BY A.SQ  ");
 
             RTNSQL rtnValue = new RTNSQL();
-            rtnValue = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnValue = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
 
             if (rtnValue.RTN_CODE > 0)
             {
@@ -197,7 +197,7 @@ namespace bririTro.UX_ZALTADOR
                 }
             }
 
-            RTNSQL rtnValue = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            RTNSQL rtnValue = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnValue.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

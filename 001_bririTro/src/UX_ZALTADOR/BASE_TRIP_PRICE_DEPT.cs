@@ -14,7 +14,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static bririTro.FistoryPopFunction;
 
 namespace bririTro.UX_ZALTADOR
 {
@@ -68,7 +67,7 @@ namespace bririTro.UX_ZALTADOR
             sb.AppendLine("WHERE A.G_CD IN ('ITEMGRPT' ,'ITEMGRPZ','ACCT_FG','SHIP_T'  ) ");
             sb.AppendLine("ORDER BY A.DISP_SQ , A.S_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtAllCode = rtnSQL.RTN_DATATABLE;
@@ -125,7 +124,7 @@ namespace bririTro.UX_ZALTADOR
             sb.AppendLine("WHERE DEPT_CD != '0000' ");
             sb.AppendLine("ORDER BY DEPT_CD ");
 
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtDept.Clear();
@@ -217,7 +216,7 @@ namespace bririTro.UX_ZALTADOR
             }
             sb.AppendLine("ORDER BY I.DISP_SQ ,I.L_CD ,  I.M_CD , I.S_CD ");
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet = rtnSQL.RTN_DATATABLE;
@@ -375,7 +374,7 @@ namespace bririTro.UX_ZALTADOR
                 }
             }
             #endregion
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -547,7 +546,7 @@ namespace bririTro.UX_ZALTADOR
             
             sb.AppendLine("ORDER BY I.DISP_SQ ,I.L_CD ,  I.M_CD , I.S_CD ");
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWork = rtnSQL.RTN_DATATABLE;
@@ -642,7 +641,7 @@ namespace bririTro.UX_ZALTADOR
             }
             #endregion
 
-            rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sb.ToString());
+            rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sb.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -68,7 +68,7 @@ namespace bririTro.UX_ZALTADOR
             }
             sb.AppendLine("ORDER BY A.WH_CD");
 
-            dtWorkSet = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sb.ToString());
+            dtWorkSet = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sb.ToString());
             GRID.DataSource = dtWorkSet;
 
             sb.Clear(); sb = null;
@@ -177,7 +177,7 @@ namespace bririTro.UX_ZALTADOR
                 }
             }
 
-            var ReturnMessage = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), sb.ToString());
+            var ReturnMessage = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb.ToString());
             if (ReturnMessage.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);

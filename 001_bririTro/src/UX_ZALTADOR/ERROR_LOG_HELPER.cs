@@ -38,7 +38,7 @@ namespace bririTro.UX_ZALTADOR
                 sbSql.AppendLine(",N'" + ConvertX.ToString(userInfo.RESNO).Replace("'", "''") + "'");
                 sbSql.AppendLine(",N'" + paramRemarkDc.Replace("'", "''") + "'");
                 sbSql.AppendLine(");");
-                RTNSQL result = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+                RTNSQL result = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSql.ToString());
                 if (result.RTN_CODE <= 0)
                 {
                     NOTIFY_LOG_FAIL(result.RTN_MESSAGE);
@@ -79,7 +79,7 @@ namespace bririTro.UX_ZALTADOR
                 sbSql.AppendLine(",N'" + ConvertX.ToString(userInfo.RESNO).Replace("'", "''") + "'");
                 sbSql.AppendLine(",N'" + paramRemarkDc.Replace("'", "''") + "'");
                 sbSql.AppendLine(");");
-                RTNSQL result = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), sbSql.ToString());
+                RTNSQL result = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbSql.ToString());
                 if (result.RTN_CODE <= 0)
                 {
                     NOTIFY_LOG_FAIL(result.RTN_MESSAGE);

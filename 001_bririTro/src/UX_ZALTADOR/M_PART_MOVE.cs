@@ -164,7 +164,7 @@ namespace bririTro.UX_ZALTADOR
 
                 if (SQL.ToString().Length > 10)
                 {
-                    bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                    bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
                     if (rtnSQL.RTN_CODE > 0)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -285,7 +285,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(" ORDER BY A.MV_NB");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSet.Clear();
@@ -332,7 +332,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("ORDER BY A.MV_NB , A.MV_SQ ");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -383,7 +383,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("ORDER BY A.MV_NB , A.MV_SQ ");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
             if (rtnSQL.RTN_CODE > 0)
             {
                 dtWorkSetMerge.Clear();
@@ -729,7 +729,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(", A.ITEM_DC ");
             SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM A (NOLOCK) ");
             SQL.AppendLine("ORDER BY A.ITEM_CD ");
-            dtItemCheck = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            dtItemCheck = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
 
             dtBaseWH.Clear();
 
@@ -738,7 +738,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(", A.WH_NM ");
             SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
             SQL.AppendLine("ORDER BY A.WH_CD");
-            dtBaseWH = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            dtBaseWH = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
             CBO_WH_CD_FROM.Properties.DataSource = dtBaseWH;
             CBO_WH_CD_TO.Properties.DataSource = dtBaseWH;
 

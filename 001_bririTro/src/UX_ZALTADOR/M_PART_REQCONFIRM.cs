@@ -86,8 +86,8 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(", A.WH_NM ");
             SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
             SQL.AppendLine("ORDER BY A.WH_CD");
-            CBO_WH_CD_TO.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
-            CBO_WH_CD_FROM.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            CBO_WH_CD_TO.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
+            CBO_WH_CD_FROM.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
 
             SQL.Clear();
             SQL.AppendLine("SELECT DEPT_CD ");
@@ -99,7 +99,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT  (NOLOCK) ");
             SQL.AppendLine("WHERE DEPT_CD != '0000' ");
             SQL.AppendLine("ORDER BY DEPT_CD ");
-            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
 
 
             DATA_REFLASH(); // 조회 실행
@@ -225,7 +225,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
             iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -274,7 +274,7 @@ namespace bririTro.UX_ZALTADOR
                 SQL.AppendLine($" AND  REQ_SQ =  {dr["REQ_SQ"]}   ");
                 SQL.AppendLine(";");
 
-                rtnSQL = proxyService.DBQueryExcute(AES_DORLALIN.GetSECObject(), SQL.ToString());
+                rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {

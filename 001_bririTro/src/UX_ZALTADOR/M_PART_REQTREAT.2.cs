@@ -15,7 +15,7 @@ using RestSharp;
 using System.Data;
 using System.Threading.Tasks;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT : DevExpress.XtraEditors.XtraUserControl
     {

@@ -1,4 +1,4 @@
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     partial class M_PART_REQTREAT
     {

@@ -19,7 +19,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 
-using bririTro.UX_ZALTADOR.AFC_ASH_GRID;
 
 
 using RestSharp;
@@ -27,7 +26,7 @@ using RestSharp;
 
 #endregion
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
 	public partial class M_PART_REQTREAT : DevExpress.XtraEditors.XtraUserControl
     {
@@ -185,8 +184,8 @@ namespace bririTro.UX_ZALTADOR
 
             SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
             SQL.AppendLine("ORDER BY A.WH_CD");
-            CBO_WH_CD_TO.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
-            CBO_WH_CD_FROM.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            CBO_WH_CD_TO.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
+            CBO_WH_CD_FROM.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
 
             SQL.Clear();
             SQL.AppendLine("SELECT DEPT_CD ");
@@ -198,7 +197,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT  (NOLOCK) ");
             SQL.AppendLine("WHERE DEPT_CD != '0000' ");
             SQL.AppendLine("ORDER BY DEPT_CD ");
-            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), SQL.ToString()); ;
+            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString()); ;
 
 
             DATA_REFLASH();
@@ -312,7 +311,7 @@ namespace bririTro.UX_ZALTADOR
 
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -433,7 +432,7 @@ namespace bririTro.UX_ZALTADOR
 
 
             RTNSQL rtnSQL = new RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(AES_DORLALIN.GetSECObject(), SQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {

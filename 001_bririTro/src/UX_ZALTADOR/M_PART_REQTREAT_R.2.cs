@@ -17,7 +17,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT_R : DevExpress.XtraEditors.XtraUserControl
     {

@@ -12,14 +12,13 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSpreadsheet;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using bririTro.UX_ALBEDOR;
 using System;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT_R : DevExpress.XtraEditors.XtraUserControl
     {
@@ -168,7 +167,7 @@ namespace bririTro.UX_ZALTADOR
                 sbInsert.AppendLine(string.Format(", '{0:yyyyMMdd}' ", DTP_ISU_DTD.EditValue)); //<MV_DT,date,>
                 sbInsert.AppendLine(string.Format(", '{0}' ", EscapeSqlLiteral(w["HWH_FROM"]))); //<WH_FROM,,>
                 sbInsert.AppendLine(string.Format(", '{0}' ", EscapeSqlLiteral(w["HWH_TO"]))); //<WH_TO,,>
-                sbInsert.AppendLine(", '" + EscapeSqlLiteral(ucf.ConvertX.ToString(TXREMARK_DC.Text)) + "' "); //<REMARK_DC,,>
+                sbInsert.AppendLine(", '" + EscapeSqlLiteral(ConvertX.ToString(TXREMARK_DC.Text)) + "' "); //<REMARK_DC,,>
                 sbInsert.AppendLine(", '" + EscapeSqlLiteral(userInfo.RESNO) + "' "); //<INSRT_RESNO,,>
                 sbInsert.AppendLine(", GETDATE() "); //<INSRT_DT,date,>
                 sbInsert.AppendLine(string.Format(", '{0}' ", EscapeSqlLiteral(w["REQ_NB"]))); //<REQ_NB,,>
@@ -204,7 +203,7 @@ namespace bririTro.UX_ZALTADOR
                     sbInsert.AppendLine(string.Format(", {0} ", Convert.ToDecimal(r["ISU_QT"])));
                     sbInsert.AppendLine(string.Format(",'{0}' ", EscapeSqlLiteral(r["HWH_FROM"])));
                     sbInsert.AppendLine(string.Format(",'{0}' ", EscapeSqlLiteral(r["HWH_TO"])));
-                    sbInsert.AppendLine(",'" + EscapeSqlLiteral(ucf.ConvertX.ToString(TXREMARK_DC.Text)) + "' ");
+                    sbInsert.AppendLine(",'" + EscapeSqlLiteral(ConvertX.ToString(TXREMARK_DC.Text)) + "' ");
                     sbInsert.AppendLine(",'" + EscapeSqlLiteral(userInfo.RESNO) + "' ");
                     sbInsert.AppendLine(",GETDATE() ");
                     // UPDT_RESNO and UPDT_DT stay NULL on insert; only INSRT_* is filled.

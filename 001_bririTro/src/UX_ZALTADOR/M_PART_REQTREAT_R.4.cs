@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace bririTro.UX_ZALTADOR {
+namespace bririTro.UX_ASCOSTEL {
     partial class M_PART_REQTREAT_R {
         /// <summary> 
         /// 디자이너 지원에 필요한 메서드입니다. 

@@ -8,9 +8,7 @@ using Google.Apis.Drive.v3;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using bririTro.Common;
 using System.ServiceModel;
-using bririTro.XRP;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
@@ -18,7 +16,7 @@ using RestSharp;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-namespace bririTro.UX_ZALTADOR
+namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT_R : DevExpress.XtraEditors.XtraUserControl
     {

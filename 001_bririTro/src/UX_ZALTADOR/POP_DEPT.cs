@@ -44,7 +44,7 @@ namespace bririTro.UX_ZALTADOR
 			stringBuilder.AppendLine("WHERE  ( ISNULL(DEPT_CD,'') LIKE '%" + this.TXT_SEARCH.Text.Replace("'", "''") + "%' OR ISNULL(DEPT_NM,'') LIKE '%" + this.TXT_SEARCH.Text.Replace("'", "''") + "%' )   ");
 			stringBuilder.AppendLine("AND DEPT_CD != '0000' ");
 			stringBuilder.AppendLine("ORDER BY DEPT_CD ");
-			this.dtPOP = this.proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), stringBuilder.ToString());
+			this.dtPOP = this.proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), stringBuilder.ToString());
 			this.GRID_POP.DataSource = this.dtPOP;
 		}
 

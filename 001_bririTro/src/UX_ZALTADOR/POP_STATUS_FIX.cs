@@ -99,7 +99,7 @@ namespace bririTro.UX_ZALTADOR
                 sbSQL.AppendLine(" AND A.L_CD LIKE N'%" + TXT_SEARCH.Text.Replace("'", "") + "%' ");
             }
 
-            dtPOP = proxyService.DBDirectDataTableQuery(AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+            dtPOP = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbSQL.ToString());
             GRID_POP.DataSource = dtPOP;
         }
 

@@ -48,68 +48,68 @@ namespace bririTro.iMCSINFToolkitWEBAPI_SOAP {
             return base.Channel.GetLanguageListAsync();
         }
         
-        public bool dorlaLin_WebServiceCheck() {
-            return base.Channel.dorlaLin_WebServiceCheck();
+        public bool iMCS_WebServiceCheck() {
+            return base.Channel.iMCS_WebServiceCheck();
         }
 
-        public System.Threading.Tasks.Task<bool> dorlaLin_WebServiceCheckAsync() {
-            return base.Channel.dorlaLin_WebServiceCheckAsync();
+        public System.Threading.Tasks.Task<bool> iMCS_WebServiceCheckAsync() {
+            return base.Channel.iMCS_WebServiceCheckAsync();
         }
         
-        public int dorlaLin_LOGIN_Check(string strUserId, string strPassword) {
-            return base.Channel.dorlaLin_LOGIN_Check(strUserId, strPassword);
+        public int iMCS_LOGIN_Check(string strUserId, string strPassword) {
+            return base.Channel.iMCS_LOGIN_Check(strUserId, strPassword);
         }
 
-        public System.Threading.Tasks.Task<int> dorlaLin_LOGIN_CheckAsync(string strUserId, string strPassword) {
-            return base.Channel.dorlaLin_LOGIN_CheckAsync(strUserId, strPassword);
+        public System.Threading.Tasks.Task<int> iMCS_LOGIN_CheckAsync(string strUserId, string strPassword) {
+            return base.Channel.iMCS_LOGIN_CheckAsync(strUserId, strPassword);
         }
         
-        public int dorlaLin_LOGIN_Check2(string strUserId, string strPassword, string paramIP) {
-            return base.Channel.dorlaLin_LOGIN_Check2(strUserId, strPassword, paramIP);
+        public int iMCS_LOGIN_Check2(string strUserId, string strPassword, string paramIP) {
+            return base.Channel.iMCS_LOGIN_Check2(strUserId, strPassword, paramIP);
         }
 
-        public System.Threading.Tasks.Task<int> dorlaLin_LOGIN_Check2Async(string strUserId, string strPassword, string paramIP) {
-            return base.Channel.dorlaLin_LOGIN_Check2Async(strUserId, strPassword, paramIP);
+        public System.Threading.Tasks.Task<int> iMCS_LOGIN_Check2Async(string strUserId, string strPassword, string paramIP) {
+            return base.Channel.iMCS_LOGIN_Check2Async(strUserId, strPassword, paramIP);
         }
         
-        public bool dorlaLin_LOGIN_History(string strUserId, string strIP, string strHostName) {
-            return base.Channel.dorlaLin_LOGIN_History(strUserId, strIP, strHostName);
+        public bool iMCS_LOGIN_History(string strUserId, string strIP, string strHostName) {
+            return base.Channel.iMCS_LOGIN_History(strUserId, strIP, strHostName);
         }
 
-        public System.Threading.Tasks.Task<bool> dorlaLin_LOGIN_HistoryAsync(string strUserId, string strIP, string strHostName) {
-            return base.Channel.dorlaLin_LOGIN_HistoryAsync(strUserId, strIP, strHostName);
+        public System.Threading.Tasks.Task<bool> iMCS_LOGIN_HistoryAsync(string strUserId, string strIP, string strHostName) {
+            return base.Channel.iMCS_LOGIN_HistoryAsync(strUserId, strIP, strHostName);
         }
         
-        public bool dorlaLin_LOGOut_History(string strUserId) {
-            return base.Channel.dorlaLin_LOGOut_History(strUserId);
+        public bool iMCS_LOGOut_History(string strUserId) {
+            return base.Channel.iMCS_LOGOut_History(strUserId);
         }
 
-        public System.Threading.Tasks.Task<bool> dorlaLin_LOGOut_HistoryAsync(string strUserId) {
-            return base.Channel.dorlaLin_LOGOut_HistoryAsync(strUserId);
+        public System.Threading.Tasks.Task<bool> iMCS_LOGOut_HistoryAsync(string strUserId) {
+            return base.Channel.iMCS_LOGOut_HistoryAsync(strUserId);
         }
         
-        public int dorlaLin_ID_Usable(string strUserId) {
-            return base.Channel.dorlaLin_ID_Usable(strUserId);
+        public int iMCS_ID_Usable(string strUserId) {
+            return base.Channel.iMCS_ID_Usable(strUserId);
         }
 
-        public System.Threading.Tasks.Task<int> dorlaLin_ID_UsableAsync(string strUserId) {
-            return base.Channel.dorlaLin_ID_UsableAsync(strUserId);
+        public System.Threading.Tasks.Task<int> iMCS_ID_UsableAsync(string strUserId) {
+            return base.Channel.iMCS_ID_UsableAsync(strUserId);
         }
         
-        public TB_COM_USER dorlaLin_UserInfo_Get(SEC_MODEL paramSEC, string strUserId, string strCustomerId) {
-            return base.Channel.dorlaLin_UserInfo_Get(paramSEC, strUserId, strCustomerId);
+        public TB_COM_USER iMCS_UserInfo_Get(SEC_MODEL paramSEC, string strUserId, string strCustomerId) {
+            return base.Channel.iMCS_UserInfo_Get(paramSEC, strUserId, strCustomerId);
         }
 
-        public System.Threading.Tasks.Task<TB_COM_USER> dorlaLin_UserInfo_GetAsync(SEC_MODEL paramSEC, string strUserId, string strCustomerId) {
-            return base.Channel.dorlaLin_UserInfo_GetAsync(paramSEC, strUserId, strCustomerId);
+        public System.Threading.Tasks.Task<TB_COM_USER> iMCS_UserInfo_GetAsync(SEC_MODEL paramSEC, string strUserId, string strCustomerId) {
+            return base.Channel.iMCS_UserInfo_GetAsync(paramSEC, strUserId, strCustomerId);
         }
         
-        public COMMON_CODE[] dorlaLin_CodeInfo_Get(string strLangCd, string strGroupCd) {
-            return base.Channel.dorlaLin_CodeInfo_Get(strLangCd, strGroupCd);
+        public COMMON_CODE[] iMCS_CodeInfo_Get(string strLangCd, string strGroupCd) {
+            return base.Channel.iMCS_CodeInfo_Get(strLangCd, strGroupCd);
         }
 
-        public System.Threading.Tasks.Task<COMMON_CODE[]> dorlaLin_CodeInfo_GetAsync(string strLangCd, string strGroupCd) {
-            return base.Channel.dorlaLin_CodeInfo_GetAsync(strLangCd, strGroupCd);
+        public System.Threading.Tasks.Task<COMMON_CODE[]> iMCS_CodeInfo_GetAsync(string strLangCd, string strGroupCd) {
+            return base.Channel.iMCS_CodeInfo_GetAsync(strLangCd, strGroupCd);
         }
         
         public MULTI_MENU_FULL[] GetFullMenu(string strAuthCd, string strLangCd, string strCustomerId) {
@@ -144,20 +144,20 @@ namespace bririTro.iMCSINFToolkitWEBAPI_SOAP {
             return base.Channel.UserRegRequestWebAsync(paramUserId, paramPassWord, paramUserName, paramTelOff, paramTelMobile, paramEMail);
         }
         
-        public System.Data.DataTable dorlaLin_CodeInfo_Datatable(string strLangCd, string strGroupCd, bool blankYn) {
-            return base.Channel.dorlaLin_CodeInfo_Datatable(strLangCd, strGroupCd, blankYn);
+        public System.Data.DataTable iMCS_CodeInfo_Datatable(string strLangCd, string strGroupCd, bool blankYn) {
+            return base.Channel.iMCS_CodeInfo_Datatable(strLangCd, strGroupCd, blankYn);
         }
 
-        public System.Threading.Tasks.Task<System.Data.DataTable> dorlaLin_CodeInfo_DatatableAsync(string strLangCd, string strGroupCd, bool blankYn) {
-            return base.Channel.dorlaLin_CodeInfo_DatatableAsync(strLangCd, strGroupCd, blankYn);
+        public System.Threading.Tasks.Task<System.Data.DataTable> iMCS_CodeInfo_DatatableAsync(string strLangCd, string strGroupCd, bool blankYn) {
+            return base.Channel.iMCS_CodeInfo_DatatableAsync(strLangCd, strGroupCd, blankYn);
         }
         
-        public System.Data.DataTable dorlaLin_CodeInfoGroup_Datatable(string strLangCd, bool nameOrder) {
-            return base.Channel.dorlaLin_CodeInfoGroup_Datatable(strLangCd, nameOrder);
+        public System.Data.DataTable iMCS_CodeInfoGroup_Datatable(string strLangCd, bool nameOrder) {
+            return base.Channel.iMCS_CodeInfoGroup_Datatable(strLangCd, nameOrder);
         }
 
-        public System.Threading.Tasks.Task<System.Data.DataTable> dorlaLin_CodeInfoGroup_DatatableAsync(string strLangCd, bool nameOrder) {
-            return base.Channel.dorlaLin_CodeInfoGroup_DatatableAsync(strLangCd, nameOrder);
+        public System.Threading.Tasks.Task<System.Data.DataTable> iMCS_CodeInfoGroup_DatatableAsync(string strLangCd, bool nameOrder) {
+            return base.Channel.iMCS_CodeInfoGroup_DatatableAsync(strLangCd, nameOrder);
         }
         
         public System.Data.DataTable DBDirectDataTableQuery(SEC_MODEL paramSEC, string paramSql) {

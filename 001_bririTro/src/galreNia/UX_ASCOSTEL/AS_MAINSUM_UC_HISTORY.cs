@@ -62,7 +62,7 @@ namespace galreNia.UX_ASCOSTEL
             proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo.SERVICE_URL_SOAP);
             dtPhotoList = new DataTable();
             dtItemList = new DataTable();
-            client = new RestClient("https://service.example/iMCSINFToolkitWEBAPI_REST/api/");
+            client = new RestClient(userInfo.SERVICE_URL_REST + "api/");
 
             // Captures the panel's colour as it was at load, before any highlight is applied.
             _originalBackColor = pnlMain.Appearance.BackColor;
@@ -117,7 +117,7 @@ namespace galreNia.UX_ASCOSTEL
             sbSQL.AppendLine(string.Format("WHERE A.RCP_NB = '{0}' ", string.Format("{0}", pDataRow["RCP_NB"]).Replace("'", "''")));
             sbSQL.AppendLine("ORDER BY A.IDID ");
 
-            bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+            bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sbSQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
@@ -154,7 +154,7 @@ namespace galreNia.UX_ASCOSTEL
             sbSQL.AppendLine("ORDER BY RCP_NB, PHOTO_FG , PHOTO_SQ ");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            rtnSQL = proxyService.DBQuerySelect(bririTro.AES_DORLALIN.GetSECObject(), sbSQL.ToString());
+            rtnSQL = proxyService.DBQuerySelect(bririTro.AES_IMCS.GetSECObject(), sbSQL.ToString());
 
             if (rtnSQL.RTN_CODE > 0)
             {
