@@ -6,8 +6,8 @@ HERE="$(cd "$(dirname "$0")" && pwd)"
 DATA="${VELVEVIA_PGDATA:-/tmp/velvevia-pg}"
 PORT="${VELVEVIA_PGPORT:-5433}"
 BIN="$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)"
-as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
-psqlc() { as_pg "$BIN/psql" -X -q -v ON_ERROR_STOP=1 -h "$DATA" -p "$PORT" "$@"; }
+as_pg() { if [ "$(id -u)" = 0 ]; then (cd / && runuser -u postgres -- "$@"); else "$@"; fi; }
+psqlc() { as_pg env PGOPTIONS="-c client_min_messages=warning" "$BIN/psql" -X -q -v ON_ERROR_STOP=1 -h "$DATA" -p "$PORT" "$@"; }
 case "${1:-start}" in
 stop)
   [ -f "$DATA/postmaster.pid" ] && as_pg "$BIN/pg_ctl" -D "$DATA" -m fast -w stop || true

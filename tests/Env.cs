@@ -24,6 +24,7 @@ namespace velveVia.Tests
                 SERVICE_URL_REST = BaseUrl + "/velveViaWEBAPI_REST/",
             };
             Program.paramCustomerId = "SAMPLECO";
+            Program.INFDB_NAME = System.Configuration.ConfigurationManager.AppSettings["INFDB_NAME"];
             Program.clientIPs = new List<IPAddress>();
             Program.OpenTabPage = new System.Collections.ObjectModel.ObservableCollection<AppCom.TabPageList>();
         }

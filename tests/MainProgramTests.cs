@@ -15,12 +15,29 @@ namespace velveVia.Tests
 {
     public class MainProgramTests
     {
+        /// <summary>The main window shown as the program shows it: its Load opens the login window, answered with the seed user.</summary>
         static XtramMain LoggedInMain()
         {
-            var logon = Env.Login();
+            Env.Start();
+            Ui.OnDialog = f =>
+            {
+                if (!(f is AppCom.XtraLogon) || f.DialogResult == DialogResult.OK) return false;
+                Ui.Get<TextEdit>(f, "TXT_USER_ID").Text = Env.UserId;
+                Ui.Get<TextEdit>(f, "TXT_PASSWORD").Text = Env.Password;
+                Ui.Call(f, "btnLogin_Click", null, EventArgs.Empty);
+                return true;
+            };
             var main = new XtramMain();
-            Ui.Call(main, "ProcessAfterLogin", logon);
+            main.Show();
+            Ui.PumpUntil(() => Program._USER_INFO.RESNO != null && Ui.Get<AccordionControl>(main, "accordionControl").Elements.Count > 0);
             return main;
+        }
+
+        static void Quit(XtramMain main)
+        {
+            Ui.OnDialog = f => false;
+            XtraMessageBox.NextResult = DialogResult.Yes;
+            main.Close();
         }
 
         static AccordionControlElement[] Leaves(AccordionControl acc) =>
@@ -79,6 +96,7 @@ namespace velveVia.Tests
         public void AfterLogin_MenuIsBuiltAndSearchFiltersIt() => Ui.Run(() =>
         {
             var main = LoggedInMain();
+            try {
             var acc = Ui.Get<AccordionControl>(main, "accordionControl");
             var leaves = Leaves(acc);
             Assert.True(acc.Elements.Count > 1);
@@ -94,13 +112,14 @@ namespace velveVia.Tests
             Ui.Get<TextEdit>(main, "TXT_SEARCH").Text = "";
             Ui.Call(main, "SearchMenu");
             Assert.All(leaves, e => Assert.True(e.Visible));
+            } finally { Quit(main); }
         });
 
         [Fact]
         public void OpenPage_FromMenuShowsATabOnceAndRibbonVerbsReachIt() => Ui.Run(() =>
         {
             var main = LoggedInMain();
-            main.Show();
+            try {
             var acc = Ui.Get<AccordionControl>(main, "accordionControl");
             var view = Ui.Get<TabbedView>(main, "tabbedView");
             var element = Leaves(acc).First(e => ((MULTI_MENU_FULL)e.Tag).SRC == "UX_ZALTADOR.BASE_WH");
@@ -114,15 +133,15 @@ namespace velveVia.Tests
             Assert.True(Ui.Get<DevExpress.XtraBars.BarButtonItem>(main, "BTN_O_REFLASH").Enabled);
 
             var page = view.Documents.First().Control;
-            Ui.Call(main, "BTN_O_REFLASH_ItemClick", null, null);
-            Application.DoEvents();
             var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID");
-            Assert.True(((DataTable)grid.DataSource).Rows.Count > 0);
+            Assert.True(Ui.PumpUntil(() => grid.DataSource is DataTable t && t.Rows.Count > 0));
+            Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "no such warehouse";
+            Ui.Call(main, "BTN_O_REFLASH_ItemClick", null, null);
+            Assert.Empty(((DataTable)grid.DataSource).Rows);
 
             Ui.Call(main, "tabbedView_DocumentClosing", view, new DevExpress.XtraBars.Docking2010.Views.DocumentCancelEventArgs(view.Documents.First()));
             Assert.Empty(Program.OpenTabPage);
-            XtraMessageBox.NextResult = DialogResult.Yes;
-            main.Close();
+            } finally { Quit(main); }
         });
 
         [Fact]

@@ -20,9 +20,12 @@ namespace velveVia.Tests
     {
         static Form pump;
         public static readonly List<string> Closed = new List<string>();
+        /// <summary>Answers a modal window as a person would; returns false to leave it to be closed.</summary>
+        public static Func<Form, bool> OnDialog = f => false;
 
-        static Ui()
+        static void Ensure()
         {
+            if (pump != null) return;
             var ready = new ManualResetEventSlim();
             var t = new Thread(() =>
             {
@@ -33,6 +36,7 @@ namespace velveVia.Tests
                 {
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
+                        if (OnDialog(f)) continue;
                         Closed.Add(f.Text);
                         f.Close();
                     }
@@ -49,9 +53,11 @@ namespace velveVia.Tests
 
         public static T Run<T>(Func<T> f)
         {
+            lock (Closed) Ensure();
             T r = default(T);
             Exception ex = null;
-            pump.Invoke((Action)(() => { try { r = f(); } catch (Exception e) { ex = e; } }));
+            var done = pump.BeginInvoke((Action)(() => { try { r = f(); } catch (Exception e) { ex = e; } }));
+            if (!done.AsyncWaitHandle.WaitOne(180000)) throw new TimeoutException("the UI thread did not come back");
             if (ex != null) ExceptionDispatchInfo.Capture(ex).Throw();
             return r;
         }

@@ -52,6 +52,7 @@ namespace velveViaServer
             {
                 r.RTN_CODE = -1; r.RTN_MESSAGE = ex is FaultException ? ex.Message : (ex as PostgresException)?.MessageText ?? ex.Message;
                 r.RTN_DETAIL = ex.Message + "\n" + pg;
+                Console.WriteLine("SQL error: " + ex.Message + "\n" + sql);
             }
             return r;
         }
@@ -61,7 +62,7 @@ namespace velveViaServer
             Sec(sec);
             var pg = new StringBuilder();
             try { return Batch.Run(sql, pg); }
-            catch (Exception ex) { throw new FaultException(ex.Message + "\n" + pg); }
+            catch (Exception ex) { Console.WriteLine("SQL error: " + ex.Message + "\n" + sql); throw new FaultException(ex.Message + "\n" + pg); }
         }
 
         public RTNSQL DBQuerySelect(SEC_MODEL paramSEC, string paramSql) => Rtn(paramSEC, paramSql);

@@ -4,7 +4,7 @@
 PID="${VELVEVIA_SERVER_PID:-/tmp/velvevia-server.pid}"; LOG="${VELVEVIA_SERVER_LOG:-/tmp/velvevia-server.log}"
 case "${1:-start}" in
 start)
-  EXE="${2:-$(dirname "$0")/bin/velveViaServer.exe}"
+  EXE="${2:-$(dirname "$0")/bin/Release/net48/velveViaServer.exe}"
   [ -f "$PID" ] && kill -0 "$(cat "$PID")" 2>/dev/null && { echo "server already running (pid $(cat "$PID"))"; exit 0; }
   URL="$(grep -o 'key="HOST" value="[^"]*"\|key="PORT" value="[^"]*"' "$EXE.config" | sed 's/.*value="//;s/"//' | paste -sd:)"
   nohup mono "$EXE" >"$LOG" 2>&1 & echo $! >"$PID"

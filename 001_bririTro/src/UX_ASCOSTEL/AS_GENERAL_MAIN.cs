@@ -74,7 +74,7 @@ namespace bririTro.UX_ASCOSTEL
             this.PNL_MAIN.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.PNL_MAIN.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PNL_MAIN.Name = "PNL_MAIN";
-            this.PNL_MAIN.RowCount = (TX_FIELDS.Length + 1) / 2;
+            this.PNL_MAIN.RowCount = (TX_FIELDS.Length + 1) / 2 + 1;
             for (int i = 0; i < TX_FIELDS.Length; i++)
             {
                 if (i % 2 == 0) this.PNL_MAIN.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
@@ -86,6 +86,7 @@ namespace bririTro.UX_ASCOSTEL
                 this.PNL_MAIN.Controls.Add(new System.Windows.Forms.Label() { Text = FIELDS[i, 1], Dock = System.Windows.Forms.DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft }, (i % 2) * 2, i / 2);
                 this.PNL_MAIN.Controls.Add(this.TX_FIELDS[i], (i % 2) * 2 + 1, i / 2);
             }
+            this.PNL_MAIN.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             // 
             // AS_GENERAL_MAIN
             // 

@@ -27,7 +27,7 @@ namespace bririTro.UX_CHECK
             else
             {
                 item.Text = text;
-                item.TextSize = new System.Drawing.Size(50, 14);
+                item.TextSize = new System.Drawing.Size(text.Length > 1 ? 50 : 10, 14);
             }
         }
 

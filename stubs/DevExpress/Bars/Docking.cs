@@ -165,6 +165,7 @@ namespace DevExpress.XtraBars.Docking
                 var show = visibility != DockVisibility.Hidden;
                 base.Visible = show;
                 if (host != this) host.Visible = show;
+                caption.Visible = !(Parent is Docking2010.DocumentContainer);
                 foreach (Control c in Controls) if (c != caption) c.Visible = !(visibility == DockVisibility.AutoHide && collapsed);
             }
             finally { resizing = false; }

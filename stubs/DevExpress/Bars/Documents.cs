@@ -53,12 +53,13 @@ namespace DevExpress.XtraBars.Docking2010
     internal class TabbedHost : Panel
     {
         internal readonly TabControl Tabs = new TabControl { Dock = DockStyle.Fill };
-        internal readonly Button CloseButton = new Button { Text = "X", Size = new Size(22, 20), Padding = Padding.Empty, Font = new Font(FontFamily.GenericSansSerif, 7f), FlatStyle = FlatStyle.Flat, TabStop = false, Anchor = AnchorStyles.Top | AnchorStyles.Right };
+        internal readonly Button CloseButton = new Button { Size = new Size(22, 20), FlatStyle = FlatStyle.Flat, TabStop = false, Anchor = AnchorStyles.Top | AnchorStyles.Right };
         internal readonly BaseView View;
         internal TabbedHost(BaseView view)
         {
             View = view; Dock = DockStyle.Fill;
             Controls.Add(CloseButton); Controls.Add(Tabs);
+            CloseButton.Paint += (s, e) => { e.Graphics.DrawLine(Pens.Black, 7, 6, 14, 13); e.Graphics.DrawLine(Pens.Black, 14, 6, 7, 13); };
             CloseButton.Location = new Point(Width - CloseButton.Width - 2, 1); CloseButton.BringToFront();
             var menu = new ContextMenuStrip();
             menu.Items.Add("닫기", null, (s, e) => View.CloseActive());
@@ -145,6 +146,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         protected virtual BaseDocument CreateDocument() => new BaseDocument();
         public void ActivateDocument(Control control)
         {
+            LoadDeferred();
             var d = Documents.FirstOrDefault(x => x.Control == control);
             if (d != null) Controller.Activate(d);
         }
@@ -162,7 +164,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
         bool IBaseViewController.Close(BaseDocument document)
         {
-            if (document == null || !Documents.Contains(document)) return false;
+            if (document == null || !Documents.Contains(document) || (document as Tabbed.Document)?.Properties.AllowClose == DefaultBoolean.False) return false;
             var e = new DocumentCancelEventArgs(document);
             DocumentClosing?.Invoke(this, e);
             if (e.Cancel) return false;
@@ -202,7 +204,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
                         if (host.Tabs.GetTabRect(i).Contains(e.Location)) Controller.Close(Documents.FirstOrDefault(d => d.Page == host.Tabs.TabPages[i]));
                 };
                 host.CloseButton.Click += (s, e) => CloseActive();
+                host.HandleCreated += (s, e) => LoadDeferred();
                 foreach (var d in Documents) Show(d);
+                SyncActive();
             }
             if (host.Parent != container) container.Controls.Add(host);
             host.BringToFront();
@@ -216,6 +220,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 if (c == null) continue;
                 d.Control = c; Show(d);
             }
+            SyncActive();
         }
         internal void OnDocumentAdded(BaseDocument d)
         {

@@ -17,11 +17,8 @@ namespace DevExpress.XtraEditors
         public BarCodeGeneratorBase Symbology { get => symbology; set { symbology = value; cacheKey = null; Invalidate(); } }
         public bool ShowText { get; set; } = true;
         public bool AutoModule { get; set; }
-        public double Module { get; set; } = 2;
         public HorzAlignment HorizontalAlignment { get; set; }
         public VertAlignment VerticalAlignment { get; set; }
-        public HorzAlignment HorizontalTextAlignment { get; set; }
-        public VertAlignment VerticalTextAlignment { get; set; }
         public override string Text { get => base.Text; set { base.Text = value; cacheKey = null; Invalidate(); } }
         protected override Size DefaultSize => new Size(150, 150);
         // The symbol with one pixel per module.
@@ -31,7 +28,6 @@ namespace DevExpress.XtraEditors
             if (key != cacheKey) { cache?.Dispose(); cache = string.IsNullOrEmpty(Text) || symbology == null ? null : symbology.CreateBitmap(Text, 1); cacheKey = key; }
             return cache;
         }
-        public Image ExportToImage() { var b = new Bitmap(Math.Max(1, Width), Math.Max(1, Height)); DrawToBitmap(b, new Rectangle(Point.Empty, b.Size)); return b; }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -41,7 +37,7 @@ namespace DevExpress.XtraEditors
             area.Height -= textH;
             if (sym != null && area.Width > 0 && area.Height > 0)
             {
-                int scale = AutoModule ? Math.Max(1, Math.Min(area.Width / sym.Width, area.Height / sym.Height)) : Math.Max(1, (int)Math.Round(Module));
+                int scale = AutoModule ? Math.Max(1, Math.Min(area.Width / sym.Width, area.Height / sym.Height)) : 2;
                 int w = sym.Width * scale, h = sym.Height * scale;
                 int x = HorizontalAlignment == HorzAlignment.Center ? area.X + (area.Width - w) / 2 : HorizontalAlignment == HorzAlignment.Far ? area.Right - w : area.X;
                 int y = VerticalAlignment == VertAlignment.Center ? area.Y + (area.Height - h) / 2 : VerticalAlignment == VertAlignment.Bottom ? area.Bottom - h : area.Y;

@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get => toolTip; set { toolTip = value; tip ??= new System.Windows.Forms.ToolTip(); tip.SetToolTip(this, value); foreach (Control c in Controls) tip.SetToolTip(c, value); } }
         public SuperToolTip SuperTip { get; set; }
         public new bool Focused => ContainsFocus;
-        public ToolTipController ToolTipController { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -35,7 +34,8 @@ namespace DevExpress.XtraEditors
         protected Control Inner;
         protected bool syncing;
 
-        public BaseEdit() { Size = DefaultSize; }
+        public BaseEdit() { Size = DefaultSize; SetStyle(ControlStyles.Selectable, false); }
+        protected override void Select(bool directed, bool forward) { if (Inner != null && Inner.CanSelect) Inner.Select(); else base.Select(directed, forward); }
         protected override Size DefaultSize => new Size(100, 20);
         // Puts the real WinForms control inside and passes its input events on as this editor's events.
         protected void SetInner(Control c)
@@ -48,10 +48,14 @@ namespace DevExpress.XtraEditors
             c.DoubleClick += (s, e) => { OnDoubleClick(e); Properties.RaiseDoubleClick(this, e); };
             c.MouseDown += (s, e) => OnMouseDown(e);
             c.MouseUp += (s, e) => OnMouseUp(e);
+            c.MouseClick += (s, e) => OnMouseClick(e);
+            c.MouseMove += (s, e) => OnMouseMove(e);
+            c.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
             c.Enter += (s, e) => Properties.RaiseEnter(this, e);
             c.Leave += (s, e) => Properties.RaiseLeave(this, e);
-            c.HandleCreated += (s, e) => BeginInvoke((Action)(() => PerformLayout()));
+            c.HandleCreated += (s, e) => { if (IsHandleCreated && !IsDisposed) BeginInvoke((Action)(() => PerformLayout())); };
         }
+        public new bool Focus() => Inner != null && Inner.CanFocus ? Inner.Focus() : base.Focus();
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Inner != null && Inner.CanFocus) Inner.Focus(); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); UpdateDisplay(); }
@@ -63,6 +67,7 @@ namespace DevExpress.XtraEditors
             if (a.Options.UseFont) c.Font = a.Font;
         }
         protected virtual object ConvertValue(object value) => value;
+        protected override void Dispose(bool disposing) { if (disposing && properties != null && properties.OwnerEdit == this) properties.OwnerEdit = null; base.Dispose(disposing); }
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         public RepositoryItem Properties { get { if (properties == null) AttachProperties(CreateRepositoryItem()); return properties; } }
         internal void AttachProperties(RepositoryItem item) { properties = item; item.OwnerEdit = this; OnPropertiesChanged(); }
@@ -79,13 +84,10 @@ namespace DevExpress.XtraEditors
                 EditValueChanging?.Invoke(this, e);
                 Properties.RaiseEditValueChanging(this, e);
                 if (e.Cancel) { UpdateDisplay(); return; }
-                OldEditValue = editValue;
                 editValue = e.NewValue;
-                IsModified = true;
                 OnEditValueChanged();
             }
         }
-        public object OldEditValue { get; private set; }
         protected virtual void OnEditValueChanged()
         {
             UpdateDisplay();
@@ -94,9 +96,11 @@ namespace DevExpress.XtraEditors
             OnTextChanged(EventArgs.Empty);
         }
         // Called by the inner WinForms control when the user changes the value.
-        protected void SetValueFromUser(object value)
+        // typing: the inner text box keeps the text being typed instead of showing the formatted value.
+        protected void SetValueFromUser(object value, bool typing = false)
         {
             if (updating) return;
+            if (!typing) { EditValue = value; return; }
             updating = true;
             try { EditValue = value; } finally { updating = false; }
         }
@@ -108,27 +112,18 @@ namespace DevExpress.XtraEditors
             get
             {
                 string t = Properties.GetDisplayText(EditValue);
+                if ((EditValue == null || EditValue is DBNull) && t == Properties.NullText) t = "";
                 if (CustomDisplayText != null) { var e = new CustomDisplayTextEventArgs(EditValue, t); CustomDisplayText(this, e); t = e.DisplayText; }
                 return t;
             }
         }
         public override string Text { get => DisplayText; set => EditValue = value; }
-        public virtual bool IsModified { get; set; }
-        public virtual void Reset() => EditValue = null;
-        public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
-        public void SelectAll() { }
         public virtual void RefreshEditValue() => UpdateDisplay();
-        public virtual bool EditorContainsFocus => ContainsFocus;
     }
 
     public class StyleController : Component, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public object LookAndFeel { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
@@ -140,8 +135,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
+        public ChangingEventArgs(object oldValue, object newValue) { NewValue = newValue; }
         public object NewValue { get; set; }
     }
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
@@ -152,7 +146,7 @@ namespace DevExpress.XtraEditors.Controls
         public string DisplayText { get; set; }
     }
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Simple }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -162,16 +156,12 @@ namespace DevExpress.XtraEditors.Repository
         bool readOnly;
         public string Name { get; set; }
         public bool ReadOnly { get => readOnly; set { readOnly = value; Changed(); } }
-        protected void Changed() => OwnerEdit?.OnPropertiesChanged();
+        protected void Changed() { if (OwnerEdit != null && !OwnerEdit.IsDisposed) OwnerEdit.OnPropertiesChanged(); }
         public bool AutoHeight { get; set; } = true;
         public string NullText { get; set; } = "";
-        public string EditorTypeName => GetType().Name.Replace("RepositoryItem", "");
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public object Tag { get; set; }
         public BaseEdit OwnerEdit { get; internal set; }
@@ -214,13 +204,11 @@ namespace DevExpress.XtraEditors.Repository
             if (v == null || v is DBNull) return NullText ?? "";
             return DisplayFormat.FormatType != FormatType.None || !string.IsNullOrEmpty(DisplayFormat.FormatString) ? DisplayFormat.GetDisplayText(v) : Convert.ToString(v);
         }
-        public string GetDisplayText(FormatInfo format, object editValue) => format == null ? GetDisplayText(editValue) : format.GetDisplayText(editValue);
 
         public virtual RepositoryItem Clone() { var c = (RepositoryItem)MemberwiseClone(); c.OwnerEdit = null; return c; }
-        public virtual void Assign(RepositoryItem item) { }
         public void BeginInit() { }
-        public void EndInit() { OwnerEdit?.OnPropertiesChanged(); }
+        public void EndInit() => Changed();
         public void BeginUpdate() { }
-        public void EndUpdate() { OwnerEdit?.OnPropertiesChanged(); }
+        public void EndUpdate() => Changed();
     }
 }

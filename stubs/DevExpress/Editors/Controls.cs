@@ -10,15 +10,12 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Ellipsis, Combo, Undo, Redo, Plus, Minus, Delete, DropDown, Search, Clear, Separator, SpinUp, SpinDown, SpinLeft, SpinRight, QRCode }
+    public enum ButtonPredefines { Glyph, Close, Up, Down, OK, Ellipsis, Combo, Plus, Minus, Delete, DropDown, Search, Clear, SpinUp, SpinDown, QRCode }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum SearchMode { None, OnlyInPopup, AutoComplete, AutoFilter, AutoSearch, AutoSuggest }
-    public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
+    public enum StyleIndeterminate { Unchecked, Grayed, Inactive }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
     public enum PaintStyles { Default, Light }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum ShowDropDown { Never, SingleClick, DoubleClick }
-    public enum CheckStyles { Standard, Radio }
 
     public class EditorButton
     {
@@ -34,7 +31,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; } = -1;
         public Image Image { get; set; }
         public EditorButtonImageOptions ImageOptions { get; } = new EditorButtonImageOptions();
-        public bool IsLeft { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int Index => Collection?.IndexOf(this) ?? -1;
         internal EditorButtonCollection Collection;
@@ -69,31 +65,8 @@ namespace DevExpress.XtraEditors.Controls
         public PopupCloseMode CloseMode { get; }
     }
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
-    public class CloseUpEventArgs : EventArgs
-    {
-        public CloseUpEventArgs(object value, bool accept) { Value = value; AcceptValue = accept; }
-        public object Value { get; set; }
-        public bool AcceptValue { get; set; }
-        public PopupCloseMode CloseMode { get; set; }
-    }
-    public delegate void CloseUpEventHandler(object sender, CloseUpEventArgs e);
+    public enum PopupCloseMode { Normal, Cancel }
     public class PopupSelectionChangedEventArgs : EventArgs { }
-    public class ProcessNewValueEventArgs : EventArgs
-    {
-        public ProcessNewValueEventArgs(object displayValue) { DisplayValue = displayValue; }
-        public object DisplayValue { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void ProcessNewValueEventHandler(object sender, ProcessNewValueEventArgs e);
-    public class ConvertEditValueEventArgs : EventArgs
-    {
-        public ConvertEditValueEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
-
     public class ListBoxItem
     {
         public ListBoxItem() { }
@@ -129,7 +102,6 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(CheckedListBoxItem[] items) { lockCount++; foreach (var i in items) base.Add(i); lockCount--; OnChanged(); }
         public void BeginUpdate() => lockCount++;
         public void EndUpdate() { lockCount--; OnChanged(); }
-        public IEnumerable<CheckedListBoxItem> GetCheckedValues() { foreach (var i in this) if (i.CheckState == CheckState.Checked) yield return i; }
         void OnChanged() { if (lockCount == 0) Changed?.Invoke(this, EventArgs.Empty); }
         protected override void InsertItem(int index, CheckedListBoxItem item) { base.InsertItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
@@ -163,15 +135,14 @@ namespace DevExpress.XtraEditors.Controls
         public ImageComboBoxItem() { }
         public ImageComboBoxItem(object value) : base(value) { }
         public ImageComboBoxItem(string description, object value) : base(value) { Description = description; }
-        public ImageComboBoxItem(string description, object value, int imageIndex) : base(value) { Description = description; ImageIndex = imageIndex; }
+        public ImageComboBoxItem(string description, object value, int imageIndex) : base(value) { Description = description; }
         public string Description { get; set; }
-        public int ImageIndex { get; set; } = -1;
         public override string ToString() => Description ?? base.ToString();
     }
     public class ImageComboBoxItemCollection : ComboBoxItemCollection
     {
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
-        public ImageComboBoxItem GetItem(object value) { foreach (var o in this) if (o is ImageComboBoxItem i && (Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value))) return i; return null; }
+        internal ImageComboBoxItem GetItem(object value) { foreach (var o in this) if (o is ImageComboBoxItem i && (Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value))) return i; return null; }
     }
 
     public class RadioGroupItem
@@ -187,9 +158,9 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
         public event EventHandler Changed;
+        internal int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value) || Convert.ToString(this[i].Value) == Convert.ToString(value)) return i; return -1; }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) base.Add(i); }
         public void Add(object value, string description) => Add(new RadioGroupItem(value, description));
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value) || Convert.ToString(this[i].Value) == Convert.ToString(value)) return i; return -1; }
         protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
     }
@@ -225,7 +196,6 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler Changed;
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) base.Add(c); Changed?.Invoke(this, EventArgs.Empty); }
         public LookUpColumnInfo this[string fieldName] { get { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; } }
-        public int VisibleCount { get { int n = 0; foreach (var c in this) if (c.Visible) n++; return n; } }
         public LookUpColumnInfo Add(string fieldName, string caption) { var c = new LookUpColumnInfo(fieldName, caption); base.Add(c); return c; }
         protected override void InsertItem(int index, LookUpColumnInfo item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }

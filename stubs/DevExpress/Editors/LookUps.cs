@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraEditors look-up editors (commercial): LookUpEdit, SearchLookUpEdit, GridLookUpEdit
+// Stand-in for DevExpress XtraEditors look-up editors (commercial): LookUpEdit, SearchLookUpEdit
 // (a WinForms ComboBox listing the DataSource rows; EditValue is the value member, the text the display member),
 // CheckedComboBoxEdit and TokenEdit (a CheckedListBox popup; EditValue is the CSV of the checked values).
 using System;
@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
-        public event ProcessNewValueEventHandler ProcessNewValue;
         public event EventHandler<PopupSelectionChangedEventArgs> SelectionChanged;
 
         List<Row> Rows()
@@ -43,8 +42,6 @@ namespace DevExpress.XtraEditors
             set => EditValue = value < 0 ? null : Properties.GetKeyValue(value);
         }
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) => EditData.GetValue(GetSelectedDataRow(), fieldName);
-        public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column.FieldName);
         public override void RefreshEditValue() { cachedCount = -1; UpdateDisplay(); }
         public virtual void Clear() => EditValue = null;
         public override string Text
@@ -59,11 +56,6 @@ namespace DevExpress.XtraEditors
             SetValueFromUser(index >= 0 && index < r.Count ? EditData.GetValue(r[index].Data, Properties.ValueMember) : null);
             SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs());
         }
-        protected override void OnUserTyped(string text)
-        {
-            var e = new ProcessNewValueEventArgs(text);
-            ProcessNewValue?.Invoke(this, e); Properties.RaiseProcessNewValue(this, e);
-        }
         protected override void UpdateDisplay()
         {
             if (Combo == null) return;
@@ -72,19 +64,16 @@ namespace DevExpress.XtraEditors
             FillCombo(r, index, DisplayText, false);
             SetupColumns();
         }
-        // More than one visible column: the drop-down list draws each row's columns side by side.
+        bool drawHooked;
+        // The ComboBox is drawn by us: the edit area shows the display text (or NullText in gray), and with more than one
+        // visible column the drop-down list draws each row's columns side by side.
         void SetupColumns()
         {
             var cols = VisibleColumns();
             var c = Combo;
-            var mode = cols.Count > 1 ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
-            if (c.DrawMode != mode)
-            {
-                c.DrawMode = mode;
-                if (mode == DrawMode.OwnerDrawFixed) c.DrawItem += DrawRow; else c.DrawItem -= DrawRow;
-            }
+            if (!drawHooked) { drawHooked = true; c.DrawMode = DrawMode.OwnerDrawFixed; c.DrawItem += DrawRow; }
             var w = Properties.PopupWidth > 0 ? Properties.PopupWidth : cols.Count > 1 ? cols.Sum(x => x.width) : 0;
-            c.DropDownWidth = Math.Max(Width, w);
+            c.DropDownWidth = Math.Max(Math.Max(1, Width), w);
             c.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
         }
         internal virtual List<(string field, string caption, int width, Func<object, string> format)> VisibleColumns()
@@ -97,15 +86,23 @@ namespace DevExpress.XtraEditors
         void DrawRow(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
-            if (e.Index < 0 || e.Index >= rows.Count) return;
+            bool selected = (e.State & DrawItemState.Selected) != 0;
+            var fore = selected ? SystemColors.HighlightText : Enabled ? e.ForeColor : SystemColors.GrayText;
+            var flags = TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
+            if (e.Index < 0 || e.Index >= rows.Count)
+            {
+                if ((e.State & DrawItemState.ComboBoxEdit) != 0 && (EditValue == null || EditValue is DBNull))
+                    TextRenderer.DrawText(e.Graphics, Properties.NullText ?? "", e.Font, e.Bounds, selected ? fore : SystemColors.GrayText, flags);
+                return;
+            }
             var row = rows[e.Index];
-            var fore = (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : e.ForeColor;
-            if ((e.State & DrawItemState.ComboBoxEdit) != 0) { TextRenderer.DrawText(e.Graphics, row.Text, e.Font, e.Bounds, fore, TextFormatFlags.Left | TextFormatFlags.VerticalCenter); return; }
+            var cols = VisibleColumns();
+            if ((e.State & DrawItemState.ComboBoxEdit) != 0 || cols.Count < 2) { TextRenderer.DrawText(e.Graphics, (e.State & DrawItemState.ComboBoxEdit) != 0 ? DisplayText : row.Text, e.Font, e.Bounds, fore, flags); return; }
             int x = e.Bounds.X;
-            foreach (var col in VisibleColumns())
+            foreach (var col in cols)
             {
                 var rect = new Rectangle(x, e.Bounds.Y, col.width, e.Bounds.Height);
-                TextRenderer.DrawText(e.Graphics, col.format(EditData.GetValue(row.Data, col.field)), e.Font, rect, fore, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                TextRenderer.DrawText(e.Graphics, col.format(EditData.GetValue(row.Data, col.field)), e.Font, rect, fore, flags);
                 x += col.width;
             }
         }
@@ -132,17 +129,11 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSearchLookUpEdit Properties => (RepositoryItemSearchLookUpEdit)base.Properties;
     }
 
-    public class GridLookUpEdit : GridLookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
-        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
-    }
 
     public class PopupContainerEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
-        protected override Control CreatePopupContent() => Properties.PopupControl as Control;
     }
 
     // Shared by CheckedComboBoxEdit and TokenEdit: a read-only text of the chosen items and a checked-list popup.
@@ -169,13 +160,11 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged() { ApplyValueToItems(); base.OnEditValueChanged(); }
         internal void ApplyValueToItems()
         {
-            var vals = EditData.SplitCsv(EditValue, Properties.SeparatorChar).ToList();
+            var vals = EditData.SplitCsv(EditValue).ToList();
             foreach (var i in Properties.Items) i.CheckState = vals.Any(v => EditData.Same(i.Value, v)) ? CheckState.Checked : CheckState.Unchecked;
         }
         public void SetEditValue(object value) => EditValue = value;
         public override void RefreshEditValue() => EditValue = Properties.MakeValue(Properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value));
-        public void CheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
-        public void UnCheckAll() { foreach (var i in Properties.Items) i.CheckState = CheckState.Unchecked; RefreshEditValue(); }
         public override void Clear() => EditValue = null;
         protected override Control CreatePopupContent() => CheckPopup.Create(this, Properties.Items.Select(i => (i.Value, i.ToString(), i.CheckState == CheckState.Checked)), Properties.DropDownRows);
         protected override void OnPopupClosing(Control content)
@@ -196,11 +185,10 @@ namespace DevExpress.XtraEditors
         public override string Text { get => DisplayText; set => EditValue = value; }
         public override string DisplayText => EditValue == null || EditValue is DBNull ? "" : Properties.TextOf(EditValue);
         protected override void UpdateDisplay() { base.UpdateDisplay(); if (Box != null) { Box.ReadOnly = true; if (!Properties.ReadOnly) Box.BackColor = SystemColors.Window; } }
-        public List<object> SelectedItems => EditData.SplitCsv(EditValue, Properties.Sep).Cast<object>().ToList();
         protected override Control CreatePopupContent()
         {
             var sel = EditData.SplitCsv(EditValue, Properties.Sep).ToList();
-            return CheckPopup.Create(this, Properties.Entries().Select(x => (x.value, x.text, sel.Any(v => EditData.Same(x.value, v)))), Math.Max(7, Properties.DropDownRowCount));
+            return CheckPopup.Create(this, Properties.Entries().Select(x => (x.value, x.text, sel.Any(v => EditData.Same(x.value, v)))), 7);
         }
         protected override void OnPopupClosing(Control content)
         {

@@ -27,14 +27,13 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
         public CheckState CheckState { get => Properties.StateOf(EditValue); set => EditValue = Properties.ValueOf(value); }
         public bool Checked { get => CheckState == CheckState.Checked; set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty);
+            CheckedChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);
         }
         protected override void UpdateDisplay()
@@ -42,7 +41,7 @@ namespace DevExpress.XtraEditors
             syncing = true;
             try
             {
-                box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly; box.ThreeState = Properties.AllowGrayed;
+                box.Text = Properties.Caption; box.AutoCheck = !Properties.ReadOnly;
                 box.CheckState = Properties.StateOf(EditValue);
                 ApplyAppearance(box);
             }
@@ -57,9 +56,7 @@ namespace DevExpress.XtraEditors
         protected override Size DefaultSize => new Size(100, 96);
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
-        public event EventHandler SelectedIndexChanged;
         public int SelectedIndex { get => Properties.Items.GetItemIndexByValue(EditValue); set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); SelectedIndexChanged?.Invoke(this, EventArgs.Empty); Properties.RaiseSelectedIndexChanged(this); }
         string key;
         protected override void UpdateDisplay()
         {
@@ -113,13 +110,13 @@ namespace DevExpress.XtraEditors
             get => EditValue as Image ?? (EditValue is byte[] b && b.Length > 0 ? Image.FromStream(new MemoryStream(b)) : null);
             set => EditValue = value;
         }
-        public void LoadImage()
+        void LoadImage()
         {
             if (Properties.ReadOnly) return;
             using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|All|*.*" })
                 if (d.ShowDialog(FindForm()) == DialogResult.OK) SetValueFromUser(Image.FromStream(new MemoryStream(File.ReadAllBytes(d.FileName))));
         }
-        public void SaveImage()
+        void SaveImage()
         {
             var img = Image; if (img == null) return;
             using (var d = new SaveFileDialog { Filter = "PNG|*.png", DefaultExt = "png" })
@@ -170,8 +167,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         public int Position { get => EditValue == null || EditValue is DBNull ? 0 : Convert.ToInt32(EditValue); set => EditValue = value; }
-        public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
         protected override void UpdateDisplay()
         {
             bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum); bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
@@ -196,29 +191,16 @@ namespace DevExpress.XtraEditors
             {
                 if (syncing || e.Index >= Items.Count) return;
                 Items[e.Index].CheckState = e.NewValue;
-                ItemCheck?.Invoke(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(e.Index, e.NewValue));
             };
-            list.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             list.DoubleClick += (s, e) => OnDoubleClick(e);
             list.Click += (s, e) => OnClick(e);
         }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
-        public event EventHandler SelectedIndexChanged;
-        public bool CheckOnClick { get => list.CheckOnClick; set => list.CheckOnClick = value; }
         public int ItemCount => Items.Count;
         public CheckedItemCollection CheckedItems => new CheckedItemCollection(Items.Where(i => i.CheckState == CheckState.Checked));
-        public IEnumerable<int> CheckedIndices => Enumerable.Range(0, Items.Count).Where(i => Items[i].CheckState == CheckState.Checked);
         public int SelectedIndex { get => list.SelectedIndex; set => list.SelectedIndex = value; }
-        public object SelectedValue => SelectedIndex >= 0 ? Items[SelectedIndex].Value : null;
         public bool GetItemChecked(int index) => Items[index].CheckState == CheckState.Checked;
-        public CheckState GetItemCheckState(int index) => Items[index].CheckState;
-        public void SetItemChecked(int index, bool value) { Items[index].CheckState = value ? CheckState.Checked : CheckState.Unchecked; Rebuild(); }
-        public void SetItemCheckState(int index, CheckState value) { Items[index].CheckState = value; Rebuild(); }
         public object GetItemValue(int index) => Items[index].Value;
-        public string GetItemText(int index) => Items[index].ToString();
-        public void CheckAll() { foreach (var i in Items) i.CheckState = CheckState.Checked; Rebuild(); }
-        public void UnCheckAll() { foreach (var i in Items) i.CheckState = CheckState.Unchecked; Rebuild(); }
         public object DataSource { get => dataSource; set { dataSource = value; LoadItems(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; LoadItems(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; LoadItems(); } }
@@ -248,13 +230,3 @@ namespace DevExpress.XtraEditors
     }
 }
 
-namespace DevExpress.XtraEditors.Controls
-{
-    public class ItemCheckEventArgs : EventArgs
-    {
-        public ItemCheckEventArgs(int index, CheckState state) { Index = index; State = state; }
-        public int Index { get; }
-        public CheckState State { get; }
-    }
-    public delegate void ItemCheckEventHandler(object sender, ItemCheckEventArgs e);
-}

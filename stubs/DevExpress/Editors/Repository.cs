@@ -16,38 +16,26 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan, DateOnly, TimeOnly }
     public class MaskProperties
     {
-        public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool BeepOnError { get; set; }
-        public AutoCompleteType AutoComplete { get; set; }
-        public CultureInfo Culture { get; set; }
     }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
     public class MaskSettings
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public void Set(string name, object value) => values[name] = value;
-        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
-        public T Get<T>(string name) => values.TryGetValue(name, out var v) && v is T t ? t : default;
-        public string MaskExpression { get => Get("mask") as string; set => Set("mask", value); }
-        public Type MaskManagerType { get => Get("MaskManagerType") as Type; set => Set("MaskManagerType", value); }
-        public void Configure<T>() => MaskManagerType = typeof(T);
+        internal object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
+        internal string MaskExpression { get => Get("mask") as string; set => Set("mask", value); }
+        internal Type MaskManagerType { get => Get("MaskManagerType") as Type; set => Set("MaskManagerType", value); }
     }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
     public enum LookUpEditValueType { CSVString, ValueList, Numeric }
-    public enum CalendarView { Default, Classic, ClassicNew, Vista, TouchUI, Fluent }
-    public enum GridLookUpViewType { Default, GridView, TileView, Tile, BandedView, AdvBandedView, LayoutView, WinExplorerView, CardView }
+    public enum CalendarView { Default, ClassicNew, Vista }
+    public enum GridLookUpViewType { Default, TileView, Tile }
 
     internal enum MaskKind { None, Numeric, Date }
 
@@ -80,13 +68,6 @@ namespace DevExpress.XtraEditors.Repository
             if (a == null || b == null) return false;
             return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
         }
-        public static IEnumerable<string> Columns(object dataSource)
-        {
-            var list = GetList(dataSource);
-            if (list is ITypedList tl) return tl.GetItemProperties(null).Cast<PropertyDescriptor>().Select(p => p.Name);
-            if (list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]).Cast<PropertyDescriptor>().Select(p => p.Name);
-            return new string[0];
-        }
         public static IEnumerable<string> SplitCsv(object value, char sep = ',')
         {
             if (value == null || value is DBNull) return new string[0];
@@ -105,19 +86,11 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => passwordChar; set { passwordChar = value; Changed(); } }
         public bool UseSystemPasswordChar { get => useSystemPasswordChar; set { useSystemPasswordChar = value; Changed(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public bool UseReadOnlyAppearance { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
         public Padding Padding { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
-        public bool HideSelection { get; set; } = true;
-        public bool AllowFocused { get; set; } = true;
-        public bool AutoSelectAllOnFocus { get; set; }
         public HorzAlignment TextAlignment { get; set; }
-        public DevExpress.XtraEditors.Controls.EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedDelay { get; set; }
         protected override BaseEdit CreateEditorInstance() => new TextEdit();
 
         internal string MaskText => !string.IsNullOrEmpty(MaskSettings.MaskExpression) ? MaskSettings.MaskExpression : Mask.EditMask;
@@ -126,10 +99,10 @@ namespace DevExpress.XtraEditors.Repository
             get
             {
                 var mt = MaskSettings.MaskManagerType?.Name ?? "";
-                if (mt.Contains("Numeric") || Mask.MaskType == MaskType.Numeric) return MaskKind.Numeric;
-                if (mt.Contains("Date") || Mask.MaskType == MaskType.DateTime || Mask.MaskType == MaskType.DateTimeAdvancingCaret) return MaskKind.Date;
+                if (mt.Contains("Numeric")) return MaskKind.Numeric;
+                if (mt.Contains("Date")) return MaskKind.Date;
                 var m = MaskText;
-                if (string.IsNullOrEmpty(m) || Mask.MaskType != MaskType.None && mt.Length == 0 && Mask.MaskType != MaskType.Numeric) return MaskKind.None;
+                if (string.IsNullOrEmpty(m)) return MaskKind.None;
                 if (System.Text.RegularExpressions.Regex.IsMatch(m, @"^([nNfFcCpPdD]\d*|[#,0.]+)$") && !(m == "d" || m == "D")) return MaskKind.Numeric;
                 if (System.Text.RegularExpressions.Regex.IsMatch(m, "yy|MM|dd|HH|mm")) return MaskKind.Date;
                 return MaskKind.None;
@@ -179,11 +152,6 @@ namespace DevExpress.XtraEditors.Repository
             if (!string.IsNullOrEmpty(MaskText) && v is IFormattable && Kind != MaskKind.None) return new FormatInfo { FormatString = MaskText }.GetDisplayText(v);
             return GetDisplayText(v);
         }
-        public override void Assign(RepositoryItem item)
-        {
-            base.Assign(item);
-            if (item is RepositoryItemTextEdit t) { Mask.EditMask = t.Mask.EditMask; Mask.MaskType = t.Mask.MaskType; Mask.UseMaskAsDisplayFormat = t.Mask.UseMaskAsDisplayFormat; MaxLength = t.MaxLength; }
-        }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -192,9 +160,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get => scrollBars; set { scrollBars = value; Changed(); } }
         public bool WordWrap { get => wordWrap; set { wordWrap = value; Changed(); } }
         public Padding TextPadding { get; set; }
-        public bool AcceptsTab { get; set; }
-        public bool AcceptsReturn { get; set; } = true;
-        public int LinesCount { get; set; }
         protected override BaseEdit CreateEditorInstance() => new MemoEdit();
     }
 
@@ -204,7 +169,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit() { Buttons.Changed += (s, e) => Changed(); }
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; Changed(); } }
-        public bool ButtonsStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object s, ButtonPressedEventArgs e) => ButtonClick?.Invoke(s, e);
@@ -217,29 +181,17 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        public bool ImmediatePopup { get; set; }
-        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public ResizeMode PopupResizeMode { get; set; }
-        public BlobCloseButtonStyle CloseUpKey { get; set; }
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event ClosedEventHandler Closed;
-        public event CloseUpEventHandler CloseUp;
-        public event CancelEventHandler QueryCloseUp;
         internal void RaiseQueryPopUp(object s, CancelEventArgs e) => QueryPopUp?.Invoke(s, e);
         internal void RaisePopup(object s) => Popup?.Invoke(s, EventArgs.Empty);
         internal void RaiseClosed(object s, ClosedEventArgs e) => Closed?.Invoke(s, e);
-        internal void RaiseCloseUp(object s, CloseUpEventArgs e) => CloseUp?.Invoke(s, e);
         protected override BaseEdit CreateEditorInstance() => new PopupBaseEdit();
     }
-    public enum ResizeMode { Default, FrameResize, LiveResize }
-    public enum BlobCloseButtonStyle { None, Caption, Glyph }
 
     public class RepositoryItemPopupBaseAutoSearchEdit : RepositoryItemPopupBase
     {
-        public bool CaseSensitiveSearch { get; set; }
         public int DropDownRows { get; set; } = 7;
     }
 
@@ -249,13 +201,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox() { Items.Changed += (s, e) => Changed(); }
         public ComboBoxItemCollection Items => items ??= CreateItems();
         protected virtual ComboBoxItemCollection CreateItems() => new ComboBoxItemCollection();
-        public bool Sorted { get; set; }
         public bool AutoComplete { get; set; } = true;
-        public bool UseCtrlScroll { get; set; }
-        public bool HighlightedItemStyle { get; set; }
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
-        internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); SelectedValueChanged?.Invoke(s, EventArgs.Empty); }
         protected override BaseEdit CreateEditorInstance() => new ComboBoxEdit();
         protected override string FormatValue(object v) => v is ComboBoxItem ci ? ci.ToString() : base.FormatValue(v);
     }
@@ -265,7 +211,6 @@ namespace DevExpress.XtraEditors.Repository
         public new ImageComboBoxItemCollection Items => (ImageComboBoxItemCollection)base.Items;
         protected override ComboBoxItemCollection CreateItems() => new ImageComboBoxItemCollection();
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         protected override BaseEdit CreateEditorInstance() => new ImageComboBoxEdit();
         protected override string FormatValue(object v)
@@ -281,21 +226,16 @@ namespace DevExpress.XtraEditors.Repository
         {
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d";
             EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d";
-            Mask.EditMask = "d"; Mask.MaskType = MaskType.DateTime;
+            Mask.EditMask = "d";
         }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
         public DefaultBoolean CalendarTimeEditing { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DateTime NullDate { get; set; }
-        public bool ShowToday { get; set; } = true;
-        public DefaultBoolean ShowClear { get; set; }
-        public DateOnError DateOnError { get; set; }
         internal override MaskKind Kind => MaskKind.Date;
         protected override BaseEdit CreateEditorInstance() => new DateEdit();
         internal override object ParseText(string text)
@@ -304,16 +244,12 @@ namespace DevExpress.XtraEditors.Repository
             var f = !string.IsNullOrEmpty(EditFormat.FormatString) && EditFormat.FormatString.Length > 1 ? EditFormat.FormatString : MaskText;
             return ParseDate(text, f) ?? (object)null;
         }
-        internal string DateFormat => UseMaskAsDisplayFormat && MaskText.Length > 0 ? MaskText : DisplayFormat.FormatString;
+        protected override string FormatValue(object v) => v is DateTime d && d == DateTime.MinValue ? NullText ?? "" : base.FormatValue(v);
     }
-    public enum DateOnError { Today, NullDate, Undo }
 
     public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
     {
-        public SpinStyles SpinStyle { get; set; }
-        public bool AllowMouseWheelSpin { get; set; } = true;
     }
-    public enum SpinStyles { Vertical, Horizontal }
 
     public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
     {
@@ -332,16 +268,13 @@ namespace DevExpress.XtraEditors.Repository
         {
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T";
             EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "T";
-            Mask.EditMask = "T"; Mask.MaskType = MaskType.DateTime;
+            Mask.EditMask = "T";
         }
-        public TimeEditStyle TimeEditStyle { get; set; }
-        public DefaultBoolean ShowMeridian { get; set; }
         internal override MaskKind Kind => MaskKind.Date;
         internal string TimeFormat { get { var f = UseMaskAsDisplayFormat && MaskText.Length > 0 ? MaskText : DisplayFormat.FormatString; return f == "T" || string.IsNullOrEmpty(f) ? "HH:mm:ss" : f == "t" ? "HH:mm" : f; } }
         internal override object ParseText(string text) => string.IsNullOrWhiteSpace(text) ? null : ParseDate(text, TimeFormat) ?? (object)null;
         protected override BaseEdit CreateEditorInstance() => new TimeEdit();
     }
-    public enum TimeEditStyle { SpinButtons, TouchUI }
 
     // Settings shared by LookUpEdit and SearchLookUpEdit: data source, value/display members, row look-ups.
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBaseAutoSearchEdit
@@ -354,37 +287,34 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public BestFitMode BestFitMode { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
-        public HeaderClickMode HeaderClickMode { get; set; }
-        public DefaultBoolean ShowNullValuePrompt { get; set; }
         public DevExpress.XtraEditors.PopupFilterMode PopupFilterMode { get; set; }
-        public event ProcessNewValueEventHandler ProcessNewValue;
-        internal bool RaiseProcessNewValue(object s, ProcessNewValueEventArgs e) { ProcessNewValue?.Invoke(s, e); return e.Handled; }
 
         public IList GetRows() => EditData.GetList(DataSource);
+        IList indexedList; string indexedMember; int indexedCount = -1; Dictionary<string, int> index;
+        // Row index by key (as invariant text), rebuilt when the list, its length or its contents change.
         public int GetIndexByKeyValue(object keyValue)
         {
             if (keyValue == null || keyValue is DBNull) return -1;
             var rows = GetRows();
-            for (int i = 0; i < rows.Count; i++) if (EditData.Same(EditData.GetValue(rows[i], ValueMember), keyValue)) return i;
-            return -1;
+            if (!ReferenceEquals(rows, indexedList) || rows.Count != indexedCount || indexedMember != ValueMember || index == null)
+            {
+                if (indexedList is IBindingList ob) ob.ListChanged -= OnListChanged;
+                index = new Dictionary<string, int>();
+                for (int i = 0; i < rows.Count; i++) { var k = Convert.ToString(EditData.GetValue(rows[i], ValueMember), CultureInfo.InvariantCulture); if (!index.ContainsKey(k)) index[k] = i; }
+                indexedList = rows; indexedCount = rows.Count; indexedMember = ValueMember;
+                if (rows is IBindingList nb) nb.ListChanged += OnListChanged;
+            }
+            return index.TryGetValue(Convert.ToString(keyValue, CultureInfo.InvariantCulture), out var n) ? n : -1;
         }
+        void OnListChanged(object sender, ListChangedEventArgs e) => index = null;
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i < 0 ? null : GetRows()[i]; }
         public object GetDataSourceRowByDisplayValue(object displayValue)
         {
             foreach (var r in GetRows()) if (EditData.Same(EditData.GetValue(r, DisplayMember), displayValue)) return r;
             return null;
         }
-        public object GetDataSourceRowByIndex(int index) { var rows = GetRows(); return index >= 0 && index < rows.Count ? rows[index] : null; }
-        public object GetKeyValue(int index) => EditData.GetValue(GetDataSourceRowByIndex(index), ValueMember);
-        public object GetDisplayValueByKeyValue(object keyValue) => EditData.GetValue(GetDataSourceRowByKeyValue(keyValue), DisplayMember);
-        public object GetKeyValueByDisplayValue(object displayValue) => EditData.GetValue(GetDataSourceRowByDisplayValue(displayValue), ValueMember);
-        public object GetKeyValueByDisplayText(string displayText) => GetKeyValueByDisplayValue(displayText);
-        public object GetDataSourceValue(string fieldName, int rowIndex) => EditData.GetValue(GetDataSourceRowByIndex(rowIndex), fieldName);
-        public object GetDataSourceValue(object keyValue, string fieldName) => EditData.GetValue(GetDataSourceRowByKeyValue(keyValue), fieldName);
+        public object GetKeyValue(int index) { var rows = GetRows(); return index >= 0 && index < rows.Count ? EditData.GetValue(rows[index], ValueMember) : null; }
         internal string RowText(object row) => FormatDisplayValue(EditData.GetValue(row, DisplayMember));
         internal virtual string FormatDisplayValue(object v) => Convert.ToString(v);
         protected override string FormatValue(object v)
@@ -394,41 +324,24 @@ namespace DevExpress.XtraEditors.Repository
             return row == null ? "" : RowText(row);
         }
     }
-    public enum HeaderClickMode { Sorting, AutoSearch }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public RepositoryItemLookUpEdit() { Columns.Changed += (s, e) => Changed(); }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
-        public bool UseDropDownRowsAsMaxCount { get; set; }
-        public bool ImmediatePopupLookUp { get; set; }
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
-        public DevExpress.XtraEditors.Controls.CascadingOwnerSettings CascadingOwner { get; set; }
         internal override string FormatDisplayValue(object v)
         {
             var c = Columns[DisplayMember];
             return c != null ? c.Format(v) : base.FormatDisplayValue(v);
         }
         protected override BaseEdit CreateEditorInstance() => new LookUpEdit();
-        public void PopulateColumns()
-        {
-            Columns.Clear();
-            foreach (var n in EditData.Columns(DataSource)) Columns.Add(new LookUpColumnInfo(n, n));
-        }
     }
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
         public object PopupView { get; set; }
         public GridLookUpViewType ViewType { get; set; }
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-        public bool ShowAddNewButton { get; set; }
-        public DefaultBoolean ShowClearButton { get; set; }
-        public bool PopupFindMode { get; set; }
         public object View => PopupView;
-        public object GetRowByKeyValue(object keyValue) => GetDataSourceRowByKeyValue(keyValue);
         internal IEnumerable<(string field, string caption)> ViewColumns()
         {
             var list = new List<(string, string)>();
@@ -448,15 +361,9 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() => new SearchLookUpEdit();
     }
 
-    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
-    {
-        protected override BaseEdit CreateEditorInstance() => new GridLookUpEdit();
-    }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
-        public bool ShowPopupCloseButton { get; set; } = true;
-        public object PopupControl { get; set; }
     }
 
     // Items checked in a popup; EditValue is the CSV of the checked values ("a, b").
@@ -468,15 +375,8 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get => dataSource; set { dataSource = value; LoadItems(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; LoadItems(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; LoadItems(); } }
-        public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public bool ShowButtons { get; set; } = true;
-        public bool ShowAllItemVisible { get; set; }
-        public bool IncrementalSearch { get; set; }
-        public bool ForceUpdateEditValue { get; set; }
         public DevExpress.XtraEditors.Controls.SearchMode SearchMode { get; set; }
         void LoadItems()
         {
@@ -487,7 +387,7 @@ namespace DevExpress.XtraEditors.Repository
                 Items.Add(new CheckedListBoxItem(EditData.GetValue(r, valueMember), Convert.ToString(EditData.GetValue(r, displayMember))));
             Items.EndUpdate();
         }
-        internal string Separator => SeparatorChar + " ";
+        internal string Separator => ", ";
         internal object MakeValue(IEnumerable<object> values)
         {
             var l = values.ToList();
@@ -496,7 +396,7 @@ namespace DevExpress.XtraEditors.Repository
         }
         internal string TextOf(object value)
         {
-            var parts = EditData.SplitCsv(value, SeparatorChar).Select(s => { foreach (var i in Items) if (EditData.Same(i.Value, s)) return i.ToString(); return s; });
+            var parts = EditData.SplitCsv(value).Select(s => { foreach (var i in Items) if (EditData.Same(i.Value, s)) return i.ToString(); return s; });
             return string.Join(Separator, parts);
         }
         protected override string FormatValue(object v) => v == null || v is DBNull || v is string s && s.Length == 0 ? NullText ?? "" : TextOf(v);
@@ -514,15 +414,11 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxExpandLines { get; set; }
         public TokenEditPopupFilterMode PopupFilterMode { get; set; }
         public LookUpEditValueType EditValueType { get; set; }
-        public TokenEditCheckMode EditMode { get; set; }
-        public int DropDownRowCount { get; set; } = 7;
-        public TokenEditTokenCollection Tokens { get; } = new TokenEditTokenCollection();
         internal char Sep => Separators.Count > 0 && Separators[0].Length > 0 ? Separators[0][0] : ',';
         internal List<(object value, string text)> Entries()
         {
             var l = new List<(object, string)>();
-            if (dataSource != null) foreach (var r in EditData.GetList(dataSource)) l.Add((EditData.GetValue(r, valueMember), Convert.ToString(EditData.GetValue(r, displayMember))));
-            else foreach (var t in Tokens) l.Add((t.Value, t.Description));
+            foreach (var r in EditData.GetList(dataSource)) l.Add((EditData.GetValue(r, valueMember), Convert.ToString(EditData.GetValue(r, displayMember))));
             return l;
         }
         internal object MakeValue(IEnumerable<object> values)
@@ -539,18 +435,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override string FormatValue(object v) => v == null || v is DBNull ? NullText ?? "" : TextOf(v);
         protected override BaseEdit CreateEditorInstance() => new TokenEdit();
     }
-    public enum TokenEditCheckMode { Default, Token, Manual }
-    public class TokenEditToken
-    {
-        public TokenEditToken() { }
-        public TokenEditToken(string description, object value) { Description = description; Value = value; }
-        public string Description { get; set; }
-        public object Value { get; set; }
-    }
-    public class TokenEditTokenCollection : System.Collections.ObjectModel.Collection<TokenEditToken>
-    {
-        public void AddToken(string description, object value) => Add(new TokenEditToken(description, value));
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -561,16 +445,10 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get; set; }
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
-        public string DisplayValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
-        public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public CheckStyles CheckStyle { get; set; }
-        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
-        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
-        internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); CheckStateChanged?.Invoke(s, EventArgs.Empty); }
+        internal void RaiseCheckedChanged(object s) => CheckedChanged?.Invoke(s, EventArgs.Empty);
         internal CheckState StateOf(object v)
         {
             if (EditData.Same(v, ValueChecked)) return CheckState.Checked;
@@ -582,16 +460,10 @@ namespace DevExpress.XtraEditors.Repository
         protected override string FormatValue(object v)
         {
             var s = StateOf(v);
-            var t = s == CheckState.Checked ? DisplayValueChecked : s == CheckState.Unchecked ? DisplayValueUnchecked : DisplayValueGrayed;
+            var t = s == CheckState.Checked ? DisplayValueChecked : s == CheckState.Unchecked ? DisplayValueUnchecked : null;
             return t ?? (s == CheckState.Checked ? "Checked" : s == CheckState.Unchecked ? "Unchecked" : "");
         }
         protected override BaseEdit CreateEditorInstance() => new CheckEdit();
-    }
-    public class CheckBoxOptions
-    {
-        public DevExpress.XtraEditors.Controls.CheckBoxStyle Style { get; set; }
-        public Color SvgColorChecked { get; set; }
-        public Color SvgColorUnchecked { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -599,34 +471,19 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items.Changed += (s, e) => Changed(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public RadioGroupItemsLayout ItemsLayout { get; set; }
-        public event EventHandler SelectedIndexChanged;
-        internal void RaiseSelectedIndexChanged(object s) => SelectedIndexChanged?.Invoke(s, EventArgs.Empty);
         protected override string FormatValue(object v) { int i = Items.GetItemIndexByValue(v); return i < 0 ? "" : Items[i].Description; }
         protected override BaseEdit CreateEditorInstance() => new RadioGroup();
     }
-    public enum RadioGroupItemsLayout { Default, Flow, Column }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get => sizeMode; set { sizeMode = value; Changed(); } }
         public bool ShowMenu { get; set; } = true;
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
-        public DefaultBoolean ShowEditMenuItem { get; set; }
-        public DefaultBoolean AllowScrollViaMouseDrag { get; set; }
-        public bool AllowZoom { get; set; }
-        public int ZoomPercent { get; set; } = 100;
-        public DevExpress.Utils.HorzAlignment PictureAlignment { get; set; }
-        public PictureStoreMode PictureStoreMode { get; set; }
-        public object OptionsMask { get; set; }
         protected override string FormatValue(object v) => "";
         protected override BaseEdit CreateEditorInstance() => new PictureEdit();
     }
-    public enum PictureStoreMode { Default, Image, ByteArray }
 
     public class RepositoryItemBlobBaseEdit : RepositoryItemPopupBase { }
     public class RepositoryItemImageEdit : RepositoryItemBlobBaseEdit
@@ -638,8 +495,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemBaseProgressBar : RepositoryItem
     {
-        public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
     }
     public class RepositoryItemProgressBar : RepositoryItemBaseProgressBar
     {
@@ -650,37 +505,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() => new ProgressBarControl();
     }
 
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public event DevExpress.XtraEditors.Controls.OpenLinkEventHandler OpenLink;
-        public bool SingleClick { get; set; }
-        public string Caption { get; set; }
-    }
 
-    public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
-        public RepositoryItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
-    }
 
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer c) { c?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
-    }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum CheckBoxStyle { Default, CheckBox, Radio, SvgCheckBox1, SvgToggle1, SvgStar1, SvgHeart1, SvgFlag1 }
-    public class CascadingOwnerSettings { }
-    public class OpenLinkEventArgs : EventArgs
-    {
-        public OpenLinkEventArgs(object link) { EditValue = link; }
-        public object EditValue { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 }

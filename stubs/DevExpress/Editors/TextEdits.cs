@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraEditors text-based editors (commercial): TextEdit, ButtonEdit, MemoEdit, popup editors,
-// DateEdit, TimeEdit, SpinEdit, ComboBoxEdit, built on real WinForms TextBox/ComboBox/NumericUpDown/MonthCalendar.
+// DateEdit, TimeEdit, SpinEdit, ComboBoxEdit, built on real WinForms TextBox/ComboBox/NumericUpDown/DateTimePicker/MonthCalendar.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,11 +14,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum VistaCalendarViewStyle { Default, MonthView = 1, YearView = 2, YearsGroupView = 4, CenturyView = 8, All = 15 }
-    public enum VistaCalendarInitialViewStyle { MonthView, YearView, YearsGroupView, CenturyView }
-    public enum TokenEditAutoHeightMode { Default, Fixed, SingleLine, RestrictedExpand, RowsCount, Expand }
+    public enum VistaCalendarViewStyle { Default, YearView }
+    public enum VistaCalendarInitialViewStyle { MonthView, YearView, YearsGroupView }
+    public enum TokenEditAutoHeightMode { Default, Fixed, SingleLine, RestrictedExpand, RowsCount }
     public enum TokenEditPopupFilterMode { Default, StartWith, Contains }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
+    public enum PopupFilterMode { Default, Contains }
 
     public class TextEdit : BaseEdit
     {
@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors
 
         void HookBox(TextBox tb)
         {
-            tb.TextChanged += (s, e) => { if (!syncing && ParseWhileTyping) SetValueFromUser(Properties.ParseText(tb.Text)); };
+            tb.TextChanged += (s, e) => { if (!syncing && ParseWhileTyping) SetValueFromUser(Properties.ParseText(tb.Text), true); };
             tb.Enter += (s, e) => ShowText(true);
             tb.Leave += (s, e) => { CommitText(); ShowText(false); };
             tb.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) CommitText(); };
@@ -64,14 +64,8 @@ namespace DevExpress.XtraEditors
         }
         public virtual void Clear() => EditValue = Properties.Kind == Repository.MaskKind.None && !(this is PopupBaseEdit) ? "" : null;
         public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
         public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
         public new void SelectAll() => Box?.SelectAll();
-        public void Select(int start, int length) => Box?.Select(start, length);
-        public void DeselectAll() => Box?.DeselectAll();
-        public void ScrollToCaret() => Box?.ScrollToCaret();
-        public void Copy() => Box?.Copy();
-        public void Paste() => Box?.Paste();
     }
 
     public class MemoEdit : TextEdit
@@ -83,7 +77,7 @@ namespace DevExpress.XtraEditors
         public string[] Lines { get => Box.Lines; set => Text = string.Join(Environment.NewLine, value ?? new string[0]); }
         protected override void UpdateDisplay()
         {
-            Box.ScrollBars = Properties.ScrollBars; Box.WordWrap = Properties.WordWrap; Box.AcceptsTab = Properties.AcceptsTab;
+            Box.ScrollBars = Properties.ScrollBars; Box.WordWrap = Properties.WordWrap;
             base.UpdateDisplay();
         }
     }
@@ -176,17 +170,14 @@ namespace DevExpress.XtraEditors
     public class PopupBaseEdit : ButtonEdit
     {
         protected ToolStripDropDown popup;
+        public PopupBaseEdit() { if (Box != null) Box.Click += (s, e) => { if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor && !IsPopupOpen) DoShowPopup(); }; }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event ClosedEventHandler Closed;
-        public event CloseUpEventHandler CloseUp;
-        public event CancelEventHandler QueryCloseUp;
         public virtual bool IsPopupOpen => popup != null && popup.Visible;
         public void ShowPopup() => DoShowPopup();
-        public void ClosePopup() => DoClosePopup();
-        public void CancelPopup() => DoClosePopup();
         protected override void OnButtonClick(EditorButton b)
         {
             base.OnButtonClick(b);
@@ -201,7 +192,7 @@ namespace DevExpress.XtraEditors
         }
         protected bool QueryOpen()
         {
-            if (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) return false;
+            if (Properties.ReadOnly) return false;
             var e = new CancelEventArgs();
             QueryPopUp?.Invoke(this, e); Properties.RaiseQueryPopUp(this, e);
             return !e.Cancel;
@@ -209,8 +200,6 @@ namespace DevExpress.XtraEditors
         protected void RaisePopupShown() { Popup?.Invoke(this, EventArgs.Empty); Properties.RaisePopup(this); }
         protected void RaisePopupClosed(bool accept)
         {
-            var cu = new CloseUpEventArgs(EditValue, accept);
-            CloseUp?.Invoke(this, cu); Properties.RaiseCloseUp(this, cu);
             var ce = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
             Closed?.Invoke(this, ce); Properties.RaiseClosed(this, ce);
         }
@@ -243,7 +232,6 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : DateTime.MinValue;
             set => EditValue = value;
         }
-        public DateTime DateTimeOffset => DateTime;
         protected override Control CreatePopupContent()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
@@ -260,24 +248,39 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemBaseSpinEdit Properties => (RepositoryItemBaseSpinEdit)base.Properties;
     }
 
+    // A DateTimePicker with spin arrows; an empty value shows a blank field.
     public class TimeEdit : BaseSpinEdit
     {
+        DateTimePicker Picker => (DateTimePicker)Inner;
+        protected override Control CreateInner()
+        {
+            var p = new DateTimePicker { Format = DateTimePickerFormat.Custom, ShowUpDown = true };
+            p.ValueChanged += (s, e) => { if (!syncing) SetValueFromUser(p.Value); };
+            return p;
+        }
+        protected override bool InnerHasDropButton => true;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        protected override bool ParseWhileTyping => false;
         protected override object ConvertValue(object value) => value is string s ? Properties.ParseText(s) : value is TimeSpan ts ? DateTime.Today.Add(ts) : value;
-        public DateTime Time { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override void OnButtonClick(EditorButton b)
+        protected override void UpdateDisplay()
         {
-            if (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.Up || b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinUp || b.Kind == ButtonPredefines.SpinDown)
-            { if (!Properties.ReadOnly) SetValueFromUser((EditValue is DateTime d ? d : DateTime.Today).AddMinutes(b.Kind == ButtonPredefines.Down || b.Kind == ButtonPredefines.SpinDown ? -1 : 1)); return; }
-            base.OnButtonClick(b);
+            syncing = true;
+            try
+            {
+                var p = Picker;
+                p.Enabled = !Properties.ReadOnly;
+                if (EditValue is DateTime d) { p.CustomFormat = Properties.TimeFormat; if (d >= p.MinDate && d <= p.MaxDate) p.Value = d; }
+                else p.CustomFormat = " ";
+                ApplyAppearance(p);
+            }
+            finally { syncing = false; }
         }
     }
 
     public class SpinEdit : BaseSpinEdit
     {
         public SpinEdit() { editValue = 0m; }
+        protected override bool InnerHasDropButton => true;
         NumericUpDown Spin => (NumericUpDown)Inner;
         protected override Control CreateInner()
         {
@@ -384,8 +387,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
-        public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
         int IndexOfValue(object v)
         {
             var items = Properties.Items;
@@ -399,22 +400,19 @@ namespace DevExpress.XtraEditors
             get => IndexOfValue(EditValue);
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
-            SelectedIndexChanged?.Invoke(this, EventArgs.Empty); SelectedValueChanged?.Invoke(this, EventArgs.Empty);
-            Properties.RaiseSelectedIndexChanged(this);
         }
         protected override void OnUserSelected(int index)
         {
             if (BlockedByReadOnly(IndexOfValue(EditValue))) return;
             SetValueFromUser(index >= 0 ? Properties.Items[index] : null);
         }
-        protected override void OnUserTyped(string text) { if (!Properties.ReadOnly) SetValueFromUser(text); }
+        protected override void OnUserTyped(string text) { if (!Properties.ReadOnly) SetValueFromUser(text, true); }
         protected override void UpdateDisplay()
         {
-            if (Combo == null) return;
+            if (Combo == null || updating) return;
             var items = Properties.Items.Cast<object>().ToList();
             FillCombo(items, IndexOfValue(EditValue), DisplayText, Properties.TextEditStyle == TextEditStyles.Standard && !Properties.ReadOnly);
         }

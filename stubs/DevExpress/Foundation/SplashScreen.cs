@@ -16,17 +16,23 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowDefaultWaitForm(string caption, string description)
         {
             if (current == null) current = new SplashScreenManager();
-            current.ShowForm(caption, description);
+            var c = current; OnUi(() => c.ShowForm(caption, description));
         }
-        public static void CloseDefaultWaitForm() { var c = current; current = null; c?.CloseWait(); }
+        public static void CloseDefaultWaitForm() { var c = current; current = null; if (c != null) OnUi(c.CloseWait); }
         public static void CloseForm() => CloseDefaultWaitForm();
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
         {
             if (current == null && throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Splash form is already closed.");
             CloseDefaultWaitForm();
         }
-        public void SetWaitFormCaption(string text) { if (caption != null) { caption.Text = text; Refresh(); } }
-        public void SetWaitFormDescription(string text) { if (description != null) { description.Text = text; Refresh(); } }
+        public void SetWaitFormCaption(string text) => OnUi(() => { if (caption != null) { caption.Text = text; Refresh(); } });
+        public void SetWaitFormDescription(string text) => OnUi(() => { if (description != null) { description.Text = text; Refresh(); } });
+
+        static void OnUi(Action a)
+        {
+            var main = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (main != null && !main.IsDisposed && main.InvokeRequired) main.Invoke(a); else a();
+        }
 
         void ShowForm(string cap, string desc)
         {

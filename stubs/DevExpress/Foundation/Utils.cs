@@ -250,17 +250,6 @@ namespace DevExpress.Utils
         public object DataItem { get; }
     }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
-
-    public class OptionsLayoutBase { }
-    public class OptionsColumnLayout { public bool AddNewColumns { get; set; } = true; public bool RemoveOldColumns { get; set; } = true; public bool StoreAppearance { get; set; } }
-    public class OptionsLayoutGrid : OptionsLayoutBase
-    {
-        public OptionsColumnLayout Columns { get; } = new OptionsColumnLayout();
-        public bool StoreAllOptions { get; set; }
-        public bool StoreAppearance { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
-    }
 }
 
 namespace DevExpress.Utils.Win
@@ -272,65 +261,17 @@ namespace DevExpress.Utils.Controls { public enum ExpandButtonMode { Normal, Inv
 namespace DevExpress.Utils.Drawing
 {
     public enum ImageLayoutMode { Default, Stretch, ZoomInside, Squeeze, MiddleCenter, TopLeft }
-    public class ObjectInfoArgs { public Rectangle Bounds { get; set; } public Graphics Graphics { get; set; } }
-    public class StyleObjectInfoArgs : ObjectInfoArgs { }
-    public class IndicatorObjectInfoArgs : StyleObjectInfoArgs
-    {
-        public bool IsRowIndicator { get; set; } = true;
-        public string DisplayText { get; set; } = "";
-        public int ImageIndex { get; set; } = -1;
-    }
 }
 namespace DevExpress.Utils.Html { public class HtmlTemplate { public string Template { get; set; } = ""; public string Styles { get; set; } = ""; } }
 namespace DevExpress.Utils.Menu
 {
-    public class DXMenuItem
-    {
-        public DXMenuItem() { }
-        public DXMenuItem(string caption) { Caption = caption; }
-        public DXMenuItem(string caption, EventHandler click) { Caption = caption; if (click != null) Click += click; }
-        public string Caption { get; set; } = "";
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool BeginGroup { get; set; }
-        public object Tag { get; set; }
-        public System.Drawing.Image Image { get; set; }
-        public event EventHandler Click;
-        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
-    }
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
-        public bool Checked { get; set; }
-    }
-    public class DXMenuItemCollection : List<DXMenuItem> { }
-    public class DXSubMenuItem : DXMenuItem
-    {
-        public DXSubMenuItem() { }
-        public DXSubMenuItem(string caption) : base(caption) { }
-        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
-    }
-    public class DXPopupMenu : DXSubMenuItem
-    {
-        public void ShowPopup(Control control, Point pos)
-        {
-            var m = new ContextMenuStrip();
-            foreach (var i in Items) { if (!i.Visible) continue; var it = i; if (i.BeginGroup && m.Items.Count > 0) m.Items.Add(new ToolStripSeparator()); var t = new ToolStripMenuItem(i.Caption, i.Image, (s, e) => it.PerformClick()) { Enabled = i.Enabled }; m.Items.Add(t); }
-            m.Show(control, pos);
-        }
-    }
+    public interface IDXMenuManager { }
 }
 namespace DevExpress.Utils.Svg
 {
+    [System.Serializable]
     public class SvgImage
     {
         public string Uri { get; set; }
-        public static SvgImage FromFile(string path) => new SvgImage();
-        public static SvgImage FromStream(System.IO.Stream s) => new SvgImage();
     }
-}
-namespace DevExpress.Utils.Menu
-{
-    public interface IDXMenuManager { }
 }

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraEditors forms (XtraForm, XtraUserControl, DirectXForm, XtraMessageBox, XtraInputBox,
 // WindowsFormsSettings) on plain WinForms. A test can set XtraMessageBox.NextResult (or XtraInputBox.NextResult)
-// to answer the next box without showing a window.
+// to answer the next box, or XtraMessageBox.Answer to answer every box (text, caption), without showing a window.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -81,6 +81,7 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static DialogResult? NextResult { get; set; }
+        public static Func<string, string, DialogResult?> Answer { get; set; }
         public static string LastText { get; private set; }
         public static string LastCaption { get; private set; }
         public static DefaultBoolean AllowHtmlText { get; set; }
@@ -105,6 +106,8 @@ namespace DevExpress.XtraEditors
         {
             LastText = args.Text; LastCaption = args.Caption;
             if (NextResult.HasValue) { var r = NextResult.Value; NextResult = null; return r; }
+            var a = Answer?.Invoke(args.Text, args.Caption);
+            if (a.HasValue) return a.Value;
             using (var f = new XtraForm { Text = args.Caption ?? "", FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink })
             {
                 var label = new Label { Text = args.Text ?? "", AutoSize = true, MaximumSize = new Size(600, 0), Margin = new Padding(16) };
@@ -123,8 +126,8 @@ namespace DevExpress.XtraEditors
                 else if (results.Length == 1) f.CancelButton = buttons[results[0]];
                 f.Controls.Add(table);
                 args.RaiseShowing(new XtraMessageShowingArgs(f, buttons));
-                var res = args.Owner != null ? f.ShowDialog(args.Owner) : f.ShowDialog();
-                return res;
+                var owner = (args.Owner as Control)?.FindForm() ?? args.Owner as Form;
+                return owner != null && owner.Visible && !owner.IsDisposed ? f.ShowDialog(owner) : f.ShowDialog();
             }
         }
 

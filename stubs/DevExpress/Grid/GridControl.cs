@@ -94,6 +94,8 @@ namespace DevExpress.XtraGrid
             findBox.Visible = false;
             findBox.TextChanged += (s, e) => View?.ApplyFindFilter(findBox.Text);
             footer.Paint += OnFooterPaint;
+            footer.Resize += (s, e) => footer.Invalidate();
+            dgv.Resize += (s, e) => footer.Invalidate();
             Controls.Add(dgv); Controls.Add(footer); Controls.Add(findBox);
         }
 
@@ -368,8 +370,8 @@ namespace DevExpress.XtraGrid
             ed.Dispose();
            
         }
-        internal void BeginEditFocused() { if (dgv.CurrentCell != null) dgv.BeginEdit(true); }
-        internal void MakeRowVisible(int h) { if (h >= 0 && h + Off < dgv.RowCount && dgv.ColumnCount > 0) try { dgv.FirstDisplayedScrollingRowIndex = h + Off; } catch (InvalidOperationException) { } }
+        internal void BeginEditFocused() { if (pending) SyncNow(); if (dgv.CurrentCell != null) dgv.BeginEdit(true); }
+        internal void MakeRowVisible(int h) { if (pending) SyncNow(); if (h >= 0 && h + Off < dgv.RowCount && dgv.ColumnCount > 0) try { dgv.FirstDisplayedScrollingRowIndex = h + Off; } catch (InvalidOperationException) { } }
 
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -433,7 +435,7 @@ namespace DevExpress.XtraGrid
             var v = View; if (v == null) return;
             foreach (DataGridViewColumn dc in dgv.Columns)
             {
-                if (!(dc.Tag is GridColumn c) || c.Summary.Count == 0 || !dc.Displayed) continue;
+                if (!(dc.Tag is GridColumn c) || c.Summary.Count == 0) continue;
                 var r = dgv.GetColumnDisplayRectangle(dc.Index, false);
                 var text = string.Join(" ", c.Summary.Select(s => s.GetDisplayText(v.CalcSummary(s, c))));
                 TextRenderer.DrawText(e.Graphics, text, Font, new Rectangle(r.Left, 2, r.Width, footer.Height - 4), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);

@@ -233,21 +233,15 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public new BandedGridColumn this[string fieldName] => base[fieldName] as BandedGridColumn;
         public void AddRange(BandedGridColumn[] columns) => base.AddRange(columns);
     }
-    public class GridBandColumnCollection : List<BandedGridColumn>
-    {
-        readonly GridBand band;
-        internal GridBandColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn c) => base.Add(c);
-    }
+    public class GridBandColumnCollection : List<BandedGridColumn> { }
     public class GridBand : Component
     {
-        public GridBand() { Columns = new GridBandColumnCollection(this); }
         public string Name { get; set; }
         public string Caption { get; set; }
         public int VisibleIndex { get; set; }
         public bool Visible { get; set; } = true;
         public int Width { get; set; } = 75;
-        public GridBandColumnCollection Columns { get; }
+        public GridBandColumnCollection Columns { get; } = new GridBandColumnCollection();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FixedStyle Fixed { get; set; }
         public int RowCount { get; set; } = 1;

@@ -109,7 +109,7 @@ namespace DevExpress.XtraLayout
                 case LayoutControlItem ci: return !h && ci.Control != null && Natural(ci.Control) <= 26;
                 case SimpleLabelItem _: return !h;
                 case SplitterItem _: return Len(i, h) <= 10;
-                case LayoutGroup g: return !h && !g.Expanded && g != root && !IsPage(g) || !Flexible(g.Items.Where(Shown).ToList(), h);
+                case LayoutGroup g: return !g.Expanded && g != root && !IsPage(g) ? !h : !Flexible(g.Items.Where(Shown).ToList(), h);
                 case TabbedGroup t: return t.TabPages.All(p => IsFixed(p, h));
             }
             return false;
@@ -210,7 +210,14 @@ namespace DevExpress.XtraLayout
 
         void PlaceControl(LayoutControlItem ci, Rectangle r)
         {
-            var p = ci.Padding;
+            if (ci.SizeConstraintsType == SizeConstraintsType.Custom)
+            {
+                int a = (int)ci.ControlAlignment, w = ci.MaxSize.Width > 0 ? Math.Min(r.Width, ci.MaxSize.Width) : r.Width, h = ci.MaxSize.Height > 0 && ci.ContentVertAlignment != VertAlignment.Center ? Math.Min(r.Height, ci.MaxSize.Height) : r.Height;
+                int dx = (a & 0x444) != 0 ? r.Width - w : (a & 0x222) != 0 ? (r.Width - w) / 2 : 0, dy = a >= 0x100 ? r.Height - h : a >= 0x10 ? (r.Height - h) / 2 : 0;
+                r = new Rectangle(r.X + dx, r.Y + dy, w, h);
+            }
+            var p = ci.Padding; var sp = ci.Spacing;
+            p = new Utils.Padding(p.Left + sp.Left, p.Right + sp.Right, p.Top + sp.Top, p.Bottom + sp.Bottom);
             var c = new Rectangle(r.X + p.Left, r.Y + p.Top, Math.Max(0, r.Width - p.Left - p.Right), Math.Max(0, r.Height - p.Top - p.Bottom));
             Rectangle lbl = Rectangle.Empty; var loc = ci.TextLocation;
             if (ci.TextVisible && ci.Text.Length > 0)

@@ -18,10 +18,10 @@ namespace DevExpress.XtraLayout.Utils
     {
         internal Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        public int Left { get; }
+        public int Right { get; }
+        public int Top { get; }
+        public int Bottom { get; }
     }
 
     public class LayoutGroupItemCollection : IEnumerable<BaseLayoutItem>
@@ -104,7 +104,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
         public bool GroupBordersVisible { get => borders; set { borders = value; Changed(); } }
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public bool Expanded { get => expanded; set { expanded = value; Changed(); } }
         public bool ExpandButtonVisible { get; set; }
         public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }

@@ -387,8 +387,8 @@ namespace DevExpress.XtraCharts
             }
             pane.XAxis.Type = AxisType.Text;
             pane.XAxis.Scale.TextLabels = args.Select(a => Pattern(xy.AxisX.Label.TextPattern ?? "{A}", new SeriesPoint(a, 0.0), null, 0)).ToArray();
-            pane.XAxis.Title.Text = xy.AxisX.Title.Text ?? ""; pane.XAxis.Title.IsVisible = !string.IsNullOrEmpty(xy.AxisX.Title.Text) && xy.AxisX.Title.Visibility != DefaultBoolean.False;
-            pane.YAxis.Title.Text = xy.AxisY.Title.Text ?? ""; pane.YAxis.Title.IsVisible = !string.IsNullOrEmpty(xy.AxisY.Title.Text) && xy.AxisY.Title.Visibility != DefaultBoolean.False;
+            pane.XAxis.Title.Text = xy.AxisX.Title.Text ?? ""; pane.XAxis.Title.IsVisible = xy.AxisX.Title.Visibility == DefaultBoolean.True;
+            pane.YAxis.Title.Text = xy.AxisY.Title.Text ?? ""; pane.YAxis.Title.IsVisible = xy.AxisY.Title.Visibility == DefaultBoolean.True;
             pane.XAxis.MajorGrid.IsVisible = false;
             pane.YAxis.MajorGrid.IsVisible = true;
             pane.Y2Axis.IsVisible = false;
@@ -412,7 +412,7 @@ namespace DevExpress.XtraCharts
                     if (axis != null)
                     {
                         line.IsY2Axis = true; pane.Y2Axis.IsVisible = true;
-                        pane.Y2Axis.Title.Text = axis.Title.Text ?? ""; pane.Y2Axis.Title.IsVisible = !string.IsNullOrEmpty(axis.Title.Text);
+                        pane.Y2Axis.Title.Text = axis.Title.Text ?? ""; pane.Y2Axis.Title.IsVisible = axis.Title.Visibility == DefaultBoolean.True;
                         pane.Y2Axis.Scale.MinAuto = pane.Y2Axis.Scale.MaxAuto = true;
                         if (!axis.WholeRange.Auto && axis.WholeRange.MinValue != null) { pane.Y2Axis.Scale.Min = ToDouble(axis.WholeRange.MinValue); pane.Y2Axis.Scale.Max = ToDouble(axis.WholeRange.MaxValue); }
                     }
