@@ -353,3 +353,29 @@ CREATE FUNCTION "iMCSINFDB".SP_DEPT_REPAIR_PRICE_COPY(p_from text, p_to text) RE
   DELETE FROM "iMCSINFDB".AS_BASE_REPAIR_PRICE_DEPT WHERE DEPT_CD = p_to;
   INSERT INTO "iMCSINFDB".AS_BASE_REPAIR_PRICE_DEPT (DEPT_CD, IDID_ORG, PRICE_FG, PRICE_UM2)
     SELECT p_to, IDID_ORG, PRICE_FG, PRICE_UM2 FROM "iMCSINFDB".AS_BASE_REPAIR_PRICE_DEPT WHERE DEPT_CD = p_from$$;
+-- SQL Server catalog views the screens read (TABLE_LAYOUT_REPORT, AS_MAINSUM_NEW), over pg_catalog for the current database's tables
+CREATE SCHEMA sys;
+CREATE TABLE sys.loaded AS SELECT localtimestamp(3)::timestamp AS at; -- PostgreSQL keeps no creation dates: the tables date from this load
+CREATE VIEW sys.objects AS SELECT c.oid::integer AS object_id, upper(c.relname)::varchar AS name, (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::varchar AS type,
+  c.relnamespace::integer AS schema_id, l.at AS create_date, l.at AS modify_date
+  FROM pg_class c CROSS JOIN sys.loaded l WHERE c.relnamespace = (SELECT oid FROM pg_namespace WHERE nspname = current_schema()) AND c.relkind IN ('r', 'v');
+CREATE VIEW sys.types (system_type_id, name) AS VALUES (56, 'int'::varchar), (127, 'bigint'), (52, 'smallint'), (104, 'bit'), (108, 'numeric'), (62, 'float'), (59, 'real'),
+  (61, 'datetime'), (40, 'date'), (167, 'varchar'), (231, 'nvarchar'), (231, 'sysname'), (239, 'nchar'), (165, 'varbinary');
+CREATE VIEW sys.columns AS SELECT a.attrelid::integer AS object_id, a.attnum::integer AS column_id, upper(a.attname)::varchar AS name,
+  (CASE t.typname WHEN 'int4' THEN 56 WHEN 'int8' THEN 127 WHEN 'int2' THEN 52 WHEN 'bool' THEN 104 WHEN 'numeric' THEN 108 WHEN 'float8' THEN 62 WHEN 'float4' THEN 59
+     WHEN 'timestamp' THEN 61 WHEN 'date' THEN 40 WHEN 'bpchar' THEN 239 WHEN 'bytea' THEN 165 ELSE 231 END) AS system_type_id,
+  (CASE WHEN t.typname IN ('varchar', 'bpchar') AND a.atttypmod > 4 THEN (a.atttypmod - 4) * 2 WHEN t.typlen > 0 THEN t.typlen ELSE -1 END) AS max_length,
+  (CASE WHEN a.atttypmod > 4 AND t.typname = 'numeric' THEN (a.atttypmod - 4) >> 16 WHEN t.typname = 'numeric' THEN 38 ELSE 0 END) AS precision,
+  (CASE WHEN a.atttypmod > 4 AND t.typname = 'numeric' THEN (a.atttypmod - 4) & 65535 ELSE 0 END) AS scale,
+  (NOT a.attnotnull)::integer AS is_nullable, (a.attidentity <> '')::integer AS is_identity, COALESCE(d.oid::integer, 0) AS default_object_id
+  FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid LEFT JOIN pg_attrdef d ON d.adrelid = a.attrelid AND d.adnum = a.attnum
+  WHERE a.attnum > 0 AND NOT a.attisdropped AND a.attrelid IN (SELECT object_id FROM sys.objects);
+CREATE VIEW sys.indexes AS SELECT i.indrelid::integer AS object_id, i.indexrelid::integer AS index_id, i.indisprimary::integer AS is_primary_key FROM pg_index i;
+CREATE VIEW sys.index_columns AS SELECT i.indrelid::integer AS object_id, i.indexrelid::integer AS index_id, k.attnum::integer AS column_id
+  FROM pg_index i CROSS JOIN LATERAL unnest(i.indkey) AS k(attnum);
+CREATE VIEW sys.identity_columns AS SELECT a.attrelid::integer AS object_id, a.attnum::integer AS column_id, s.seqstart AS seed_value, s.seqincrement AS increment_value
+  FROM pg_attribute a JOIN pg_depend p ON p.refobjid = a.attrelid AND p.refobjsubid = a.attnum AND p.deptype = 'i' JOIN pg_sequence s ON s.seqrelid = p.objid WHERE a.attidentity <> '';
+CREATE VIEW sys.syscomments AS SELECT d.oid::integer AS id, ('(' || pg_get_expr(d.adbin, d.adrelid) || ')')::varchar AS text FROM pg_attrdef d;
+CREATE FUNCTION public.schema_name(integer) RETURNS varchar LANGUAGE sql STABLE AS $$SELECT 'dbo'::varchar FROM pg_namespace WHERE oid = $1::oid$$;
+CREATE FUNCTION public.object_id(text) RETURNS integer LANGUAGE sql STABLE
+  AS $$SELECT object_id FROM sys.objects WHERE name = upper(btrim(regexp_replace($1, '^.*\.', ''), '[]"'))$$;

@@ -51,6 +51,13 @@ SELECT C.G_CD, C.SQ, C.L_CD, C.M_CD, C.S_CD, '', C.KEY_CD, '' FROM (VALUES
   ('SYMP', 1, '전원불량', '', '', '1'), ('SYMP', 2, '소음', '', '', '2'),
   ('CAUSE', 1, '부품불량', '', '', '1'), ('CAUSE', 2, '사용자과실', '', '', '2'),
   ('RCPMETHOD_T', 1, '전화', '', '', '1'), ('RCPMETHOD_T', 2, '방문', '', '', '2')) C (G_CD, SQ, L_CD, M_CD, S_CD, KEY_CD);
+-- treat statuses the screens name: a new treat starts at 미완료; settlement lists 조치 완료, 조치 완료(전화상담), 접수 취소
+INSERT INTO AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES
+  ('TREAT_STATUS', 4, '미완료', '', '', '', '40', ''), ('TREAT_STATUS', 5, '조치 완료', '', '', '', '50', ''),
+  ('TREAT_STATUS', 6, '조치 완료(전화상담)', '', '', '', '60', ''), ('TREAT_STATUS', 7, '접수 취소', '', '', '', '70', '');
+-- BASE_CODE_CALLETO lists the code groups whose G_NM_VT is CALLETO and edits their AS_BASE_CODE rows
+INSERT INTO TB_IMCS_CODE_GROUP (G_CD, G_NM, G_NM_EN, G_NM_VT, GROUP_TYPE, PARENT_G_CD, VALID_YN, INSRT_RESNO)
+SELECT DISTINCT G_CD, G_CD, G_CD, 'CALLETO', 'CALLETO', '', 'Y', 'admin' FROM AS_BASE_CODE;
 
 INSERT INTO AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG, ITEMGRP_S_CD, PRICE_FG, PRICE_UM, SAFETY_STOCK_QT, ITEM_USE) VALUES
   ('P0001', '충전케이블', '7kW', 'EA', '2', 'EV1', '별도', 50000, 0, 'Y'),
@@ -150,3 +157,9 @@ INSERT INTO TB_IMCS_SYS_MENU_GRP (GRP_ID, MENU_ID, CRUD, INSRT_RESNO) SELECT 'AU
 INSERT INTO TB_IMCS_SYS_MENU_GRP (GRP_ID, MENU_ID, CRUD, INSRT_RESNO) SELECT 'AU40', MENU_ID, 'Y', 'admin' FROM TB_IMCS_SYS_MENU WHERE MENU_ID = 'M' OR MENU_ID LIKE 'M02%' OR MENU_ID LIKE 'M03%';
 INSERT INTO TB_IMCS_SYS_MENU_GRP (GRP_ID, MENU_ID, CRUD, INSRT_RESNO) SELECT 'AU50', MENU_ID, 'Y', 'admin' FROM TB_IMCS_SYS_MENU WHERE MENU_ID = 'M' OR MENU_ID LIKE 'M02%';
 INSERT INTO TB_IMCS_SYS_MENU_GRP (GRP_ID, MENU_ID, CRUD, INSRT_RESNO) SELECT 'AU70', MENU_ID, 'Y', 'admin' FROM TB_IMCS_SYS_MENU WHERE MENU_ID = 'M' OR MENU_ID LIKE 'M04%';
+-- COM_CONFIG lists the codes of the 'Config' code groups and opens at the second group
+INSERT INTO TB_IMCS_CODE_GROUP (G_CD, G_NM, G_NM_EN, GROUP_TYPE, PARENT_G_CD, VALID_YN, INSRT_RESNO) VALUES
+  ('ConfigSystem', '시스템 설정', 'System settings', 'Config', '', 'Y', 'admin'), ('ConfigWork', '업무 설정', 'Work settings', 'Config', '', 'Y', 'admin');
+INSERT INTO TB_IMCS_CODE (G_CD, S_CD, S_NM, S_NM_EN, VALID_YN, CODE_TYPE, DISP_SEQ, PARENT_S_CD, VAR_VALUE, INT_VALUE, UNIT_DC, INSRT_RESNO) VALUES
+  ('ConfigSystem', 'PAGE_ROWS', '조회 건수', 'Rows per query', 'Y', 'Config', 1, '', '', 1000, '건', 'admin'),
+  ('ConfigWork', 'CLOSE_DAY', '마감일', 'Closing day', 'Y', 'Config', 1, '', '', 25, '일', 'admin');

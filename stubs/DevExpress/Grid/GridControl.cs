@@ -187,7 +187,7 @@ namespace DevExpress.XtraGrid
                     var dc = dgv.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == v.FocusedColumn && c.Visible) ?? dgv.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                     if (r >= 0 && r + Off < dgv.RowCount && dc != null)
                     {
-                        if (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != r + Off) { try { dgv.CurrentCell = dgv[dc.Index, r + Off]; } catch (InvalidOperationException) { } }
+                        if (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != r + Off || dgv.CurrentCell.ColumnIndex != dc.Index) { try { dgv.CurrentCell = dgv[dc.Index, r + Off]; } catch (InvalidOperationException) { } catch (ArgumentOutOfRangeException) { } } // Mono throws while scrolling to it when no row is displayed yet; the cell is current by then
                         if (v.MultiSelect && !v.CheckBoxSelect && dgv.SelectionMode == DataGridViewSelectionMode.FullRowSelect)
                             for (int i = Off; i < dgv.RowCount; i++) { bool s = v.IsSelected(i - Off); if (((dgv.Rows.GetRowState(i) & DataGridViewElementStates.Selected) != 0) != s) dgv.Rows[i].Selected = s; }
                     }

@@ -313,14 +313,14 @@ namespace DevExpress.XtraCharts
             return Regex.Replace(pattern, @"\{(A|V|VP|S)(?::([^}]*))?\}", m =>
             {
                 string fmt = m.Groups[2].Success ? m.Groups[2].Value : null;
-                switch (m.Groups[1].Value)
+                switch (m.Groups[1].Value.ToUpperInvariant())
                 {
                     case "A": return Text(p.ArgumentValue, fmt);
                     case "V": return Text(p.Values.Length > 0 ? p.Values[0] : 0, fmt);
                     case "VP": return Text(percent, fmt ?? "P0");
                     default: return s?.Name ?? "";
                 }
-            });
+            }, RegexOptions.IgnoreCase);
         }
 
         static IEnumerable<object> Rows(object source)
