@@ -210,5 +210,73 @@ namespace velveVia.Tests
             Ui.Call(main, "ribbonControl_CommandLayoutChanged", ribbon, null);
             Assert.Equal("Simplified", XML_FUNC.LoadSettingsUserInfoFindValue("RIBBON_STYLE"));
         });
+
+        [Fact]
+        public void ChangePassword_FromTheRibbonChecksTheRulesThenSavesTheNewPassword() => Ui.Run(() =>
+        {
+            Env.Login("user70", Env.Password);
+            var main = new XtramMain();
+            var messages = new System.Collections.Generic.List<string>();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return DialogResult.OK; };
+            Ui.OnDialog = f =>
+            {
+                if (!(f is bririTro.UX_COM.COM_ChangePwd) || f.Tag != null) return false;
+                f.Tag = "answered";
+                Ui.Get<TextEdit>(f, "_txtCurrentPwd").Text = Env.Password;
+                Ui.Get<TextEdit>(f, "_txtPassWord").Text = "short";
+                Ui.Get<TextEdit>(f, "_txtPassWordConfirm").Text = "short";
+                Ui.Call(f, "btnChange_Click", null, EventArgs.Empty);
+                Ui.Get<TextEdit>(f, "_txtPassWord").Text = "Velve#2026x";
+                Ui.Get<TextEdit>(f, "_txtPassWordConfirm").Text = "Velve#2026x";
+                Ui.Call(f, "btnChange_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                Ui.Call(main, "BTN_CH_PW_ItemClick", null, null);
+                Assert.Equal("새 비밀번호는 8자 이상으로 입력해주세요.", messages.First());
+                Assert.Equal("비밀번호가 성공적으로 변경되었습니다.", messages.Last());
+                Assert.Equal(1, Program.proxyService.iMCS_LOGIN_Check("user70", "Velve#2026x"));
+                Assert.Equal(0, Program.proxyService.iMCS_LOGIN_Check("user70", Env.Password));
+            }
+            finally
+            {
+                XtraMessageBox.Answer = null;
+                Ui.OnDialog = f => false;
+                Program.proxyService.DBDirectExcuteQuery(AES_IMCS.GetSECObject(), "UPDATE iMCSINFDB..TB_IMCS_USER SET PASSWD = PWDENCRYPT(N'" + Env.Password + "') WHERE RESNO = N'user70'");
+            }
+        });
+
+        [Fact]
+        public void ThemeSavedFromTheRibbonIsLoadedAtTheNextStart() => Ui.Run(() =>
+        {
+            Env.Start();
+            var main = new XtramMain();
+            var lookAndFeel = DevExpress.LookAndFeel.UserLookAndFeel.Default;
+            lookAndFeel.SetSkinStyle("Office 2019 Black");
+            Ui.Call(main, "BTN_SAVE_THEME_ItemClick", null, null);
+            lookAndFeel.SetSkinStyle("Basic");
+            XML_FUNC.LoadSettingTheme(lookAndFeel);
+            Assert.Equal("Office 2019 Black", lookAndFeel.SkinName);
+        });
+
+        [Fact]
+        public void UpgradeCheck_ShowsBothVersionsAndNoKeepsTheProgramRunning() => Ui.Run(() =>
+        {
+            Env.Start();
+            var main = new XtramMain();
+            string shown = null;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is AppCom.XtraUpgradeCHK)) return false;
+                shown = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
+                f.DialogResult = DialogResult.No;
+                return true;
+            };
+            try { Ui.Call(main, "BTN_UPGRADE_ItemClick", null, null); }
+            finally { Ui.OnDialog = f => false; }
+            Assert.Contains(Program.proxyService.GetServerMainVersion(), shown);
+            Assert.False(Program._upgradeClosing);
+        });
     }
 }

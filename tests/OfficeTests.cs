@@ -177,5 +177,34 @@ namespace velveVia.Tests
                 Exec($"DELETE FROM iMCSINFDB.dbo.TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{a}%' OR MENU_ID LIKE '{b}%'");
             }
         });
+
+        [Fact]
+        public void TableSchemaReport_ExportsThePdfWhenItsBoxIsTicked() => Ui.Run(() =>
+        {
+            Env.Login();
+            var page = (XtraUserControl)Activator.CreateInstance(Type.GetType("bririTro.UX_COM.TABLE_LAYOUT_REPORT,bririTro"), Program._USER_INFO);
+            var host = new Form { Width = 1400, Height = 900 };
+            page.Dock = DockStyle.Fill;
+            host.Controls.Add(page);
+            host.Show();
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(page, "gridView_GRID");
+                Assert.True(Ui.PumpUntil(() => view.RowCount > 0));
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => (string)view.GetRowCellValue(h, "T_NAME") == "AS_BASE_WH");
+                Ui.PumpUntil(() => false, 500);
+                Ui.Get<CheckEdit>(page, "CHK_DIALOG").Checked = false;
+                Ui.Get<CheckEdit>(page, "CHK_PDF").Checked = true;
+                var started = DateTime.Now.AddSeconds(-1);
+                var task = (System.Threading.Tasks.Task)Ui.Call(page, "EXCEL_SINGLE", "AS_BASE_WH");
+                Assert.True(Ui.PumpUntil(() => task.IsCompleted));
+                var pdf = new DirectoryInfo("ReportResult").GetFiles("*AS_BASE_WH*.pdf").Single(f => f.LastWriteTime >= started);
+                var head = new byte[5];
+                using (var f = pdf.OpenRead()) f.Read(head, 0, 5);
+                Assert.Equal("%PDF-", System.Text.Encoding.ASCII.GetString(head));
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); }
+        });
     }
 }

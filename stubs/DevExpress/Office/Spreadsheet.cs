@@ -60,8 +60,35 @@ namespace DevExpress.Spreadsheet
         }
         public void SaveDocument(Stream stream, DocumentFormat format) => Book.SaveAs(stream);
 
-        public void ExportToPdf(string fileName) => throw new NotSupportedException("PDF export is not available in the DevExpress stand-in (no PDF engine is referenced); save as .xlsx instead.");
-        public void ExportToPdf(Stream stream) => ExportToPdf((string)null);
+        public void ExportToPdf(string fileName) { using (var f = File.Create(fileName)) ExportToPdf(f); }
+
+        // Each sheet's printed pages (as SheetPages draws them for the preview) as page images, handed on to PDFsharp.
+        public void ExportToPdf(Stream stream)
+        {
+            var pdf = new PdfSharp.Pdf.PdfDocument();
+            foreach (var sheet in Worksheets)
+            {
+                bool landscape = sheet.X.PageSetup.PageOrientation == XLPageOrientation.Landscape;
+                var size = landscape ? new Size(1169, 827) : new Size(827, 1169);
+                var area = new Rectangle(50, 50, size.Width - 100, size.Height - 100);
+                var draw = SheetPages.Drawer(sheet);
+                bool more = true;
+                for (int p = 0; more && p < 200; p++)
+                    using (var bmp = new Bitmap(size.Width * 2, size.Height * 2))
+                    using (var png = new MemoryStream())
+                    {
+                        using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); g.ScaleTransform(2, 2); more = draw(g, area, p); }
+                        bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                        png.Position = 0;
+                        var page = pdf.AddPage();
+                        page.Width = PdfSharp.Drawing.XUnit.FromInch(size.Width / 100.0);
+                        page.Height = PdfSharp.Drawing.XUnit.FromInch(size.Height / 100.0);
+                        using (var gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
+                            gfx.DrawImage(PdfSharp.Drawing.XImage.FromStream(png), 0, 0, page.Width.Point, page.Height.Point);
+                    }
+            }
+            pdf.Save(stream, false);
+        }
 
         internal double ToPoints(double v)
         {
