@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds everything, starts PostgreSQL (db/ schema + seed) and the server stand-in, runs the xunit tests
 # under Mono and Xvfb, stops what it started, and closes with "N passed, N failed".
+# Arguments go to the xunit runner, e.g. `bash test.sh -class velveVia.Tests.ServerTests`.
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build velveVia.slnx -c Release -nologo -v q -clp:NoSummary || { echo "BUILD FAILED"; echo "0 passed, 1 failed"; exit 1; }
@@ -9,7 +10,7 @@ bash ./start.sh --services || { echo "services did not start"; echo "0 passed, 1
 runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' | head -1)
 out=tests/bin/Release/net48
 rm -f "$out/results.xml"
-(cd "$out" && MONO_IOMAP=all timeout 2400 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" velveVia.Tests.dll -noshadow -parallel none -xml results.xml)
+(cd "$out" && MONO_IOMAP=all timeout 2400 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" velveVia.Tests.dll -noshadow -parallel none -xml results.xml "$@")
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
