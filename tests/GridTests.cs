@@ -14,7 +14,7 @@ namespace velveVia.Tests
     public class GridTests
     {
         /// <summary>Types a cell as a person does: focus the cell, open its editor, type, leave the cell.</summary>
-        static bool TypeCell(GridView view, int handle, string field, string text)
+        internal static bool TypeCell(GridView view, int handle, string field, string text)
         {
             view.FocusedRowHandle = handle;
             view.FocusedColumn = view.Columns[field];

@@ -14,16 +14,16 @@ namespace velveVia.Tests
 {
     public class OfficeTests
     {
-        static string Key() => DateTime.Now.ToString("HHmmssfff") + new Random().Next(100, 999);
+        internal static string Key() => DateTime.Now.ToString("HHmmssfff") + new Random().Next(100, 999);
 
-        static void Exec(string sql)
+        internal static void Exec(string sql)
         {
             var r = Program.proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sql);
             Assert.True(r.RTN_CODE > 0, r.RTN_MESSAGE + " " + r.RTN_DETAIL);
         }
 
         /// <summary>The page as the main window opens it: created with the user, shown in a window so its Load runs.</summary>
-        static T Open<T>(out Form host) where T : XtraUserControl
+        internal static T Open<T>(out Form host) where T : XtraUserControl
         {
             var page = (T)Activator.CreateInstance(typeof(T), Program._USER_INFO);
             page.Dock = DockStyle.Fill;
