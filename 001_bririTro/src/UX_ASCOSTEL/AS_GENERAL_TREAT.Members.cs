@@ -65,7 +65,7 @@ namespace bririTro.UX_ASCOSTEL
                 {
                     proxyService = new iMCSINFToolkitWEBAPI_SOAPINFClient();
                     proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo.SERVICE_URL_SOAP);
-                    client = new RestClient(userInfo.SERVICE_URL_REST);
+                    client = new RestClient(userInfo.SERVICE_URL_REST + "api/");
                 }
                 await StopAndClearImageLoadingAsync();
                 COMBO_DATA_INIT();

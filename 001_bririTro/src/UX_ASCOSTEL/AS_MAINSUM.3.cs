@@ -70,6 +70,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine(",A.OPER_YUMUSANG ");
             sbQuery.AppendLine(",ISNULL(A.RCP_NB_ORG,'') AS  RCP_NB_ORG");
             sbQuery.AppendLine(",ISNULL(A.IDID_ORG,0) AS IDID_ORG");
+            sbQuery.AppendLine(",A.URGENT_YN ");
             sbQuery.AppendLine(",ISNULL(B.IDID,0)  AS T_IDID ");
             sbQuery.AppendLine(",ISNULL(B.TREAT_NB,'')  AS T_TREAT_NB ");            
             sbQuery.AppendLine(",ISNULL(B.TREAT_DT,'')  AS T_TREAT_DT ");

@@ -770,7 +770,7 @@ namespace bririTro.UX_ASCOSTEL
                                 masterView.SetRowCellValue(rIdx, "ITEM_NM", dialog.paramRtn.RTN_NM);
                                 masterView.SetRowCellValue(rIdx, "ITEM_DC", dialog.paramRtn.RTN_DC);
                                 masterView.SetRowCellValue(rIdx, "UNIT_DC", dialog.paramRtn.RTN_DUMMY1);
-                                masterView.SetRowCellValue(rIdx, "MV_QT", 1.0M);
+                                masterView.SetRowCellValue(rIdx, "REQ_QT", 1.0M);
                             }
                         }
                         break;

@@ -166,7 +166,7 @@ namespace bririTro.UX_ASCOSTEL
                 if (ConvertX.ToString(drRCP["YUMUSANG_CD"]) == "무상")
                 {
                     // 2번 로드
-                    DataRow drRow = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 2).Select(s => s).First();
+                    DataRow drRow = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 2).Select(s => s).FirstOrDefault();
                     // 2번이 없을 경우 처리
                     if (drRow == null)
                     {
@@ -179,7 +179,7 @@ namespace bririTro.UX_ASCOSTEL
                 else
                 {
                     // 3번 로드
-                    DataRow drRow = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 3).Select(s => s).First();
+                    DataRow drRow = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 3).Select(s => s).FirstOrDefault();
                     // 3번이 없을 경우 처리
                     if (drRow == null)
                     {
@@ -194,7 +194,7 @@ namespace bririTro.UX_ASCOSTEL
                 TX_SMS_FORMAT1.Text = TX_SMS_FORMAT1.Text.Replace("{MODEL_NM}", ConvertX.ToString(drRCPMore["MODEL_NM"]));
 
                 // 1번 로드
-                DataRow dr1 = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 1).Select(s => s).First();
+                DataRow dr1 = dtPOP.AsEnumerable().Where(w => ConvertX.ToDecimal(w["SQ"]) == 1).Select(s => s).FirstOrDefault();
                 // 1번이 없을 경우 처리
                 if (dr1 == null)
                 {

@@ -96,6 +96,7 @@ namespace bririTro.UX_ASCOSTEL
             strSql.AppendLine(",A.OPER_YUMUSANG ");
             strSql.AppendLine(",ISNULL(A.RCP_NB_ORG,'') AS RCP_NB_ORG");
             strSql.AppendLine(",ISNULL(A.IDID_ORG,0) AS IDID_ORG");
+            strSql.AppendLine(",A.URGENT_YN ");
             strSql.AppendLine(",ISNULL(B.IDID,0)  AS T_IDID ");
             strSql.AppendLine(",ISNULL(B.TREAT_NB,'')  AS T_TREAT_NB ");
             strSql.AppendLine(",ISNULL(B.TREAT_DT,'')  AS T_TREAT_DT ");
