@@ -202,7 +202,7 @@ CREATE TABLE "iMCSINFDB".TB_IMCS_USER (
   AUTH_CD varchar, COM_CD varchar, COM_NM varchar, DEPT_CD varchar, DEPT_NM varchar, EMAIL_ADDR varchar, EMP_NO varchar, FAVORITE_CD varchar, INSRT_DT
   timestamp(3) DEFAULT localtimestamp, INSRT_RESNO varchar, LASTLOG_TIME timestamp(3), LAST_CHANGEPW_DT timestamp(3), LOGIN_PERMISSION varchar,
   LOGIN_TIMES integer, PASSWD bytea, PHOTO_DATA varchar, PHOTO_SIZE integer, REQ_DT timestamp(3), RESNO varchar, SIGN_DT timestamp(3), SIGN_RESNO
-  varchar, SIGN_YN varchar, TEL_HP varchar, TEL_OFF varchar, UPDT_DT timestamp(3), UPDT_RESNO varchar, USER_LANGUAGE varchar, USER_NM varchar, VALID_YN
+  varchar, SIGN_YN varchar DEFAULT 'N', TEL_HP varchar, TEL_OFF varchar, UPDT_DT timestamp(3), UPDT_RESNO varchar, USER_LANGUAGE varchar, USER_NM varchar, VALID_YN
   varchar);
 CREATE TABLE "iMCSINFDB".TB_IMCS_USER_REF (
   DEPT_CD varchar, DIV_CD varchar, LC_CD varchar, RESNO varchar, WH_CD varchar, WH_CD_BAD varchar);
@@ -298,7 +298,8 @@ CREATE VIEW "iMCSINFDB".V_STANDIN_SUBUL AS
   UNION ALL SELECT M.IDID, 'AS_REQ_PART_MOVE', '1', M.MV_DT, M.MV_NB, M.MV_SQ, M.WH_TO, M.ITEM_CD, COALESCE(M.MV_QT, 0), 0 FROM "iMCSINFDB".AS_REQ_PART_MOVE M;
 CREATE VIEW "iMCSINFDB".AS_INV_SUBUL AS SELECT IDID_SOURCE, IO_NB AS INV_NB, IO_FG, TBL_NM, WH_CD, ITEM_CD, IO_DT, IN_QT, OUT_QT FROM "iMCSINFDB".V_STANDIN_SUBUL;
 
--- table-valued functions and procedures ('' = no filter)
+-- table-valued functions and procedures ('' = no filter); FN_UTIL_CHECK_NG_BASE: results are judged 'OK'/'NG', an NG one's action status
+-- (CHECK_ACTION codes: REQ/ING open, DONE awaiting approval, CFM approved, RJT rejected) named as UTIL_CHECK_NG_STAT counts it
 CREATE FUNCTION "iMCSINFDB".UFT_OHND(p_wh text, p_item text) RETURNS TABLE (WH_CD varchar, ITEM_CD varchar, INV_QT numeric) LANGUAGE sql STABLE AS $$
   SELECT S.WH_CD, S.ITEM_CD, SUM(S.IN_QT - S.OUT_QT) FROM "iMCSINFDB".V_STANDIN_SUBUL S
    WHERE (COALESCE(p_wh, '') = '' OR S.WH_CD = p_wh) AND (COALESCE(p_item, '') = '' OR S.ITEM_CD = p_item) GROUP BY S.WH_CD, S.ITEM_CD$$;
@@ -327,7 +328,9 @@ CREATE FUNCTION "iMCSINFDB".FN_UTIL_CHECK_NG_BASE(p_from text, p_to text, p_cont
                  ITEM_LOC_DC varchar, ITEMGRP_CD varchar, ITEMGRP_SQ numeric, CHECK_VAL varchar, CHECK_GOODBAD_YN varchar, NG_FG integer,
                  ACTION_STATUS_CD varchar, ACTION_STATUS_NM varchar, ASSIGNEE_NM varchar, DEPT_NM varchar) LANGUAGE sql STABLE AS $$
   SELECT left(R.CHECK_DT, 6)::varchar, R.CHECK_DT, R.CHECK_NB, R.CONTRACT_NB, C.CONTRACT_NM, R.CONTRACT_SQ, D.ITEM_CD, D.ITEM_NM, D.ITEM_LOC_DC, R.ITEMGRP_CD, R.ITEMGRP_SQ,
-         R.CHECK_VAL, R.CHECK_GOODBAD_YN, CASE WHEN R.CHECK_GOODBAD_YN = 'N' THEN 1 ELSE 0 END, R.ACTION_STATUS_CD, R.ACTION_STATUS_CD, U.USER_NM, U.DEPT_NM
+         R.CHECK_VAL, R.CHECK_GOODBAD_YN, CASE WHEN R.CHECK_GOODBAD_YN = 'NG' THEN 1 ELSE 0 END, R.ACTION_STATUS_CD,
+         (CASE WHEN R.CHECK_GOODBAD_YN <> 'NG' OR R.CHECK_GOODBAD_YN IS NULL THEN '' WHEN R.ACTION_STATUS_CD = 'DONE' THEN '승인대기'
+               WHEN R.ACTION_STATUS_CD = 'CFM' THEN '승인' WHEN R.ACTION_STATUS_CD = 'RJT' THEN '반려' ELSE '미조치' END)::varchar, U.USER_NM, U.DEPT_NM
     FROM "iMCSINFDB".UTIL_CHECK_RESULT R
     LEFT JOIN "iMCSINFDB".UTIL_CHECK_CONTRACT C ON C.CONTRACT_NB = R.CONTRACT_NB
     LEFT JOIN "iMCSINFDB".UTIL_CHECK_CONTRACT_D D ON D.CONTRACT_NB = R.CONTRACT_NB AND D.CONTRACT_SQ = R.CONTRACT_SQ

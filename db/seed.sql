@@ -1,5 +1,6 @@
 -- Stand-in: the plainest seed data that lets the program's jobs run (loaded by db/setup.sh after schema.sql).
--- Seed users (password 1234 for each): admin (AU00), user10, user20, user30, user40, user50, user70 (AU10 .. AU70).
+-- Seed users (password 1234 for each): admin (AU00), user10, user20, user30, user40, user50, user70 (AU10 .. AU70);
+-- user41 (AU40, engineer of department 1000), user51 (AU50, call centre 2040), infadmin (AU00, the price upload account).
 SET client_min_messages = warning;
 SET search_path = "iMCSINFDB", public;
 
@@ -18,7 +19,9 @@ INSERT INTO AS_BASE_WH (WH_CD, WH_NM, USE_YN, BAD_YN, REMARK_DC) VALUES
   ('W001', '본사창고', 1, 0, ''), ('W002', '서비스센터창고', 1, 0, ''), ('W900', '불량창고', 1, 1, '');
 INSERT INTO AS_BASE_DEPT (DEPT_CD, DEPT_NM, CONTACT_DC, WH_CD, WH_CD_BAD, BASIC_YN, SMS_ALL_YN) VALUES
   ('D001', '본사', '02-1234-5678', 'W001', 'W900', 1, 0),
-  ('D002', '서비스센터', '02-1234-5679', 'W002', 'W900', 0, 0);
+  ('D002', '서비스센터', '02-1234-5679', 'W002', 'W900', 0, 0),
+  ('1000', '서비스팀', '02-1234-5680', 'W002', 'W900', 0, 0),
+  ('2040', '콜센터', '02-1234-5681', 'W001', 'W900', 0, 0);
 
 INSERT INTO TB_IMCS_USER (RESNO, PASSWD, USER_NM, DEPT_CD, DEPT_NM, TEL_OFF, TEL_HP, EMAIL_ADDR, USER_LANGUAGE, AUTH_CD, REQ_DT, SIGN_DT, SIGN_RESNO, SIGN_YN,
                           LOGIN_TIMES, COM_CD, COM_NM, EMP_NO, LOGIN_PERMISSION, LAST_CHANGEPW_DT, VALID_YN, INSRT_RESNO)
@@ -26,31 +29,36 @@ SELECT U.RESNO, pwdencrypt('1234'), U.USER_NM, U.DEPT_CD, D.DEPT_NM, '02-1234-56
        0, '1000', 'SAMPLECO', U.RESNO, 'Y', localtimestamp, 'Y', 'admin'
   FROM (VALUES ('admin', '관리자', 'D001', 'AU00'), ('user10', '운영관리자', 'D001', 'AU10'), ('user20', '본사담당', 'D001', 'AU20'),
                ('user30', '센터담당', 'D002', 'AU30'), ('user40', '엔지니어', 'D002', 'AU40'), ('user50', '상담원', 'D001', 'AU50'),
-               ('user70', '점검원', 'D002', 'AU70')) U (RESNO, USER_NM, DEPT_CD, AUTH_CD)
+               ('user70', '점검원', 'D002', 'AU70'), ('user41', '서비스기사', '1000', 'AU40'), ('user51', '콜센터상담원', '2040', 'AU50'),
+               ('infadmin', '시스템담당', 'D001', 'AU00')) U (RESNO, USER_NM, DEPT_CD, AUTH_CD)
   JOIN AS_BASE_DEPT D ON D.DEPT_CD = U.DEPT_CD;
 INSERT INTO TB_IMCS_USER_REF (RESNO, DEPT_CD, WH_CD, WH_CD_BAD, DIV_CD, LC_CD)
 SELECT U.RESNO, U.DEPT_CD, D.WH_CD, D.WH_CD_BAD, '', '' FROM TB_IMCS_USER U JOIN AS_BASE_DEPT D ON D.DEPT_CD = U.DEPT_CD;
 
--- codes the screens' combos load (AS_BASE_CODE: L_CD/M_CD/S_CD levels, KEY_CD a key; SHIP_T rows name the PRICE_UMSnn column of a job type)
+-- codes the screens' combos load (AS_BASE_CODE: L_CD/M_CD/S_CD levels, KEY_CD a key; SHIP_T rows name the PRICE_UMSnn column of a job type).
+-- Product groups: ITEMGRPT S_CD is the group, its L_CD the line (ITEMGRPL) that keys RCPMETHOD_T and SHIP_T; ITEMGRPS L_CD is the group;
+-- SYMP, TREAT and CAUSE rows are keyed by group in L_CD (SYMP and TREAT rows are offered when KEY_CD = 'Y'); ITEMGRPZ names part groups.
 INSERT INTO AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC)
 SELECT C.G_CD, C.SQ, C.L_CD, C.M_CD, C.S_CD, '', C.KEY_CD, '' FROM (VALUES
-  ('TREAT', 1, 'EV충전기', '수리', '부품교체', 'T01'), ('TREAT', 2, 'EV충전기', '수리', '점검', 'T02'), ('TREAT', 3, 'EV충전기', '교환', '제품교환', 'T03'),
+  ('TREAT', 1, 'EV충전기', '수리', '부품교체', 'Y'), ('TREAT', 2, 'EV충전기', '수리', '점검', 'Y'), ('TREAT', 3, 'EV충전기', '교환', '제품교환', 'Y'),
+  ('TREAT', 4, '가전', '수리', '점검', 'Y'),
   ('TREAT_STATUS', 1, '접수', '', '', '10'), ('TREAT_STATUS', 2, '처리중', '', '', '20'), ('TREAT_STATUS', 3, '완료', '', '', '30'),
   ('TREAT_STATUS_FG', 1, '정상', '', '', '1'), ('TREAT_STATUS_FG', 2, '보류', '', '', '2'),
   ('TREAT_REASON', 1, '고객과실', '', '', '1'), ('TREAT_REASON', 2, '제품불량', '', '', '2'),
   ('R_STATUS', 1, '접수', '', '', '10'), ('R_STATUS', 2, '배정', '', '', '20'), ('R_STATUS', 3, '완료', '', '', '30'),
   ('SHIP_T', 1, 'EV충전기', '운영사업자', '사업자A', 'PRICE_UMS01'), ('SHIP_T', 2, 'EV충전기', '운영사업자', '사업자B', 'PRICE_UMS02'),
   ('SHIP_T', 3, 'EV충전기', '일반', '일반고객', 'PRICE_UM2'),
-  ('ITEMGRPT', 1, 'EV충전기', '', '', '1'), ('ITEMGRPT', 2, '가전', '', '', '2'),
-  ('ITEMGRPS', 1, 'EV충전기', '완속', '', 'EV1'), ('ITEMGRPS', 2, 'EV충전기', '급속', '', 'EV2'),
+  ('ITEMGRPT', 1, 'EV충전기', '', 'EV충전기', '1'), ('ITEMGRPT', 2, 'B2C', '', '가전', '2'),
+  ('ITEMGRPL', 1, 'EV충전기', '', '', '1'), ('ITEMGRPL', 2, 'B2C', '', '', '2'),
+  ('ITEMGRPS', 1, 'EV충전기', '', '', '1'), ('ITEMGRPS', 2, '가전', '', '', '2'),
   ('ITEMGRPZ', 1, '일반', '', '', '1'), ('ITEMGRPZ', 2, '특수', '', '', '2'),
-  ('ACCT_FG', 1, '상품', '', '', '1'), ('ACCT_FG', 2, '부품', '', '', '2'),
-  ('ISU_FG', 1, '출고', '', '', '1'), ('ISU_FG', 2, '반품', '', '', '2'),
+  ('ACCT_FG', 1, '상품', '', '', '1'), ('ACCT_FG', 2, '제품', '', '', '2'), ('ACCT_FG', 3, '원자재', '', '', '3'), ('ACCT_FG', 4, '재공품', '', '', '4'),
+  ('ISU_FG', 1, '1', '출고', '', '1'), ('ISU_FG', 2, '2', '반품', '', '2'),
   ('PHOTO_FG', 1, '처리전', '', '', '1'), ('PHOTO_FG', 2, '처리후', '', '', '2'), ('PHOTO_FG', 3, '기타', '', '', '3'),
   ('YUMUSANG', 1, '유상', '', '', '1'), ('YUMUSANG', 2, '무상', '', '', '2'),
-  ('SYMP', 1, '전원불량', '', '', '1'), ('SYMP', 2, '소음', '', '', '2'),
-  ('CAUSE', 1, '부품불량', '', '', '1'), ('CAUSE', 2, '사용자과실', '', '', '2'),
-  ('RCPMETHOD_T', 1, '전화', '', '', '1'), ('RCPMETHOD_T', 2, '방문', '', '', '2')) C (G_CD, SQ, L_CD, M_CD, S_CD, KEY_CD);
+  ('SYMP', 1, 'EV충전기', '전원불량', '전원 꺼짐', 'Y'), ('SYMP', 2, 'EV충전기', '충전불량', '충전 안 됨', 'Y'), ('SYMP', 3, '가전', '소음', '작동 소음', 'Y'),
+  ('CAUSE', 1, 'EV충전기', '부품불량', '통신모듈 불량', '1'), ('CAUSE', 2, 'EV충전기', '사용자과실', '케이블 파손', '2'), ('CAUSE', 3, '가전', '부품불량', '모터 불량', '3'),
+  ('RCPMETHOD_T', 1, 'EV충전기', '전화', '고객', '1'), ('RCPMETHOD_T', 2, 'EV충전기', '방문', '고객', '2'), ('RCPMETHOD_T', 3, 'B2C', '전화', '고객', '3')) C (G_CD, SQ, L_CD, M_CD, S_CD, KEY_CD);
 -- treat statuses the screens name: a new treat starts at 미완료; settlement lists 조치 완료, 조치 완료(전화상담), 접수 취소
 INSERT INTO AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES
   ('TREAT_STATUS', 4, '미완료', '', '', '', '40', ''), ('TREAT_STATUS', 5, '조치 완료', '', '', '', '50', ''),
@@ -59,9 +67,16 @@ INSERT INTO AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK
 INSERT INTO TB_IMCS_CODE_GROUP (G_CD, G_NM, G_NM_EN, G_NM_VT, GROUP_TYPE, PARENT_G_CD, VALID_YN, INSRT_RESNO)
 SELECT DISTINCT G_CD, G_CD, G_CD, 'CALLETO', 'CALLETO', '', 'Y', 'admin' FROM AS_BASE_CODE;
 
+-- items: one of each account the screens filter on (receipts 제품/상품, parts 원자재, valuation 원자재/재공품)
 INSERT INTO AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG, ITEMGRP_S_CD, PRICE_FG, PRICE_UM, SAFETY_STOCK_QT, ITEM_USE) VALUES
-  ('P0001', '충전케이블', '7kW', 'EA', '2', 'EV1', '별도', 50000, 0, 'Y'),
-  ('P0002', '통신모듈', 'LTE', 'EA', '2', 'EV1', '별도', 80000, 0, 'Y');
+  ('P0001', '충전케이블', '7kW', 'EA', '원자재', '일반', '별도', 50000, 0, 'Y'),
+  ('P0002', '통신모듈', 'LTE', 'EA', '원자재', '일반', '별도', 80000, 0, 'Y'),
+  ('F0001', '완속충전기', '7kW 벽부형', 'EA', '제품', 'EV충전기', '별도', 900000, 0, 'Y'),
+  ('G0001', '공기청정기', '거실용', 'EA', '상품', '가전', '별도', 300000, 0, 'Y'),
+  ('W0001', '충전기 본체', '조립 전', 'EA', '재공품', '일반', '별도', 400000, 0, 'Y');
+INSERT INTO AS_BASE_ADDRESS (ZIP_CD, DO_DC, SI_DC, ADD_DC) VALUES ('06236', '서울특별시', '강남구', '테헤란로 123');
+INSERT INTO AS_BASE_APTBOM (ZIP_CD, ADD_DC, CUST_NM, CUST_PHONE1, ITEM_CD, ITEM_NM, PUR_DT, RCP_DT, SYMPTOM_L_CD, SYMPTOM_M_CD, SYMPTOM_S_CD, WARRANTY_DC) VALUES
+  ('06236', '서울특별시 강남구 테헤란로 123', '테헤란아파트', '02-555-0100', 'F0001', '완속충전기', '20240101', '', '', '', '', '2년');
 INSERT INTO AS_BASE_ITEM_PRICE (ITEM_CD, PRICE_FG, COST_UM, PRICE_UM1, PRICE_UM2, PRICE_UMS01, PRICE_UMS02) VALUES
   ('P0001', '별도', 30000, 45000, 50000, 48000, 47000), ('P0002', '별도', 50000, 75000, 80000, 78000, 77000);
 INSERT INTO AS_BASE_REPAIR_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2, PRICE_UMS01, PRICE_UMS02)
@@ -69,6 +84,17 @@ SELECT IDID, '별도', 20000, 30000, 28000, 27000 FROM AS_BASE_CODE WHERE G_CD =
 INSERT INTO AS_BASE_TRIP_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2, PRICE_UMS01, PRICE_UMS02)
 SELECT IDID, '별도', 15000, 20000, 18000, 17000 FROM AS_BASE_CODE WHERE G_CD = 'TREAT';
 INSERT INTO AS_BASE_URGENT (DEPT_CD, ITEMGRP_S_CD, PRICE_FG, URGENT_AM) VALUES ('D002', 'EV충전기', '별도', 30000);
+-- SMS templates POP_SMS fills: SQ 1 for the staff, SQ 2 for a free (무상) customer, SQ 3 for a paid one
+INSERT INTO AS_BASE_SMS_FORMAT (SQ, FG, SMS_FORMAT) VALUES
+  (1, '담당자', E'[AS 접수] {RCP_NB}\n{RCP_DT}\n고객 : {CUST_NM} {PHONE_NO1}\n주소 : {ADDRESS_DC} {ADDRESS_DETAIL_DC}\n모델 : {MODEL_NM}\n접수내용 : {RCP_DETAIL}'),
+  (2, '고객(무상)', '{MODEL_NM} AS 접수가 완료되었습니다. 무상으로 처리됩니다.'),
+  (3, '고객(유상)', '{MODEL_NM} AS 접수가 완료되었습니다. 출장비와 수리비가 청구됩니다.');
+-- the month close treatment dates must follow: one closed month long past
+INSERT INTO AS_MONTH_CLOSE (YYYYMM, CLOSE_DT, CLOSE_RESNO, INSRT_DT, REMARK_DC) VALUES ('200001', '2000-01-31', 'admin', '2000-02-01', '');
+-- inspection check list of a product group (UTIL_CHECK_RESULT_PANEL): a pass/fail item and a measured one
+INSERT INTO UTIL_CHECK_SPEC (ITEMGRP_CD, ITEMGRP_SQ, CHECK_NM, CHECK_DC, SPEC_DC, SPEC_TYPE, VAL_LOWER, VAL_TARGET, VAL_UPPER, UNIT_DC, VALID_YN) VALUES
+  ('EV충전기', 1, '외관', '외관 파손 여부', '파손 없음', '양불', 0, 0, 0, '', 'Y'),
+  ('EV충전기', 2, '출력 전압', '충전 출력 전압', '220V ±10%', '이하~이상', 198, 220, 242, 'V', 'Y');
 
 -- numbering rules: PRE_FIX_SHOW + DELI_01 + date(DT_TYPE) + DELI_02 + serial
 INSERT INTO TB_IMCS_NUMBER_RULE (PRE_FIX, PRE_FIX_NM, PRE_FIX_SHOW, DELI_01, DT_TYPE, DELI_02, SERIAL_COUNT, INSRT_RESNO)
@@ -135,7 +161,6 @@ INSERT INTO TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, MENU_NM_EN, ACTIO
   ('L2','M0402',2,'UTIL_CHECK_CONTRACT_D','UTIL_CHECK_CONTRACT_D','WIN_PAGE','TabPage','UX_CHECK.UTIL_CHECK_CONTRACT_D'),
   ('L2','M0403',3,'CHECK_ACTION','CHECK_ACTION','WIN_PAGE','TabPage','UX_CHECK.CHECK_ACTION'),
   ('L2','M0404',4,'CHECK_ACTION_APPROVE','CHECK_ACTION_APPROVE','WIN_PAGE','TabPage','UX_CHECK.CHECK_ACTION_APPROVE'),
-  ('L2','M0405',5,'UTIL_CHECK_RESULT_PANEL','UTIL_CHECK_RESULT_PANEL','WIN_PAGE','TabPage','UX_CHECK.UTIL_CHECK_RESULT_PANEL'),
   ('L2','M0406',6,'UTIL_CHECK_NG_STAT','UTIL_CHECK_NG_STAT','WIN_PAGE','TabPage','UX_CHECK.UTIL_CHECK_NG_STAT'),
   ('L2','M0407',7,'UTIL_CHECK_REPORT_MONTHLY','UTIL_CHECK_REPORT_MONTHLY','WIN_PAGE','TabPage','UX_CHECK.UTIL_CHECK_REPORT_MONTHLY'),
   ('L1','M05',5,'시스템','시스템','MENU','No',''),
