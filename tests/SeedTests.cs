@@ -47,7 +47,7 @@ namespace velveVia.Tests
                 return true;
             };
 
-        static DataRow Receipt(string cust) => Env.Query($"SELECT ITEMGRP_CD, ITEM_CD, ZIP_CD, SYMPTOM_S_CD, METHOD_L_CD, METHOD_S_CD, CHARGE_RESNO FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}'").Rows.Cast<DataRow>().Single();
+        static DataRow Receipt(string cust) => Env.Query($"SELECT ITEMGRP_CD, ITEM_CD, ZIP_CD, SYMPTOM_S_CD, METHOD_L_CD, METHOD_S_CD FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}'").Rows.Cast<DataRow>().Single();
 
         static void Run<T>(Action<T, List<string>> job, string user = Env.UserId) where T : XtraUserControl => Ui.Run(() => Work(job, user));
 
@@ -76,6 +76,8 @@ namespace velveVia.Tests
             FillReceipt(page, cust, dept, user);
         }
 
+        /// <summary>Each receipt page saves a receipt whose product group, symptom and method come from its lists; the product group comes with
+        /// the product (AS_MAINSUM: the item popup, 제품/상품 only; AS_MAINSUM_NEW: the site popup) or is picked (AS_MAINSUM_MULTIPLE, with the address popup).</summary>
         [Fact]
         public void Receipt_SavedOnMainsumWithAnItemFromThePopup() => Run<AS_MAINSUM>((page, messages) =>
         {
@@ -123,11 +125,11 @@ namespace velveVia.Tests
             Ui.Get<SpinEdit>(page, "SE_COUNT").EditValue = 1;
             Ui.Call(page, "BTN_MULTIPLE_ADD_Click", null, EventArgs.Empty);
             Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
-            Assert.Equal("저장이 완료되었습니다.", messages.Last());
+            Assert.Equal(new[] { "저장이 완료되었습니다." }, messages);
             var row = Receipt(cust);
             Assert.Equal(("가전", "G0001", "06236", "작동 소음", "B2C"), (row["ITEMGRP_CD"], row["ITEM_CD"], row["ZIP_CD"], row["SYMPTOM_S_CD"], row["METHOD_L_CD"]));
         });
-    
+
         /// <summary>The 문자 button saves the receipt and opens POP_SMS with the customer text (SQ 2 for 무상), the staff text (SQ 1) and all three templates.</summary>
         [Fact]
         public void Sms_OpensFromMainsumWithTheThreeTemplates() => Run<AS_MAINSUM>((page, messages) =>
