@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
         readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
         object dataSource;
         BaseView mainView;
-        bool initializing, pending, columnsDirty = true;
+        bool initializing, pending, columnsDirty = true, editModified;
         int syncing;
         BaseEdit activeEditor;
         int editHandle;
@@ -86,8 +86,8 @@ namespace DevExpress.XtraGrid
             dgv.MouseDown += (s, e) => { var a = Shift(e); OnMouseDown(a); mainView?.RaiseMouseDown(a); };
             dgv.MouseUp += (s, e) => { var a = Shift(e); OnMouseUp(a); mainView?.RaiseMouseUp(a); };
             dgv.MouseMove += (s, e) => { var a = Shift(e); OnMouseMove(a); mainView?.RaiseMouseMove(a); };
-            dgv.Click += (s, e) => { OnClick(e); mainView?.RaiseClick(e); };
-            dgv.DoubleClick += (s, e) => { OnDoubleClick(e); mainView?.RaiseDoubleClick(e); };
+            dgv.Click += (s, e) => { var a = Shift(e); OnClick(a); mainView?.RaiseClick(a); };
+            dgv.DoubleClick += (s, e) => { var a = Shift(e); OnDoubleClick(a); mainView?.RaiseDoubleClick(a); };
             dgv.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) mainView?.RaiseKeyDown(e); };
             dgv.KeyUp += (s, e) => { OnKeyUp(e); mainView?.RaiseKeyUp(e); };
             dgv.KeyPress += (s, e) => { OnKeyPress(e); mainView?.RaiseKeyPress(e); };
@@ -234,7 +234,12 @@ namespace DevExpress.XtraGrid
         }
 
         DataGridViewColumn DgvColumn(GridColumn c) => dgv.Columns.Cast<DataGridViewColumn>().FirstOrDefault(d => d.Tag == c);
-        MouseEventArgs Shift(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + dgv.Left, e.Y + dgv.Top, e.Delta);
+        // Mouse events reach the view as DXMouseEventArgs in this control's coordinates; a click without its own position is where the cursor is.
+        DXMouseEventArgs Shift(EventArgs a)
+        {
+            var e = a as MouseEventArgs; var p = e?.Location ?? dgv.PointToClient(MousePosition);
+            return new DXMouseEventArgs(e?.Button ?? MouseButtons, e?.Clicks ?? 0, p.X + dgv.Left, p.Y + dgv.Top, e?.Delta ?? 0);
+        }
 
         void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
@@ -330,8 +335,8 @@ namespace DevExpress.XtraGrid
             var ed = c.ColumnEdit.CreateEditor();
             ed.Bounds = dgv.GetCellDisplayRectangle(dc.Index, h + Off, false);
             ed.EditValue = v.GetRowCellValue(h, c);
-            activeEditor = ed; editHandle = h; editColumn = c;
-            ed.EditValueChanged += (s, a) => { if (activeEditor == ed) v.RaiseCellValueChanging(h, c, ed.EditValue); };
+            activeEditor = ed; editHandle = h; editColumn = c; editModified = false;
+            ed.EditValueChanged += (s, a) => { if (activeEditor == ed) { editModified = true; v.RaiseCellValueChanging(h, c, ed.EditValue); } };
             ed.KeyDown += (s, a) =>
             {
                 v.RaiseKeyDown(a);
@@ -348,7 +353,8 @@ namespace DevExpress.XtraGrid
         void Commit()
         {
             var v = View; var ed = activeEditor;
-            if (v == null || ed == null || !v.IsDataRow(editHandle)) return;
+            if (v == null || ed == null || !editModified || !v.IsDataRow(editHandle)) return;
+            editModified = false;
             var old = v.GetRowCellValue(editHandle, editColumn);
             var nv = ed.EditValue;
             if (!Equals(old, nv) && Convert.ToString(old ?? "") != Convert.ToString(nv ?? "")) v.SetValue(editHandle, editColumn, editColumn.FieldName, nv);

@@ -196,12 +196,18 @@ namespace DevExpress.XtraCharts
     }
 
     public class LegendTitle { public string Text { get; set; } public StringAlignment Alignment { get; set; } public bool Visible { get; set; } }
+    // Setting what the chart draws of its legend redraws the chart.
     public class Legend
     {
-        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
-        public bool Visible { get; set; } = true;
-        public LegendAlignmentHorizontal AlignmentHorizontal { get; set; } = LegendAlignmentHorizontal.RightOutside;
-        public LegendAlignmentVertical AlignmentVertical { get; set; } = LegendAlignmentVertical.Top;
+        internal ChartControl Owner;
+        DefaultBoolean visibility = DefaultBoolean.Default;
+        bool visible = true;
+        LegendAlignmentHorizontal alignmentHorizontal = LegendAlignmentHorizontal.RightOutside;
+        LegendAlignmentVertical alignmentVertical = LegendAlignmentVertical.Top;
+        public DefaultBoolean Visibility { get => visibility; set { visibility = value; Owner?.Changed(); } }
+        public bool Visible { get => visible; set { visible = value; Owner?.Changed(); } }
+        public LegendAlignmentHorizontal AlignmentHorizontal { get => alignmentHorizontal; set { alignmentHorizontal = value; Owner?.Changed(); } }
+        public LegendAlignmentVertical AlignmentVertical { get => alignmentVertical; set { alignmentVertical = value; Owner?.Changed(); } }
         public LegendDirection Direction { get; set; }
         public LegendMarkerMode MarkerMode { get; set; }
         public bool UseCheckBoxes { get; set; }
@@ -261,6 +267,7 @@ namespace DevExpress.XtraCharts
         {
             zg.Owner = this;
             Series = new SeriesCollection { Owner = this };
+            Legend.Owner = this;
             Controls.Add(zg);
             zg.Click += (s, e) => OnClick(e);
             zg.DoubleClick += (s, e) => OnDoubleClick(e);

@@ -45,7 +45,8 @@ namespace DevExpress.Spreadsheet
         public void CreateNewDocument() { Attach(new XLWorkbook()); Book.AddWorksheet("Sheet1"); Worksheets.Sync(); }
 
         public bool LoadDocument(string fileName) => LoadDocument(fileName, DocumentFormat.Xlsx);
-        public bool LoadDocument(string fileName, DocumentFormat format) { Attach(new XLWorkbook(fileName)); Worksheets.Sync(); return true; }
+        // Loaded from the file's bytes: the workbook no longer needs the file (callers delete it once loaded).
+        public bool LoadDocument(string fileName, DocumentFormat format) => LoadDocument(new MemoryStream(File.ReadAllBytes(fileName)), format);
         public bool LoadDocument(Stream stream) => LoadDocument(stream, DocumentFormat.Xlsx);
         public bool LoadDocument(Stream stream, DocumentFormat format) { Attach(new XLWorkbook(stream)); Worksheets.Sync(); return true; }
 
