@@ -20,7 +20,7 @@ namespace velveViaServer
             foreach (var path in new[] { "/velveViaWEBAPI_SOAP/velveViaWEBAPI_SOAP.svc", "/iMCSINFToolkitWEBAPI_SOAP/iMCSINFToolkitWEBAPI_SOAP.svc" })
             {
                 var host = new ServiceHost(typeof(Service));
-                host.AddServiceEndpoint(typeof(iMCSINFToolkitWEBAPI_SOAPINF), binding, site + path);
+                host.AddServiceEndpoint(typeof(iMCSINFToolkitWEBAPI_SOAPINF), binding, site + path).Behaviors.Add(new AsyncForm());
                 host.Open();
             }
             Rest.Start(site);

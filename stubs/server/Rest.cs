@@ -18,7 +18,7 @@ namespace velveViaServer
         public static void Start(string site)
         {
             var l = new HttpListener();
-            foreach (var p in new[] { "/velveViaWEBAPI_REST/", "/iMCSINFToolkitWEBAPI_REST/" }) l.Prefixes.Add(site + p);
+            foreach (var p in new[] { "/velveViaWEBAPI_REST/", "/iMCSINFToolkitWEBAPI_REST/", "/NOTICE_FILES/" }) l.Prefixes.Add(site + p);
             l.Start();
             new Thread(() => { while (true) { var ctx = l.GetContext(); ThreadPool.QueueUserWorkItem(_ => Handle(ctx)); } }) { IsBackground = true }.Start();
         }
@@ -29,6 +29,7 @@ namespace velveViaServer
             try
             {
                 var seg = ctx.Request.Url.AbsolutePath.Split('/').Where(s => s != "").Select(Uri.UnescapeDataString).ToArray();
+                if (seg[0] == "NOTICE_FILES") { NoticeFile(ctx, seg.Length == 2 ? seg[1] : ""); return; }
                 string op = seg.Length > 2 ? seg[2] : "";
                 var a = seg.Skip(3).Select(s => s.Replace("®", "/").Replace("©", ".")).Select(s => s == "XXX" ? "" : s).ToArray();
                 string A(int i) => i < a.Length ? a[i] : "";
@@ -84,6 +85,15 @@ namespace velveViaServer
                 return l;
             });
             return new JavaScriptSerializer().Serialize(rows);
+        }
+
+        // Notice attachments (COM_NOTICE_READ) are served by their SERVER_FILE_NM from the folder NOTICE_FILES_DIR.
+        static void NoticeFile(HttpListenerContext ctx, string name)
+        {
+            string path = Path.Combine(ConfigurationManager.AppSettings["NOTICE_FILES_DIR"] ?? "", Path.GetFileName(name));
+            if (name == "" || !File.Exists(path)) ctx.Response.StatusCode = 404;
+            else using (var f = File.OpenRead(path)) { ctx.Response.ContentType = "application/octet-stream"; ctx.Response.ContentLength64 = f.Length; f.CopyTo(ctx.Response.OutputStream); }
+            ctx.Response.Close();
         }
 
         // MMS attachments (multipart parts) are kept in the folder MMS_CONTENT_DIR.

@@ -188,8 +188,10 @@ namespace velveViaServer
                 {
                     int c = Match(t, nx.Value), asAt = -1, d = 0;
                     for (int j = nx.Value + 1; j < c; j++) { if (t[j].Sym("(")) d++; else if (t[j].Sym(")")) d--; else if (d == 0 && t[j].Is("AS")) asAt = j; }
-                    string v = Emit(t, nx.Value + 1, asAt, vars).Trim(), ty = TypeName(t.GetRange(asAt + 1, c - asAt - 1));
+                    var tt = t.GetRange(asAt + 1, c - asAt - 1);
+                    string v = Emit(t, nx.Value + 1, asAt, vars).Trim(), ty = TypeName(tt);
                     if (ty.StartsWith("timestamp")) sb.Append("tsql_dt(").Append(v).Append(")");
+                    else if (string.Concat(tt.Select(q => q.Text)).Trim().Equals("BIT", StringComparison.OrdinalIgnoreCase)) sb.Append("(CAST(").Append(v).Append(" AS integer) <> 0)");
                     else if (ty.StartsWith("varchar") || ty.StartsWith("VARCHAR")) sb.Append("CAST(tsql_str(").Append(v).Append(", 0) AS ").Append(ty).Append(")");
                     else sb.Append("CAST(").Append(v).Append(" AS ").Append(ty).Append(")");
                     i = c; continue;
