@@ -45,7 +45,7 @@ namespace velveVia.Tests
             string item = "PI" + OfficeTests.Key();
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_ITEM (ITEM_CD, ITEM_NM, UNIT_DC) VALUES (N'{item}', N'시험부품', N'EA')");
             var page = OfficeTests.Open<M_PART_REQ>(out var host);
-            bool shown = false;
+            bool shown = false, saved = false;
             Ui.OnDialog = f =>
             {
                 if (!(f is M_PART_REQ_POP) || shown) return false;
@@ -58,11 +58,13 @@ namespace velveVia.Tests
                 view.SetRowCellValue(0, "REQ_QT", 2m);
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(f, "BTN_SAVE_Click", null, EventArgs.Empty);
+                saved = f.DialogResult == DialogResult.OK;
                 return true;
             };
             try
             {
                 Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                Assert.True(saved, "the popup did not close as saved");
                 var lines = Env.Query($"SELECT L.REQ_QT FROM iMCSINFDB..AS_REQ_PART_L L JOIN iMCSINFDB..AS_REQ_PART_H H ON H.REQ_NB = L.REQ_NB WHERE L.ITEM_CD = N'{item}' AND H.REQ_FG = 'N'");
                 Assert.Equal(2m, Convert.ToDecimal(Assert.Single(lines.Rows.Cast<System.Data.DataRow>())["REQ_QT"]));
             }
