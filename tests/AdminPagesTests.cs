@@ -270,3 +270,266 @@ namespace velveVia.Tests
         });
     }
 }
+
+namespace velveVia.Tests
+{
+    /// <summary>COM_SYS_MENU (the menu rows, grid and tree) and COM_GRP_MENU (menu rights per authority group).</summary>
+    public class AdminMenuPagesTests : IClassFixture<AdminLogin>
+    {
+        /// <summary>A menu id of the test's own: the main window shows only ids starting with M; letters keep clear of the seed's M01..</summary>
+        static string NewL1()
+        {
+            var rnd = new Random();
+            string id = "M" + (char)('A' + rnd.Next(26)) + (char)('A' + rnd.Next(26));
+            OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%'; DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE MENU_ID LIKE '{id}%'");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC) VALUES ('L1', '{id}', 9, '시험메뉴{id}', 'MENU', 'No', '')");
+            return id;
+        }
+
+        static void Drop(string id) => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%'; DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE MENU_ID LIKE '{id}%'");
+
+        static DataTable Menu(string id) => Admin.Rows($"SELECT MENU_ID, LEVEL, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%' ORDER BY MENU_ID");
+
+        /// <summary>The main window after a login through its own login window.</summary>
+        static XtramMain MainAfterLogin()
+        {
+            Env.Start();
+            Ui.OnDialog = f =>
+            {
+                if (!(f is AppCom.XtraLogon) || f.DialogResult == DialogResult.OK) return false;
+                Ui.Get<TextEdit>(f, "TXT_USER_ID").Text = Env.UserId;
+                Ui.Get<TextEdit>(f, "TXT_PASSWORD").Text = Env.Password;
+                Ui.Call(f, "btnLogin_Click", null, EventArgs.Empty);
+                return true;
+            };
+            var main = new XtramMain();
+            main.Show();
+            Ui.PumpUntil(() => Program._USER_INFO.RESNO != null && Ui.Get<DevExpress.XtraBars.Navigation.AccordionControl>(main, "accordionControl").Elements.Count > 0);
+            Ui.OnDialog = f => false;
+            return main;
+        }
+
+        [Fact]
+        public void SystemMenu_GridRowsAddedShowInTheMainMenuAfterTheNextLogin() => Ui.Run(() =>
+        {
+            string id = NewL1();
+            var page = OfficeTests.Open<COM_SYS_MENU>(out var host);
+            XtramMain main = null;
+            try
+            {
+                var view = Ui.Get<GridView>(page, "MasterGridView");
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = id;
+                Ui.Get<SimpleButton>(page, "BTN_SELECT").PerformClick();
+                Assert.Equal(1, view.RowCount);
+                foreach (var (sub, nm, src) in new[] { ("01", "아이피화면", "UX_COM.COM_IP_BASE"), ("02", "채번화면", "UX_COM.NUMBERING_RULE") })
+                {
+                    view.FocusedRowHandle = 0;
+                    Ui.Get<SimpleButton>(page, "BTN_ADD").PerformClick();
+                    int h = view.RowCount - 1;
+                    Assert.Equal(("Add", id), ((string)view.GetRowCellValue(h, "MODE"), (string)view.GetRowCellValue(h, "MENU_ID")));
+                    view.SetRowCellValue(h, "LEVEL", "L2");
+                    view.SetRowCellValue(h, "MENU_ID", id + sub);
+                    view.SetRowCellValue(h, "ACTION_TYPE", "WIN_PAGE");
+                    view.SetRowCellValue(h, "EXECUTE_CD", "TabPage");
+                    Assert.True(GridTests.TypeCell(view, h, "MENU_NM_KR", nm));
+                    Assert.True(GridTests.TypeCell(view, h, "SRC", src));
+                }
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                Assert.Equal(new[] { $"{id}|L1|시험메뉴{id}|MENU|No|", $"{id}01|L2|아이피화면|WIN_PAGE|TabPage|UX_COM.COM_IP_BASE", $"{id}02|L2|채번화면|WIN_PAGE|TabPage|UX_COM.NUMBERING_RULE" },
+                    Menu(id).AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
+                Assert.Equal(3, view.RowCount);
+                Assert.Equal(id, Ui.Get<DevExpress.XtraTreeList.TreeList>(page, "TREE_MAIN").AllNodes().Single(n => (string)n.GetValue("MENU_ID") == id + "02").ParentNode.GetValue("MENU_ID"));
+
+                main = MainAfterLogin();
+                var acc = Ui.Get<DevExpress.XtraBars.Navigation.AccordionControl>(main, "accordionControl");
+                var group = acc.Elements.Cast<DevExpress.XtraBars.Navigation.AccordionControlElement>().Single(e => e.Name == id);
+                Assert.Equal("시험메뉴" + id, group.Text);
+                Assert.Equal(new[] { "아이피화면", "채번화면" }, group.Elements.Cast<DevExpress.XtraBars.Navigation.AccordionControlElement>().Select(e => e.Text));
+                var tabs = Ui.Get<DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView>(main, "tabbedView");
+                Ui.Call(main, "accordionControl_ElementClick_1", acc, new DevExpress.XtraBars.Navigation.ElementClickEventArgs(group.Elements[0]));
+                Assert.True(Ui.PumpUntil(() => tabs.Documents.Count == 1 && !Ui.Get<bool>(main, "_isLoading")));
+                Assert.IsType<COM_IP_BASE>(tabs.Documents.First().Control);
+            }
+            finally
+            {
+                if (main != null) { XtraMessageBox.NextResult = DialogResult.Yes; main.Close(); main.Dispose(); }
+                host.Dispose(); Drop(id);
+            }
+        });
+
+        [Fact]
+        public void SystemMenu_GridEditsAndDeletesAreSavedAndFiltersNarrowTheList() => Ui.Run(() =>
+        {
+            string id = NewL1();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC) VALUES ('L2', '{id}01', 1, '하나', 'WIN_PAGE', 'TabPage', 'UX_COM.COM_IP_BASE'), ('L2', '{id}02', 2, '둘', 'WIN_PAGE', 'PopUp', 'UX_COM.COM_IP_BASE')");
+            var page = OfficeTests.Open<COM_SYS_MENU>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "MasterGridView");
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = id;
+                Ui.Call(page, "TX_SEARCH_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(3, view.RowCount);
+                Ui.Get<ComboBoxEdit>(page, "_CON_ACTION_TYPE").EditValue = "WIN_PAGE";
+                Ui.Get<ComboBoxEdit>(page, "_CON_EXECUTE_CD").EditValue = "Tab";
+                Ui.Call(page, "DATA_REFLASH");
+                Assert.Equal(id + "01", (string)view.GetRowCellValue(0, "MENU_ID"));
+                Assert.Equal(1, view.RowCount);
+                Ui.Get<ComboBoxEdit>(page, "_CON_ACTION_TYPE").EditValue = "";
+                Ui.Get<ComboBoxEdit>(page, "_CON_EXECUTE_CD").EditValue = "";
+                Ui.Call(page, "DATA_REFLASH");
+                Assert.Equal(3, view.RowCount);
+
+                int h1 = view.LocateByValue("MENU_ID", id + "01"), h2 = view.LocateByValue("MENU_ID", id + "02");
+                Assert.True(GridTests.TypeCell(view, h1, "MENU_NM_KR", "고친이름"));
+                Assert.Equal("Edit", view.GetRowCellValue(h1, "MODE"));
+                view.ClearSelection();
+                view.SelectRow(h2);
+                Ui.Get<SimpleButton>(page, "BTN_DELETE").PerformClick();
+                Assert.Equal("Delete", view.GetRowCellValue(h2, "MODE"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                Assert.Equal(new[] { id, id + "01|고친이름" }, Menu(id).AsEnumerable().Select(r => (string)r[0] + (r[0].Equals(id) ? "" : "|" + r[2])));
+                Assert.Equal(2, view.RowCount);
+            }
+            finally { host.Dispose(); Drop(id); }
+        });
+
+        /// <summary>The tree tab: a new menu is added under the next free Mnn id and saved; a menu with a child is deleted with it after the question.</summary>
+        [Fact]
+        public void SystemMenu_TreeAddsAMenuAndDeletesOneWithItsChildren() => Ui.Run(() =>
+        {
+            string id = NewL1(), added = null;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC) VALUES ('L2', '{id}01', 1, '하나', 'WIN_PAGE', 'TabPage', 'UX_COM.COM_IP_BASE')");
+            var page = OfficeTests.Open<COM_SYS_MENU>(out var host);
+            string question = null;
+            XtraMessageBox.Answer = (text, caption) => { if (caption == "확인") question = text; return caption == "확인" ? DialogResult.Yes : DialogResult.OK; };
+            try
+            {
+                Ui.Get<DevExpress.XtraBars.Navigation.TabPane>(page, "TAB_MAIN").SelectedPageIndex = 1;
+                var tree = Ui.Get<DevExpress.XtraTreeList.TreeList>(page, "TREE_MAIN");
+                int before = Admin.Rows("SELECT MENU_ID FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE LEVEL = 'L1'").AsEnumerable()
+                    .Select(r => (string)r[0]).Where(m => m.Length == 3 && m[0] == 'M' && char.IsDigit(m[1]) && char.IsDigit(m[2])).Max(m => int.Parse(m.Substring(1)));
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("저장할 변경사항이 없습니다.", XtraMessageBox.LastText);
+
+                Ui.Get<SimpleButton>(page, "BTN_ADD").PerformClick();
+                added = $"M{before + 1:D2}";
+                var node = tree.FocusedNode;
+                Assert.Equal((added, "새 메뉴", "Add"), ((string)node.GetValue("MENU_ID"), (string)node.GetValue("MENU_NM_KR"), (string)node.GetValue("MODE")));
+                node.SetValue("MENU_NM_KR", "트리메뉴");
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                Assert.Equal(new[] { added + "|L1|트리메뉴" }, Menu(added).AsEnumerable().Select(r => $"{r[0]}|{r[1]}|{r[2]}"));
+
+                tree = Ui.Get<DevExpress.XtraTreeList.TreeList>(page, "TREE_MAIN");
+                tree.FocusedNode = tree.AllNodes().Single(n => (string)n.GetValue("MENU_ID") == id);
+                Ui.Get<SimpleButton>(page, "BTN_DELETE").PerformClick();
+                Assert.Equal("하위 메뉴가 있습니다. 모두 삭제하시겠습니까?", question);
+                Assert.Equal("Delete", tree.AllNodes().Single(n => (string)n.GetValue("MENU_ID") == id + "01").GetValue("MODE"));
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Empty(Menu(id).Rows);
+                Assert.Equal(1, Menu(added).Rows.Count);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); Drop(id); if (added != null) OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID = '{added}' AND MENU_NM_KR = '트리메뉴'"); }
+        });
+
+        /// <summary>The ribbon's 출력 on COM_SYS_MENU: the grid's print preview (the shared grid preview path).</summary>
+        [Fact]
+        public void SystemMenu_PrintShowsThePreviewOfTheGrid() => Ui.Run(() =>
+        {
+            string id = NewL1();
+            var page = OfficeTests.Open<COM_SYS_MENU>(out var host);
+            string title = null; int pages = 0;
+            Ui.OnDialog = f =>
+            {
+                title = f.Text;
+                pages = f is PrintPreviewDialog ? 1 : f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<PictureBox>()).Count();
+                f.Close();
+                return true;
+            };
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = id;
+                Ui.Call(page, "DATA_REFLASH");
+                Ui.Call(page, "TO_PRINT");
+                Assert.Contains("Preview", title);
+                Assert.Equal(1, pages);
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); Drop(id); }
+        });
+
+        static string[] MenuOf(string group) => Program.proxyService.GetFullMenu(group, "KR", Program.paramCustomerId).Select(m => m.MENU_ID).ToArray();
+
+        /// <summary>COM_GRP_MENU: rights given to a group are saved and the server's menu for that group holds them; taken back, they go.</summary>
+        [Fact]
+        public void GroupMenu_RightsSavedForAGroupMakeItsMenu() => Ui.Run(() =>
+        {
+            string id = NewL1();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC) VALUES ('L2', '{id}01', 1, '권한화면', 'WIN_PAGE', 'TabPage', 'UX_COM.COM_IP_BASE')");
+            var page = OfficeTests.Open<COM_GRP_MENU>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "mainView");
+                Admin.Pick(Ui.Get<LookUpEdit>(page, "_CON_AUTH_GRP"), "AU30");
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = id;
+                Ui.Call(page, "TX_SEARCH_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(new[] { "AU30|N", "AU30|N" }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "GRP_ID") + "|" + view.GetRowCellValue(h, "CRUD")));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("저장할 데이터가 없습니다", XtraMessageBox.LastText);
+
+                view.SetRowCellValue(0, "CRUD", "Y");
+                view.SetRowCellValue(1, "CRUD", "Y");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                Assert.Contains(id + "01", MenuOf("AU30"));
+                Assert.DoesNotContain(id + "01", MenuOf("AU40"));
+
+                view.SetRowCellValue(view.LocateByValue("MENU_ID", id + "01"), "CRUD", "N");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(new[] { id }, MenuOf("AU30").Where(m => m.StartsWith(id)));
+                Assert.Equal("N", Admin.Rows($"SELECT CRUD FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE GRP_ID = 'AU30' AND MENU_ID = '{id}01'").Rows[0][0]);
+            }
+            finally { host.Dispose(); Drop(id); }
+        });
+
+        /// <summary>COM_GRP_MENU's 출력: the listed rights go to an xlsx in ReportResult, shown in a print preview.</summary>
+        [Fact]
+        public void GroupMenu_PrintWritesTheListAndShowsItsPreview() => Ui.Run(() =>
+        {
+            string id = NewL1();
+            var page = OfficeTests.Open<COM_GRP_MENU>(out var host);
+            string title = null; int pages = 0;
+            Ui.OnDialog = f =>
+            {
+                title = f.Text;
+                pages = f is PrintPreviewDialog ? 1 : f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<PictureBox>()).Count();
+                f.Close();
+                return true;
+            };
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = id;
+                Ui.Call(page, "DATA_REFLASH");
+                var started = DateTime.Now.AddSeconds(-1);
+                Ui.Call(page, "TO_PRINT");
+                Assert.Contains("Preview", title);
+                Assert.True(pages > 0);
+                var file = new DirectoryInfo("ReportResult").GetFiles("COM_GRP_MENU*.xlsx").Single(f => f.LastWriteTime >= started);
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file.FullName))
+                {
+                    var ws = wb.Worksheets.First();
+                    Assert.Contains(ws.RangeUsed().Cells(), c => c.GetString() == id);
+                    Assert.Contains(ws.RangeUsed().Cells(), c => c.GetString() == "시험메뉴" + id);
+                }
+                file.Delete();
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); Drop(id); }
+        });
+    }
+}
