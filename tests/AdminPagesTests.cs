@@ -52,6 +52,16 @@ namespace velveVia.Tests
             Ui.PumpUntil(() => view.GridControl.PointToClient(Control.MousePosition) == view.GridControl.PointToClient(dgv.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2))), 2000);
         }
 
+        /// <summary>Types a cell as a person does, also where the column has its own editor (the grid shows that editor over the cell).</summary>
+        internal static bool Type(GridView view, int handle, string field, string text)
+        {
+            if (GridTests.TypeCell(view, handle, field, text)) return true;
+            if (!Ui.PumpUntil(() => Ui.Get<BaseEdit>(view.GridControl, "activeEditor") != null, 500)) return false;
+            Ui.Get<BaseEdit>(view.GridControl, "activeEditor").Text = text;
+            view.CloseEditor();
+            return true;
+        }
+
         /// <summary>Chooses a row of a look-up editor as a person does in its drop-down list.</summary>
         internal static void Pick(LookUpEditBase edit, object value)
         {
@@ -530,6 +540,252 @@ namespace velveVia.Tests
                 file.Delete();
             }
             finally { Ui.OnDialog = f => false; host.Dispose(); Drop(id); }
+        });
+    }
+}
+
+namespace velveVia.Tests
+{
+    /// <summary>COM_IP_BASE, COM_NOTICE_READ, NUMBERING_RULE and NUMBERING_RULE_SIMPLE.</summary>
+    public class AdminListPagesTests : IClassFixture<AdminLogin>
+    {
+        static string Letters(int n) { var rnd = new Random(); return new string(Enumerable.Range(0, n).Select(i => (char)('A' + rnd.Next(26))).ToArray()); }
+
+        static DataTable Ips(string k) => Admin.Rows($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
+
+        [Fact]
+        public void IpBase_TypedAddressesAreSavedAndDeleted() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = OfficeTests.Open<COM_IP_BASE>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "gridView1");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "_BTN_SAVE").PerformClick();
+                Assert.Equal("저장할 데이터가 없습니다.", XtraMessageBox.LastText);
+                foreach (var ip in new[] { $"10.{k}.1", $"10.{k}.2" })
+                {
+                    Ui.Get<SimpleButton>(page, "_BTN_ADD").PerformClick();
+                    Assert.True(GridTests.TypeCell(view, view.FocusedRowHandle, "IP_ADDRESS", ip));
+                }
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "_BTN_SAVE").PerformClick();
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                Assert.Equal(new object[] { $"10.{k}.1", $"10.{k}.2" }, Ips(k).AsEnumerable().Select(r => r[0]));
+
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = k;
+                Ui.Call(page, "TXT_SEARCH_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(2, view.RowCount);
+                Assert.False(GridTests.TypeCell(view, 0, "IP_ADDRESS", "1.1.1.1"), "a saved address stays read-only");
+                view.FocusedRowHandle = 1;
+                Ui.Get<SimpleButton>(page, "_BTN_DEL").PerformClick();
+                Assert.Equal("Delete", view.GetRowCellValue(1, "MODE"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(new object[] { $"10.{k}.1" }, Ips(k).AsEnumerable().Select(r => r[0]));
+                Assert.Equal(1, view.RowCount);
+            }
+            finally { host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%'"); }
+        });
+
+        /// <summary>COM_IP_BASE's Excel goes through a save dialog: the file named there holds the listed addresses.</summary>
+        [Fact]
+        public void IpBase_ExcelIsWrittenWhereTheSaveDialogSays() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), path = Path.Combine(Path.GetTempPath(), "ip" + k + ".xlsx");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_ACCESS_BASE (IP_ADDRESS) VALUES ('10.{k}.7'), ('10.{k}.8')");
+            var page = OfficeTests.Open<COM_IP_BASE>(out var host);
+            string suggested = null;
+            Ui.OnDialog = f =>
+            {
+                Control[] all(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x))).ToArray();
+                var name = all(f).OfType<ComboBox>().FirstOrDefault(c => c.Text.StartsWith("IP_BASE_"));
+                if (name == null) return false;
+                suggested = name.Text;
+                name.Text = path;
+                all(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                return true;
+            };
+            try
+            {
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = k;
+                Ui.Call(page, "DATA_REFLASH");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_EXCEL").PerformClick();
+                Assert.Equal("IP_BASE_" + DateTime.Today.ToString("yyyyMMdd"), suggested);
+                Assert.Equal("Excel 파일이 저장되었습니다.", XtraMessageBox.LastText);
+                using (var wb = new ClosedXML.Excel.XLWorkbook(path))
+                {
+                    var cells = wb.Worksheets.First().RangeUsed().Cells().Select(c => c.GetString()).ToList();
+                    Assert.Contains($"10.{k}.7", cells);
+                    Assert.Contains($"10.{k}.8", cells);
+                }
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); File.Delete(path); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%'"); }
+        });
+
+        /// <summary>COM_NOTICE_READ lists the shown notices of the period matching the search; the focused one shows its text and attachments.</summary>
+        [Fact]
+        public void NoticeRead_SearchListsNoticesAndTheFocusedOneShowsItsFiles() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), day = DateTime.Today.ToString("yyyy-MM-dd");
+            OfficeTests.Exec($"INSERT INTO DZICUBE..[YX$_NOTICE] (HIDDEN_YN, INSRT_DT, INSRT_RESNO, NOTICE_TITLE, NOTICE_DC, NOTICE_FILE_NB) VALUES " +
+                $"('N', '{day} 00:01:00', 'admin', '공지{k}가', '첫 공지 내용', 'NA{k}'), ('N', '{day} 00:02:00', 'admin', '공지{k}나', '둘째 내용', 'NB{k}'), " +
+                $"('Y', '{day} 00:03:00', 'admin', '공지{k}숨김', '', ''), ('N', '{DateTime.Today.AddYears(-1):yyyy-MM-dd} 00:01:00', 'admin', '공지{k}옛날', '', '')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..[YX$_NOTICE_FILE] (NOTICE_FILE_NB, NOTICE_FILE_SQ, PURE_FILE_NM, SERVER_FILE_NM, EXT_DC) VALUES " +
+                $"('NA{k}', 1, '안내.pdf', 'a{k}.pdf', 'pdf'), ('NA{k}', 2, '양식.xlsx', 'b{k}.xlsx', 'xlsx'), ('NB{k}', 1, '그림.png', 'c{k}.png', 'png')");
+            var page = OfficeTests.Open<COM_NOTICE_READ>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                var files = Ui.Get<GridView>(page, "fileView");
+                Ui.Get<TextEdit>(page, "_CON_NOTICE_TITLE").Text = "공지" + k;
+                Ui.Call(page, "_CON_NOTICE_TITLE_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(new[] { $"공지{k}나|관리자", $"공지{k}가|관리자" }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "NOTICE_TITLE") + "|" + view.GetRowCellValue(h, "USER_NM")));
+                view.FocusedRowHandle = 1;
+                Assert.Equal(($"공지{k}가", "첫 공지 내용"), (Ui.Get<TextEdit>(page, "TXT_NOTICE_TITLE").Text, Ui.Get<MemoEdit>(page, "TXT_NOTICE_DC").Text));
+                Assert.Equal(new[] { "안내.pdf", "양식.xlsx" }, Enumerable.Range(0, files.RowCount).Select(h => (string)files.GetRowCellValue(h, "PURE_FILE_NM")));
+                view.FocusedRowHandle = 0;
+                Assert.Equal(new[] { "그림.png" }, Enumerable.Range(0, files.RowCount).Select(h => (string)files.GetRowCellValue(h, "PURE_FILE_NM")));
+
+                Ui.Get<DateEdit>(page, "DT_FROM").EditValue = DateTime.Today.AddYears(-2);
+                Ui.Get<SimpleButton>(page, "BTN_SELECT").PerformClick();
+                Assert.Equal(3, view.RowCount);
+                Ui.Get<DateEdit>(page, "DT_FROM").EditValue = DateTime.Today.AddDays(1);
+                Ui.Get<DateEdit>(page, "DT_TO").EditValue = DateTime.Today.AddDays(1);
+                Ui.Get<SimpleButton>(page, "BTN_SELECT").PerformClick();
+                Assert.Equal(0, view.RowCount);
+            }
+            finally
+            {
+                host.Dispose();
+                OfficeTests.Exec($"DELETE FROM DZICUBE..[YX$_NOTICE] WHERE NOTICE_TITLE LIKE '공지{k}%'; DELETE FROM iMCSINFDB..[YX$_NOTICE_FILE] WHERE NOTICE_FILE_NB LIKE '%{k}'");
+            }
+        });
+
+        /// <summary>NUMBERING_RULE (ribbon verbs only): rules typed and saved are the ones the server's CommonNumbering numbers by.</summary>
+        [Fact]
+        public void NumberingRule_SavedRulesAreUsedByTheServersNumbering() => Ui.Run(() =>
+        {
+            string p1 = "Q" + Letters(5), p2 = "Q" + Letters(5);
+            var page = OfficeTests.Open<NUMBERING_RULE>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "gridView1");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("저장 할 데이터가 없습니다.", XtraMessageBox.LastText);
+                Ui.Call(page, "DATA_ADD");
+                Assert.True(Admin.Type(view, view.RowCount - 1, "PRE_FIX", p1), "PRE_FIX");
+                Assert.True(Admin.Type(view, view.RowCount - 1, "PRE_FIX_NM", "기본규칙"), "PRE_FIX_NM");
+                Ui.Call(page, "DATA_ADD");
+                int h = view.RowCount - 1;
+                Assert.True(Admin.Type(view, h, "PRE_FIX", p2), "PRE_FIX");
+                Assert.True(Admin.Type(view, h, "PRE_FIX_SHOW", "SHOW"), "PRE_FIX_SHOW");
+                view.SetRowCellValue(h, "DT_TYPE", "YYMM");
+                Assert.True(Admin.Type(view, h, "DELI_02", ""), "DELI_02");
+                Assert.True(Admin.Type(view, h, "SERIAL_COUNT", "5"), "SERIAL_COUNT");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
+                string today = DateTime.Today.ToString("yyyyMMdd");
+                Assert.Equal($"{p1}-{today}-001", Program.proxyService.CommonNumbering(p1));
+                Assert.Equal($"SHOW-{DateTime.Today:yyMM}00001", Program.proxyService.CommonNumbering(p2));
+
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = p1;
+                Ui.Call(page, "TX_SEARCH_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1, view.RowCount);
+                Assert.False(Admin.Type(view, 0, "PRE_FIX", "X"), "a saved prefix stays read-only");
+                Assert.True(Admin.Type(view, 0, "SERIAL_COUNT", "4"), "SERIAL_COUNT");
+                Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal($"{p1}-{today}-0002", Program.proxyService.CommonNumbering(p1));
+
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = p2;
+                Ui.Call(page, "DATA_REFLASH");
+                view.FocusedRowHandle = 0;
+                Ui.Call(page, "DATA_DELETE");
+                Assert.Equal("Delete", view.GetRowCellValue(0, "MODE"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("", Program.proxyService.CommonNumbering(p2));
+                Assert.Equal(0, view.RowCount);
+            }
+            finally { host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_NUMBER_RULE WHERE PRE_FIX IN ('{p1}', '{p2}')"); }
+        });
+
+        /// <summary>NUMBERING_RULE_SIMPLE: a rule typed and saved numbers the server's CommonNumberingSimple; 초기화 drops unsaved edits.</summary>
+        [Fact]
+        public void NumberingRuleSimple_SavedRuleIsUsedByTheServersNumbering() => Ui.Run(() =>
+        {
+            string p = "S" + Letters(6);
+            var page = OfficeTests.Open<NUMBERING_RULE_SIMPLE>(out var host);
+            try
+            {
+                var view = Ui.Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(page, "bandedGridView1");
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("저장할 데이터가 없습니다.", XtraMessageBox.LastText);
+                Ui.Get<SimpleButton>(page, "BTN_ADD").PerformClick();
+                int h = view.RowCount - 1;
+                Assert.True(Admin.Type(view, h, "PRE_FIX", p));
+                Assert.True(Admin.Type(view, h, "PRE_FIX_NM", "계획번호"));
+                Assert.True(Admin.Type(view, h, "PRE_FIX_SHOW", "PL"));
+                Assert.True(Admin.Type(view, h, "SERIAL_COUNT", "4"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.StartsWith("저장 했습니다.", XtraMessageBox.LastText);
+                Assert.Equal("PL-0001", Program.proxyService.CommonNumberingSimple(p));
+                Assert.Equal("PL-0002", Program.proxyService.CommonNumberingSimple(p));
+
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = p;
+                Ui.Get<SimpleButton>(page, "BTN_SELECT").PerformClick();
+                Assert.Equal((1, 2), (view.RowCount, Convert.ToInt32(view.GetRowCellValue(0, "LAST_COUNT"))));
+                Assert.True(Admin.Type(view, 0, "DELI", "/"));
+                Ui.Call(page, "DATA_RESET");
+                Assert.Equal(("-", ""), ((string)view.GetRowCellValue(0, "DELI"), (string)view.GetRowCellValue(0, "MODE")));
+                Assert.True(Admin.Type(view, 0, "LAST_COUNT", "100"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("PL-0101", Program.proxyService.CommonNumberingSimple(p));
+
+                view.FocusedRowHandle = 0;
+                Ui.Get<SimpleButton>(page, "BTN_DELETE").PerformClick();
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("", Program.proxyService.CommonNumberingSimple(p));
+                Assert.Equal(0, view.RowCount);
+            }
+            finally { host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_NUMBERING_SIMPLE WHERE PRE_FIX = '{p}'"); }
+        });
+
+        /// <summary>NUMBERING_RULE_SIMPLE's Excel goes through a printable link (its own export path) into Downloads.</summary>
+        [Fact]
+        public void NumberingRuleSimple_ExcelHoldsTheListedRules() => Ui.Run(() =>
+        {
+            string p = "S" + Letters(6);
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_NUMBERING_SIMPLE (PRE_FIX, PRE_FIX_NM, PRE_FIX_SHOW, DELI, SERIAL_COUNT, LAST_COUNT) VALUES ('{p}', '엑셀규칙', 'XL', '-', 5, 7)");
+            var page = OfficeTests.Open<NUMBERING_RULE_SIMPLE>(out var host);
+            var dir = KnownFolders.GetPath(KnownFolder.Downloads);
+            var before = Directory.GetFiles(dir, "자동채번*.xlsx");
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = p;
+                Ui.Call(page, "DATA_REFLASH");
+                Ui.Get<SimpleButton>(page, "BTN_EXCEL").PerformClick();
+                var file = Directory.GetFiles(dir, "자동채번*.xlsx").Except(before).Single();
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+                {
+                    var cells = wb.Worksheets.First().RangeUsed().Cells().Select(c => c.GetString()).ToList();
+                    Assert.Contains(p, cells);
+                    Assert.Contains("엑셀규칙", cells);
+                }
+                File.Delete(file);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_NUMBERING_SIMPLE WHERE PRE_FIX = '{p}'"); }
         });
     }
 }
