@@ -789,3 +789,213 @@ namespace velveVia.Tests
         });
     }
 }
+
+namespace velveVia.Tests
+{
+    /// <summary>TABLE_LAYOUT_REPORT (descriptions, multi-table Excel, print) and DATABASE_STRUCT_SYNC (the SQL console).</summary>
+    public class AdminSchemaToolsTests : IClassFixture<AdminLogin>
+    {
+        const string Table = "TB_IMCS_ACCESS_BASE";
+
+        static void Focus(GridView view, string table) => view.FocusedRowHandle = view.LocateByValue("T_NAME", table);
+
+        static void DropDescriptions() => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_SCHEMA_TABLE_DEF WHERE OBJECT_NM = '{Table}'; DELETE FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}'");
+
+        [Fact]
+        public void TableLayoutReport_DescriptionsOfATableAndItsColumnsAreSaved() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = OfficeTests.Open<TABLE_LAYOUT_REPORT>(out var host);
+            try
+            {
+                var tables = Ui.Get<GridView>(page, "gridView_GRID");
+                var columns = Ui.Get<GridView>(page, "gridView_GRID_SUB");
+                Assert.Equal("저장할 자료가 없습니다", Admin.PlainBox(() => Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick()));
+                Focus(tables, Table);
+                Assert.True(GridTests.TypeCell(tables, tables.FocusedRowHandle, "REMARK_DC", "허용 IP " + k));
+                Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IDID"), "REMARK_DC", "번호 " + k));
+                Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC", "주소 " + k));
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("허용 IP " + k, Admin.Rows($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLE_DEF WHERE OBJECT_NM = '{Table}'").Rows[0][0]);
+                Assert.Equal(new[] { "IDID|번호 " + k, "IP_ADDRESS|주소 " + k }, Admin.Rows($"SELECT COLUMN_NM, REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' ORDER BY COLUMN_NM").AsEnumerable().Select(r => r[0] + "|" + r[1]));
+
+                tables = Ui.Get<GridView>(page, "gridView_GRID");
+                Focus(tables, Table);
+                Assert.Equal("허용 IP " + k, tables.GetRowCellValue(tables.FocusedRowHandle, "REMARK_DC"));
+                Assert.Equal("주소 " + k, columns.GetRowCellValue(columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC"));
+                Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC", "고친 주소"));
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("고친 주소", Admin.Rows($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' AND COLUMN_NM = 'IP_ADDRESS'").Rows[0][0]);
+                Assert.Equal(2, Admin.Rows($"SELECT COLUMN_NM FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}'").Rows.Count);
+            }
+            finally { host.Dispose(); DropDescriptions(); }
+        });
+
+        /// <summary>"EXCEL 멀티": one workbook with the list of the ticked tables and a sheet of columns per table.</summary>
+        [Fact]
+        public void TableLayoutReport_MultiExcelHasASheetPerTickedTable() => Ui.Run(() =>
+        {
+            var page = OfficeTests.Open<TABLE_LAYOUT_REPORT>(out var host);
+            var dir = new DirectoryInfo("ReportResult");
+            var before = dir.GetFiles("*(iMCSINFDB)*.xlsx").Select(f => f.Name).ToList();
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                var tables = Ui.Get<GridView>(page, "gridView_GRID");
+                Ui.Get<SimpleButton>(page, "BTN_EXCEL_ALL").PerformClick();
+                Assert.Equal("일괄 출력할 테이블을 선택하세요", XtraMessageBox.LastText);
+                Ui.Get<CheckEdit>(page, "CHK_DIALOG").Checked = false;
+                Ui.Get<CheckEdit>(page, "CHK_PDF").Checked = false;
+                foreach (var t in new[] { "AS_BASE_WH", Table }) tables.SelectRow(tables.LocateByValue("T_NAME", t));
+                Assert.Equal(2, Ui.Get<DataTable>(page, "dtWorkSetTableList").AsEnumerable().Count(r => Convert.ToInt32(r["CHK"]) == 1));
+                Ui.Get<SimpleButton>(page, "BTN_EXCEL_ALL").PerformClick();
+                Assert.True(Ui.PumpUntil(() => dir.GetFiles("*(iMCSINFDB)*.xlsx").Any(f => !before.Contains(f.Name))));
+                Ui.PumpUntil(() => false, 500);
+                var file = dir.GetFiles("*(iMCSINFDB)*.xlsx").Single(f => !before.Contains(f.Name));
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file.FullName))
+                {
+                    Assert.Equal(3, wb.Worksheets.Count);
+                    var list = wb.Worksheet(1);
+                    Assert.Equal(("iMCSINFDB", "AS_BASE_WH", Table), (list.Cell(2, 9).GetString(), list.Cell(5, 4).GetString(), list.Cell(6, 4).GetString()));
+                    var sheet = wb.Worksheet(Table);
+                    Assert.Equal((Table, "IDID"), (sheet.Cell(4, 6).GetString(), sheet.Cell(7, 4).GetString()));
+                    Assert.Contains(sheet.Column(4).CellsUsed(), c => c.GetString() == "IP_ADDRESS");
+                    Assert.Contains(wb.Worksheet("AS_BASE_WH").Column(4).CellsUsed(), c => c.GetString() == "WH_CD");
+                }
+                file.Delete();
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); }
+        });
+
+        /// <summary>The ribbon's 출력: the focused table's schema report filled from the template and shown in a print preview.</summary>
+        [Fact]
+        public void TableLayoutReport_PrintShowsTheFocusedTablesReport() => Ui.Run(() =>
+        {
+            var page = OfficeTests.Open<TABLE_LAYOUT_REPORT>(out var host);
+            string title = null; int pages = 0;
+            Ui.OnDialog = f =>
+            {
+                title = f.Text;
+                pages = f is PrintPreviewDialog ? 1 : f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<PictureBox>()).Count();
+                f.Close();
+                return true;
+            };
+            try
+            {
+                Focus(Ui.Get<GridView>(page, "gridView_GRID"), Table);
+                Ui.PumpUntil(() => false, 200);
+                Ui.Call(page, "TO_PRINT");
+                Assert.True(Ui.PumpUntil(() => title != null));
+                Assert.Contains("Preview", title);
+                Assert.True(pages > 0);
+                Assert.True(Ui.Get<CheckEdit>(page, "CHK_DIALOG").Checked);
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); }
+        });
+
+        static DataTable Ips(string k) => Admin.Rows($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
+
+        static string Saved(string head, DateTime since) =>
+            new DirectoryInfo(KnownFolders.GetPath(KnownFolder.Downloads)).GetFiles(head + "@*.sql").Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).Select(f => File.ReadAllText(f.FullName)).LastOrDefault();
+
+        /// <summary>"EXCUTE" sends the typed script as one batch, GO lines becoming ';'; an empty script or a failing one says so in the result box.</summary>
+        [Fact]
+        public void SqlConsole_ExecuteRunsTheScriptSplitByGo() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = OfficeTests.Open<DATABASE_STRUCT_SYNC>(out var host);
+            try
+            {
+                Ui.Get<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPage2");
+                var sql = Ui.Get<MemoEdit>(page, "TXT_SQL_EXCUTE");
+                var result = Ui.Get<MemoEdit>(page, "TXT_SQL_EXCUTE_RESULT");
+                Ui.Get<SimpleButton>(page, "BTN_SQL_EXCUTE").PerformClick();
+                Assert.EndsWith("실행할 SQL이 없습니다.", result.Text);
+                sql.Text = $"INSERT INTO iMCSINFDB..TB_IMCS_ACCESS_BASE (IP_ADDRESS) VALUES ('10.{k}.1')\r\nGO\r\nINSERT INTO iMCSINFDB..TB_IMCS_ACCESS_BASE (IP_ADDRESS) VALUES ('10.{k}.2')\r\ngo";
+                Ui.Get<SimpleButton>(page, "BTN_SQL_EXCUTE").PerformClick();
+                Assert.Matches(@"\n[1-9][0-9]*:", result.Text);
+                Assert.Equal(new object[] { $"10.{k}.1", $"10.{k}.2" }, Ips(k).AsEnumerable().Select(r => r[0]));
+
+                sql.Text = "UPDATE iMCSINFDB..NO_SUCH_TABLE SET X = 1";
+                Ui.Get<SimpleButton>(page, "BTN_SQL_EXCUTE").PerformClick();
+                Assert.Matches(@"\n-?[0-9]+:", result.Text);
+                Assert.DoesNotMatch(@"\n[1-9][0-9]*:", result.Text);
+                Assert.Contains("no_such_table", result.Text.ToLowerInvariant());
+            }
+            finally { host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%'"); }
+        });
+
+        /// <summary>"SQL QUERY" (the whole text, or a selection longer than 20 characters alone), "SQL QUERY(New)" with its error box, and "SAVE SQL".</summary>
+        [Fact]
+        public void SqlConsole_QueriesFillTheGridAndTheScriptIsSaved() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_ACCESS_BASE (IP_ADDRESS) VALUES ('10.{k}.1'), ('10.{k}.2')");
+            var page = OfficeTests.Open<DATABASE_STRUCT_SYNC>(out var host);
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                var sql = Ui.Get<MemoEdit>(page, "TXT_SQL_QUERY");
+                var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID_SQL_QUERY");
+                string[] Shown() => ((DataTable)grid.DataSource).AsEnumerable().Select(r => Convert.ToString(r[0])).ToArray();
+                string all = $"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '10.{k}.%' ORDER BY IP_ADDRESS";
+                string one = $"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS = '10.{k}.2'";
+                sql.Text = all;
+                Ui.Get<SimpleButton>(page, "BTN_SQL_QUERY").PerformClick();
+                Assert.Equal(new[] { $"10.{k}.1", $"10.{k}.2" }, Shown());
+
+                sql.Text = all + "\r\n" + one;
+                var box = Ui.Get<TextBoxBase>(sql, "Inner");
+                box.Select(sql.Text.IndexOf(one), one.Length);
+                Ui.Get<SimpleButton>(page, "BTN_SQL_QUERY").PerformClick();
+                Assert.Equal(new[] { $"10.{k}.2" }, Shown());
+
+                sql.Text = all;
+                Ui.Get<SimpleButton>(page, "button1").PerformClick();
+                Assert.Equal(new[] { $"10.{k}.1", $"10.{k}.2" }, Shown());
+                Assert.Equal("", Ui.Get<MemoEdit>(page, "TXT_QUERY_ERROR").Text);
+                sql.Text = "SELECT NO_SUCH_COLUMN FROM iMCSINFDB..TB_IMCS_ACCESS_BASE";
+                Ui.Get<SimpleButton>(page, "button1").PerformClick();
+                Assert.StartsWith("Error Code:", Ui.Get<MemoEdit>(page, "TXT_QUERY_ERROR").Text);
+
+                sql.Text = all;
+                var started = DateTime.Now.AddSeconds(-1);
+                Ui.Get<SimpleButton>(page, "BTN_SQL_SAVE").PerformClick();
+                Assert.Equal(all, Saved("QUERY", started));
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%'"); }
+        });
+
+        /// <summary>"EXCUTE ONLY" runs the script through sp_executeSQL in the chosen database and shows the text the server ran;
+        /// both of that tab's "SAVE SQL" buttons write their script.</summary>
+        [Fact]
+        public void SqlConsole_ExecuteOnlyRunsInTheChosenDatabaseAndSavesBothScripts() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = OfficeTests.Open<DATABASE_STRUCT_SYNC>(out var host);
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                Ui.Get<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPage3");
+                var result = Ui.Get<MemoEdit>(page, "TEXECUTESQL_RESULT");
+                Ui.Get<SimpleButton>(page, "BTN_EXCUTESQL_EXCUTE").PerformClick();
+                Assert.EndsWith("실행할 SQL이 없습니다.", result.Text);
+                Ui.Get<LookUpEdit>(page, "CBO_SERVER_DATABASE").EditValue = Program._USER_INFO.INFDB_NAME;
+                string script = $"INSERT INTO TB_IMCS_ACCESS_BASE (IP_ADDRESS) VALUES ('10.{k}.5')";
+                Ui.Get<MemoEdit>(page, "TEXECUTESQL_TEXT").Text = script;
+                Ui.Get<SimpleButton>(page, "BTN_EXCUTESQL_EXCUTE").PerformClick();
+                Assert.Matches(@"\n[1-9][0-9]*:", result.Text);
+                Assert.Equal(new object[] { $"10.{k}.5" }, Ips(k).AsEnumerable().Select(r => r[0]));
+                var ran = Ui.Get<MemoEdit>(page, "TEXECUTESQL_RESULT_SQL").Text;
+                Assert.Contains("sp_executeSQL", ran);
+
+                var started = DateTime.Now.AddSeconds(-1);
+                Ui.Get<SimpleButton>(page, "BTN_SAVE_SQL_ORG").PerformClick();
+                Assert.Equal(script, Saved("EXCUTE_QUERY_ORG", started));
+                Ui.Get<SimpleButton>(page, "BTN_SAVE_SQL_CONVERTED").PerformClick();
+                Assert.Equal(ran, Saved("EXCUTE_QUERY_CONVERT", started));
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%'"); }
+        });
+    }
+}
