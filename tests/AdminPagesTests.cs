@@ -237,6 +237,12 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal("P1", Admin.Rows($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S1'").Rows[0][0]);
+                Ui.OnDialog = Admin.Answer<POP2_CODE>(pop => Ui.Get<SimpleButton>(pop, "BTN_CANCEL").PerformClick());
+                h1 = view.LocateByValue("S_CD", "S1");
+                view.FocusedRowHandle = h1;
+                view.FocusedColumn = view.Columns["PARENT_S_NM"];
+                Ui.Call(page, "gridViewSub_DoubleClick", view, EventArgs.Empty);
+                Assert.Equal(("", "", "Edit"), ((string)view.GetRowCellValue(h1, "PARENT_S_CD"), (string)view.GetRowCellValue(h1, "PARENT_S_NM"), (string)view.GetRowCellValue(h1, "MODE")));
 
                 view.FocusedRowHandle = view.LocateByValue("S_CD", "S2");
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_DEL").PerformClick();
