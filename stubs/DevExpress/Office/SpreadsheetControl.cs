@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraSpreadsheet.SpreadsheetControl (called members only): holds a DevExpress.Spreadsheet
 // Workbook (ClosedXML underneath), shows the active sheet's cells in a DataGridView with one tab button per sheet,
-// writes edited cells back, and prints the sheet through the WinForms PrintPreviewDialog.
+// writes edited cells back, and prints the workbook through the WinForms PrintPreviewDialog.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -134,17 +134,34 @@ namespace DevExpress.XtraSpreadsheet
             return rows;
         }
 
-        // The active sheet as laid out (widths, heights, merges, fills, borders, pictures) in the print preview.
+        // The whole workbook, as printing does by default: each visible sheet with content after the other, laid out as it
+        // is (widths, heights, merges, fills, borders, pictures), with the active sheet's orientation and margins.
         public void ShowPrintPreview()
         {
             var ws = ActiveWorksheet;
-            TableExport.ShowPreview(SheetPages.Drawer(ws), ws.ActiveView.Orientation == PageOrientation.Landscape, PageMargins(ws), FindForm());
+            TableExport.ShowPreview(WorkbookPages(), ws.ActiveView.Orientation == PageOrientation.Landscape, PageMargins(ws), FindForm());
         }
         public void ShowRibbonPrintPreview() => ShowPrintPreview();
         public void Print()
         {
             var ws = ActiveWorksheet;
-            using (var d = TableExport.CreateDocument(SheetPages.Drawer(ws), ws.ActiveView.Orientation == PageOrientation.Landscape, PageMargins(ws))) d.Print();
+            using (var d = TableExport.CreateDocument(WorkbookPages(), ws.ActiveView.Orientation == PageOrientation.Landscape, PageMargins(ws))) d.Print();
+        }
+
+        TableExport.PageDrawer WorkbookPages()
+        {
+            var sheets = Document.Worksheets.Where(w => w.X.Visibility == ClosedXML.Excel.XLWorksheetVisibility.Visible && w.X.RangeUsed(ClosedXML.Excel.XLCellsUsedOptions.All) != null)
+                .Select(SheetPages.Drawer).ToList();
+            int sheet = 0, first = 0;
+            return (g, area, page) =>
+            {
+                if (page == 0) { sheet = 0; first = 0; }
+                if (sheets.Count == 0) return false;
+                if (sheets[sheet](g, area, page - first)) return true;
+                if (sheet == sheets.Count - 1) return false;
+                sheet++; first = page + 1;
+                return true;
+            };
         }
 
         static System.Drawing.Printing.Margins PageMargins(Worksheet ws)
