@@ -873,9 +873,9 @@ namespace velveVia.Tests
             finally { XtraMessageBox.Answer = null; host.Dispose(); }
         });
 
-        /// <summary>The ribbon's 출력: the focused table's schema report filled from the template and shown in a print preview.</summary>
+        /// <summary>The ribbon's 출력: the focused table's schema report in a print preview; with tables ticked, the list and each table's sheet.</summary>
         [Fact]
-        public void TableLayoutReport_PrintShowsTheFocusedTablesReport() => Ui.Run(() =>
+        public void TableLayoutReport_PrintShowsTheFocusedOrTickedTablesReport() => Ui.Run(() =>
         {
             var page = OfficeTests.Open<TABLE_LAYOUT_REPORT>(out var host);
             string title = null; int pages = 0;
@@ -893,8 +893,15 @@ namespace velveVia.Tests
                 Ui.Call(page, "TO_PRINT");
                 Assert.True(Ui.PumpUntil(() => title != null));
                 Assert.Contains("Preview", title);
-                Assert.True(pages > 0);
+                Assert.Equal(1, pages);
                 Assert.True(Ui.Get<CheckEdit>(page, "CHK_DIALOG").Checked);
+
+                var tables = Ui.Get<GridView>(page, "gridView_GRID");
+                foreach (var t in new[] { "AS_BASE_WH", Table }) tables.SelectRow(tables.LocateByValue("T_NAME", t));
+                title = null;
+                Ui.Call(page, "TO_PRINT");
+                Assert.True(Ui.PumpUntil(() => title != null));
+                Assert.Equal(3, pages);
             }
             finally { Ui.OnDialog = f => false; host.Dispose(); }
         });
