@@ -22,8 +22,6 @@ namespace velveVia.Tests
     /// <summary>What the administration pages' tests share: picking, double clicks at a cell, plain message boxes.</summary>
     static class Admin
     {
-        internal static DataTable Rows(string sql) => Env.Query(sql);
-
         /// <summary>Runs a job that shows a plain WinForms message box and returns the box's text (the box is answered OK).</summary>
         internal static string PlainBox(Action job)
         {
@@ -82,7 +80,7 @@ namespace velveVia.Tests
     /// <summary>COM_CODE_GROUP, COM_CODE_CHILD, COM_CONFIG and the popups they open (POP2_CODE_GROUP, POP2_CODE).</summary>
     public class AdminCodePagesTests : IClassFixture<AdminLogin>
     {
-        static DataTable Group(string g) => Admin.Rows($"SELECT G_NM, G_NM_EN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
+        static DataTable Group(string g) => Env.Query($"SELECT G_NM, G_NM_EN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
 
         static void Drop(string k) => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD LIKE N'%{k}'; DELETE FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD LIKE N'%{k}'");
 
@@ -222,9 +220,9 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
-                var saved = Admin.Rows($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
+                var saved = Env.Query($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
                 Assert.Equal(new[] { "S1|코드하나|코드하나|코드하나|User", "S2|코드둘|코드둘|코드둘|User" }, saved.AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
-                Assert.Equal("P2", Admin.Rows($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0][0]);
+                Assert.Equal("P2", Env.Query($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0][0]);
                 Assert.Equal(2, view.RowCount);
                 Assert.Equal("상위둘", view.GetRowCellValue(view.LocateByValue("S_CD", "S2"), "PARENT_S_NM"));
 
@@ -236,7 +234,7 @@ namespace velveVia.Tests
                 Assert.Equal(("P1", "Edit"), ((string)view.GetRowCellValue(h1, "PARENT_S_CD"), (string)view.GetRowCellValue(h1, "MODE")));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
-                Assert.Equal("P1", Admin.Rows($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S1'").Rows[0][0]);
+                Assert.Equal("P1", Env.Query($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S1'").Rows[0][0]);
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop => Ui.Get<SimpleButton>(pop, "BTN_CANCEL").PerformClick());
                 h1 = view.LocateByValue("S_CD", "S1");
                 view.FocusedRowHandle = h1;
@@ -248,7 +246,7 @@ namespace velveVia.Tests
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_DEL").PerformClick();
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_SAVE").PerformClick();
-                Assert.Equal(new object[] { "S1" }, Admin.Rows($"SELECT S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}'").AsEnumerable().Select(r => r[0]));
+                Assert.Equal(new object[] { "S1" }, Env.Query($"SELECT S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}'").AsEnumerable().Select(r => r[0]));
                 Assert.Equal(1, view.RowCount);
             }
             finally { Ui.OnDialog = f => false; host.Dispose(); Drop(k); }
@@ -278,7 +276,7 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
-                var saved = Admin.Rows($"SELECT S_CD, VAR_VALUE, INT_VALUE, UNIT_DC FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{g}' ORDER BY S_CD");
+                var saved = Env.Query($"SELECT S_CD, VAR_VALUE, INT_VALUE, UNIT_DC FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{g}' ORDER BY S_CD");
                 Assert.Equal(new[] { "A|새값|1|개", "B|y|42|일" }, saved.AsEnumerable().Select(r => $"{r[0]}|{r[1]}|{Convert.ToInt32(r[2])}|{r[3]}"));
                 Assert.Equal("", view.GetRowCellValue(0, "MODE"));
             }
@@ -304,7 +302,7 @@ namespace velveVia.Tests
 
         static void Drop(string id) => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%'; DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE MENU_ID LIKE '{id}%'");
 
-        static DataTable Menu(string id) => Admin.Rows($"SELECT MENU_ID, LEVEL, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%' ORDER BY MENU_ID");
+        static DataTable Menu(string id) => Env.Query($"SELECT MENU_ID, LEVEL, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%' ORDER BY MENU_ID");
 
         /// <summary>The main window after a login through its own login window.</summary>
         static XtramMain MainAfterLogin()
@@ -426,7 +424,7 @@ namespace velveVia.Tests
             {
                 Ui.Get<DevExpress.XtraBars.Navigation.TabPane>(page, "TAB_MAIN").SelectedPageIndex = 1;
                 var tree = Ui.Get<DevExpress.XtraTreeList.TreeList>(page, "TREE_MAIN");
-                int before = Admin.Rows("SELECT MENU_ID FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE LEVEL = 'L1'").AsEnumerable()
+                int before = Env.Query("SELECT MENU_ID FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE LEVEL = 'L1'").AsEnumerable()
                     .Select(r => (string)r[0]).Where(m => m.Length == 3 && m[0] == 'M' && char.IsDigit(m[1]) && char.IsDigit(m[2])).Max(m => int.Parse(m.Substring(1)));
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal("저장할 변경사항이 없습니다.", XtraMessageBox.LastText);
@@ -509,7 +507,7 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal(new[] { id }, MenuOf("AU30").Where(m => m.StartsWith(id)));
-                Assert.Equal("N", Admin.Rows($"SELECT CRUD FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE GRP_ID = 'AU30' AND MENU_ID = '{id}01'").Rows[0][0]);
+                Assert.Equal("N", Env.Query($"SELECT CRUD FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE GRP_ID = 'AU30' AND MENU_ID = '{id}01'").Rows[0][0]);
             }
             finally { host.Dispose(); Drop(id); }
         });
@@ -557,7 +555,7 @@ namespace velveVia.Tests
     {
         static string Letters(int n) { var rnd = new Random(); return new string(Enumerable.Range(0, n).Select(i => (char)('A' + rnd.Next(26))).ToArray()); }
 
-        static DataTable Ips(string k) => Admin.Rows($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
+        static DataTable Ips(string k) => Env.Query($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
 
         [Fact]
         public void IpBase_TypedAddressesAreSavedAndDeleted() => Ui.Run(() =>
@@ -822,8 +820,8 @@ namespace velveVia.Tests
                 Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IDID"), "REMARK_DC", "번호 " + k));
                 Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC", "주소 " + k));
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
-                Assert.Equal("허용 IP " + k, Admin.Rows($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLE_DEF WHERE OBJECT_NM = '{Table}'").Rows[0][0]);
-                Assert.Equal(new[] { "IDID|번호 " + k, "IP_ADDRESS|주소 " + k }, Admin.Rows($"SELECT COLUMN_NM, REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' ORDER BY COLUMN_NM").AsEnumerable().Select(r => r[0] + "|" + r[1]));
+                Assert.Equal("허용 IP " + k, Env.Query($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLE_DEF WHERE OBJECT_NM = '{Table}'").Rows[0][0]);
+                Assert.Equal(new[] { "IDID|번호 " + k, "IP_ADDRESS|주소 " + k }, Env.Query($"SELECT COLUMN_NM, REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' ORDER BY COLUMN_NM").AsEnumerable().Select(r => r[0] + "|" + r[1]));
 
                 tables = Ui.Get<GridView>(page, "gridView_GRID");
                 Focus(tables, Table);
@@ -831,8 +829,8 @@ namespace velveVia.Tests
                 Assert.Equal("주소 " + k, columns.GetRowCellValue(columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC"));
                 Assert.True(GridTests.TypeCell(columns, columns.LocateByValue("C_NAME", "IP_ADDRESS"), "REMARK_DC", "고친 주소"));
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
-                Assert.Equal("고친 주소", Admin.Rows($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' AND COLUMN_NM = 'IP_ADDRESS'").Rows[0][0]);
-                Assert.Equal(2, Admin.Rows($"SELECT COLUMN_NM FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}'").Rows.Count);
+                Assert.Equal("고친 주소", Env.Query($"SELECT REMARK_DC FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}' AND COLUMN_NM = 'IP_ADDRESS'").Rows[0][0]);
+                Assert.Equal(2, Env.Query($"SELECT COLUMN_NM FROM iMCSINFDB..TB_SCHEMA_TABLECOLUMN_DEF WHERE OBJECT_NM = '{Table}'").Rows.Count);
             }
             finally { host.Dispose(); DropDescriptions(); }
         });
@@ -906,7 +904,7 @@ namespace velveVia.Tests
             finally { Ui.OnDialog = f => false; host.Dispose(); }
         });
 
-        static DataTable Ips(string k) => Admin.Rows($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
+        static DataTable Ips(string k) => Env.Query($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
 
         static string Saved(string head, DateTime since) =>
             new DirectoryInfo(KnownFolders.GetPath(KnownFolder.Downloads)).GetFiles(head + "@*.sql").Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).Select(f => File.ReadAllText(f.FullName)).LastOrDefault();
