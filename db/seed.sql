@@ -89,7 +89,7 @@ INSERT INTO AS_BASE_SMS_FORMAT (SQ, FG, SMS_FORMAT) VALUES
   (1, '담당자', E'[AS 접수] {RCP_NB}\n{RCP_DT}\n고객 : {CUST_NM} {PHONE_NO1}\n주소 : {ADDRESS_DC} {ADDRESS_DETAIL_DC}\n모델 : {MODEL_NM}\n접수내용 : {RCP_DETAIL}'),
   (2, '고객(무상)', '{MODEL_NM} AS 접수가 완료되었습니다. 무상으로 처리됩니다.'),
   (3, '고객(유상)', '{MODEL_NM} AS 접수가 완료되었습니다. 출장비와 수리비가 청구됩니다.');
--- the month close treatment dates must follow: one closed month long past
+-- one month closed long ago: a treatment date on or before the latest close is refused (with no close, today is)
 INSERT INTO AS_MONTH_CLOSE (YYYYMM, CLOSE_DT, CLOSE_RESNO, INSRT_DT, REMARK_DC) VALUES ('200001', '2000-01-31', 'admin', '2000-02-01', '');
 -- inspection check list of a product group (UTIL_CHECK_RESULT_PANEL): a pass/fail item and a measured one
 INSERT INTO UTIL_CHECK_SPEC (ITEMGRP_CD, ITEMGRP_SQ, CHECK_NM, CHECK_DC, SPEC_DC, SPEC_TYPE, VAL_LOWER, VAL_TARGET, VAL_UPPER, UNIT_DC, VALID_YN) VALUES
