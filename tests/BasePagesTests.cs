@@ -20,10 +20,10 @@ namespace velveVia.Tests
         /// <summary>The answer to every message box (OK / Yes unless a test sets No).</summary>
         internal static DialogResult Reply = DialogResult.OK;
 
-        internal static void Login(string id = "admin")
+        internal static void Login(string id = "admin", string password = "1234")
         {
             if (Program._USER_INFO?.RESNO == id) return;
-            Env.Login(id, "1234");
+            Env.Login(id, password);
             Assert.Equal(id, Program._USER_INFO?.RESNO);
         }
 
@@ -76,6 +76,30 @@ namespace velveVia.Tests
             Ui.Call(owner, handler, view, EventArgs.Empty);
         }
 
+        /// <summary>The middle of a cell (or of the column's header, for handle -1) in the grid control's coordinates, the column scrolled into view.</summary>
+        internal static Point CellPoint(GridView view, int handle, string field)
+        {
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            var col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns[field]);
+            int row = handle < 0 ? -1 : handle + (view.OptionsView.ShowAutoFilterRow ? 1 : 0);
+            Application.DoEvents();
+            var r = dgv.GetCellDisplayRectangle(col.Index, row, false);
+            if (r.Width == 0)
+            {
+                dgv.FirstDisplayedScrollingColumnIndex = col.Index;
+                Application.DoEvents();
+                r = dgv.GetCellDisplayRectangle(col.Index, row, false);
+            }
+            return new Point(dgv.Left + r.X + r.Width / 2, dgv.Top + r.Y + r.Height / 2);
+        }
+
+        /// <summary>A mouse press on a cell or a column header, handed to the view's MouseDown handler.</summary>
+        internal static void MouseDown(object owner, string handler, GridView view, int handle, string field)
+        {
+            var p = CellPoint(view, handle, field);
+            Ui.Call(owner, handler, view, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+        }
+
         /// <summary>Sets the values of a row as typed into its cells.</summary>
         internal static void Type(GridView view, int handle, params (string field, object value)[] cells)
         {
@@ -83,6 +107,22 @@ namespace velveVia.Tests
         }
 
         internal static DataTable Q(string sql) => Env.Query(sql);
+    }
+
+    public class BaseWhTests
+    {
+        /// <summary>Saving with nothing added, changed or deleted: the warehouse page says so.</summary>
+        [Fact]
+        public void BaseWh_SavingNothingSaysSo() => Ui.Run(() =>
+        {
+            var page = BaseUi.Open<BASE_WH>(out var host);
+            try
+            {
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(new[] { "저장할 변경 데이터가 없습니다." }, BaseUi.Said);
+            }
+            finally { BaseUi.Close(host); }
+        });
     }
 
     public class BaseDeptTests
@@ -189,6 +229,7 @@ namespace velveVia.Tests
                 Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = code;
                 BaseUi.Click(page, "BTN_SELECT");
                 Assert.Equal(2, view.RowCount);
+                Assert.Equal("2 행", Ui.Get<Control>(page, "LBL_TOTAL").Text);
                 Ui.Get<DevExpress.XtraLayout.LayoutControlGroup>(page, "layoutControlGroup2").Expanded = true;
                 Ui.Get<LookUpEdit>(page, "CBO_ACCT_FG").EditValue = "부품";
                 BaseUi.Click(page, "BTN_SELECT");
@@ -201,8 +242,9 @@ namespace velveVia.Tests
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal("고친품목", Item(code).Rows[1]["ITEM_NM"]);
 
-                BaseUi.Type(view, 0, ("CHK", 1));
-                BaseUi.Type(view, 1, ("CHK", 1));
+                Assert.Equal(2, view.RowCount);
+                BaseUi.MouseDown(page, "masterView_MouseDown", view, -1, "CHK");
+                Assert.Equal(new[] { 1, 1 }, new[] { Convert.ToInt32(view.GetRowCellValue(0, "CHK")), Convert.ToInt32(view.GetRowCellValue(1, "CHK")) });
                 Ui.Call(page, "DATA_DELETE");
                 Assert.Equal(new[] { "Delete", "Delete" }, new[] { view.GetRowCellValue(0, "MODE"), view.GetRowCellValue(1, "MODE") });
                 Ui.Call(page, "DATA_SAVE");
@@ -335,8 +377,9 @@ namespace velveVia.Tests
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal("3년", Apt(key).Rows[1]["WARRANTY_DC"]);
 
-                BaseUi.Type(view, 0, ("CHK", 1));
-                BaseUi.Type(view, 1, ("CHK", 1));
+                BaseUi.MouseDown(page, "gridView_MouseDown", view, 0, "CHK");
+                BaseUi.MouseDown(page, "gridView_MouseDown", view, 1, "CHK");
+                Assert.Equal(new[] { 1, 1 }, new[] { Convert.ToInt32(view.GetRowCellValue(0, "CHK")), Convert.ToInt32(view.GetRowCellValue(1, "CHK")) });
                 Ui.Call(page, "DATA_DELETE");
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Empty(Apt(key).Rows);
@@ -357,15 +400,11 @@ namespace velveVia.Tests
         /// <summary>A double click on a cell as the mouse does it: the pointer is put over the cell, then the view's DoubleClick handler runs.</summary>
         static void DoubleClickAt(BASE_ASBOM page, GridView view, int handle, string field)
         {
-            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
-            var col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns[field]);
             view.FocusedRowHandle = handle;
             view.FocusedColumn = view.Columns[field];
-            dgv.FirstDisplayedScrollingColumnIndex = col.Index;
-            Application.DoEvents();
-            var r = dgv.GetCellDisplayRectangle(col.Index, handle + (view.OptionsView.ShowAutoFilterRow ? 1 : 0), false);
-            Cursor.Position = dgv.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
-            Ui.PumpUntil(() => view.GridControl.PointToClient(Control.MousePosition) == dgv.Parent.PointToClient(dgv.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2))), 2000);
+            var at = view.GridControl.PointToScreen(BaseUi.CellPoint(view, handle, field));
+            Cursor.Position = at;
+            Ui.PumpUntil(() => Control.MousePosition == at, 2000);
             Ui.Call(page, "masterView_DoubleClick", view, EventArgs.Empty);
         }
 
