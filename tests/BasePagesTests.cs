@@ -445,7 +445,7 @@ namespace velveVia.Tests
                     list.FocusedRowHandle = 0;
                     BaseUi.Click(pop, "BTN_OK");
                 });
-                DoubleClickAt(page, view, 0, "CHILD_CD");
+                DoubleClickAt(page, view, 0, "CITEM_DC");
                 Assert.True(shown());
                 Assert.Equal(1, found);
                 Assert.Equal((part + "2", "부품둘", "규격2"), ((string)view.GetRowCellValue(0, "CHILD_CD"), (string)view.GetRowCellValue(0, "CITEM_NM"), (string)view.GetRowCellValue(0, "CITEM_DC")));
@@ -475,7 +475,7 @@ namespace velveVia.Tests
                 Assert.Equal(2m, Bom(model).Rows[1]["ITEM_QT"]);
 
                 shown = BaseUi.OnPopup<POP_ITEM>(pop => BaseUi.Click(pop, "BTN_CANCEL"));
-                DoubleClickAt(page, view, 0, "CHILD_CD");
+                DoubleClickAt(page, view, 0, "CITEM_NM");
                 Assert.True(shown());
                 Assert.Equal("", view.GetRowCellValue(0, "CHILD_CD"));
                 Ui.Get<CheckEdit>(page, "CHK_USE_YN").Checked = false;

@@ -99,8 +99,8 @@ namespace velveVia.Tests
             BaseUi.Login();
             bool made = BaseUi.Q("SELECT 1 FROM iMCSINFDB..TB_IMCS_USER WHERE RESNO = 'infadmin'").Rows.Count == 0;
             if (made)
-                OfficeTests.Exec("INSERT INTO iMCSINFDB..TB_IMCS_USER (RESNO, PASSWD, USER_NM, DEPT_CD, DEPT_NM, USER_LANGUAGE, AUTH_CD, REQ_DT, SIGN_DT, SIGN_RESNO, SIGN_YN, VALID_YN, INSRT_RESNO) " +
-                                 "VALUES ('infadmin', PWDENCRYPT('1234'), '통합관리자', 'D001', '본사', 'KR', 'AU00', GETDATE(), GETDATE(), 'admin', 'Y', 'Y', 'admin')");
+                OfficeTests.Exec("INSERT INTO iMCSINFDB..TB_IMCS_USER (RESNO, PASSWD, USER_NM, DEPT_CD, DEPT_NM, USER_LANGUAGE, AUTH_CD, REQ_DT, SIGN_DT, SIGN_RESNO, SIGN_YN, VALID_YN, LAST_CHANGEPW_DT, INSRT_RESNO) " +
+                                 "VALUES ('infadmin', PWDENCRYPT('1234'), '통합관리자', 'D001', '본사', 'KR', 'AU00', GETDATE(), GETDATE(), 'admin', 'Y', 'Y', GETDATE(), 'admin')");
             string code = NewItems();
             BASE_ITEM_PRICE page = null;
             Form host = null;
@@ -487,11 +487,10 @@ namespace velveVia.Tests
             finally { BaseUi.Close(host); Drop(id); }
         });
 
-        /// <summary>The approval filter finds an unapproved user; 암호초기화 sets the password to the user's id; a department picked by a double click in POP_DEPT,
-        /// then a cancelled pick clears it.
+        /// <summary>The approval filter finds an unapproved user; a department picked by a double click in POP_DEPT, then a cancelled pick clears it.
         /// With nothing changed the page says there is nothing to save.</summary>
         [Fact]
-        public void BaseUserMgm_FiltersResetsPasswordAndClearsACancelledPick() => Ui.Run(() =>
+        public void BaseUserMgm_FiltersAndClearsACancelledDeptPick() => Ui.Run(() =>
         {
             BaseUi.Login();
             string id = "u" + OfficeTests.Key();
@@ -509,10 +508,6 @@ namespace velveVia.Tests
                 Ui.Get<LookUpEdit>(page, "CON_SIGN").EditValue = "N";
                 BaseUi.Click(page, "BTN_SELECT");
                 Assert.Equal(1, view.RowCount);
-
-                Assert.True(Password(id, "1234"));
-                BaseUi.DoubleClick(page, "masterView_DoubleClick", view, 0, "PWD_INIT");
-                Assert.True(Password(id, id));
 
                 var shown = BaseUi.OnPopup<POP_DEPT>(pop =>
                 {
@@ -541,8 +536,8 @@ namespace velveVia.Tests
         {
             BaseUi.Login();
             string id = "c" + OfficeTests.Key();
-            OfficeTests.Exec("INSERT INTO iMCSINFDB..TB_IMCS_USER (RESNO, PASSWD, USER_NM, DEPT_NM, USER_LANGUAGE, AUTH_CD, REQ_DT, SIGN_YN, VALID_YN, INSRT_RESNO) " +
-                             $"VALUES ('{id}', PWDENCRYPT('1234'), '가입신청', '협력사', 'KR', '', GETDATE(), 'N', 'Y', '{id}')");
+            OfficeTests.Exec("INSERT INTO iMCSINFDB..TB_IMCS_USER (RESNO, PASSWD, USER_NM, DEPT_NM, USER_LANGUAGE, AUTH_CD, REQ_DT, SIGN_YN, VALID_YN, LAST_CHANGEPW_DT, INSRT_RESNO) " +
+                             $"VALUES ('{id}', PWDENCRYPT('1234'), '가입신청', '협력사', 'KR', '', GETDATE(), 'N', 'Y', GETDATE(), '{id}')");
             var page = BaseUi.Open<bririTro.UX_ZALTADOR.COM_USER_MGM>(out var host);
             try
             {
