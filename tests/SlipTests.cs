@@ -85,7 +85,8 @@ namespace velveVia.Tests
             {
                 WithTemplates(k, new[] { 1, 2, 3 }, () => SmsFromReceiptPage(nb, pop =>
                 {
-                    Assert.Equal(3, ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(pop, "GRID_FORMAT").DataSource).Rows.Count);
+                    var templates = ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(pop, "GRID_FORMAT").DataSource).AsEnumerable();
+                    Assert.Equal(new[] { "양식1", "양식2", "양식3" }, templates.Where(r => Convert.ToInt32(r["SQ"]) > 0 && Convert.ToInt32(r["SQ"]) <= 3).Select(r => (string)r["FG"]));
                     Assert.Equal("고객님 충전케이블 " + k, Ui.Get<MemoEdit>(pop, "TX_SMS_FORMAT1").Text);
                     // the receipt is urgent: the staff text's second line says so
                     Assert.Equal($"[접수] {nb}\n[긴급출동요청]\n고객{k}", Ui.Get<MemoEdit>(pop, "TX_SMS_FORMAT2").Text.Replace("\r\n", "\n"));
@@ -158,7 +159,9 @@ namespace velveVia.Tests
             decimal reqQt = -1, mvQt = -1;
             int stage = 0;
             Exception failed = null;
-            // the item is picked in POP_ITEM from the first line's item cell; POP_ITEM opens from the popup's own loop, not from this answer
+            var messages = new List<string>();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return DialogResult.OK; };
+            // a new request's first line: its item picked in POP_ITEM from the item cell (POP_ITEM opens from the popup's own loop), then saved
             Ui.OnDialog = f =>
             {
                 if (f is bririTro.UX_ZALTADOR.POP_ITEM item)
@@ -186,32 +189,31 @@ namespace velveVia.Tests
                     {
                         stage = 3;
                         var line = Ui.Get<DataTable>(pop, "dtWorkSetDetail").Rows[0];
-                        Assert.Equal("충전케이블", line["ITEM_NM"]);
-                        reqQt = Convert.ToDecimal(line["REQ_QT"]);
-                        mvQt = Convert.ToDecimal(line["MV_QT"]);
-                        pop.Close();
+                        (reqQt, mvQt) = (Convert.ToDecimal(line["REQ_QT"]), Convert.ToDecimal(line["MV_QT"]));
+                        lines.SetRowCellValue(0, "REMARK_DC", "slip" + k);
+                        Ui.Call(pop, "BTN_SAVE_Click", null, EventArgs.Empty);
+                        Ui.PumpUntil(() => pop.DialogResult == DialogResult.OK || messages.Count > 0);
+                        if (pop.DialogResult != DialogResult.OK) pop.Close();
                     }
                 }
                 catch (Exception e) { failed = e; pop.Close(); }
                 return true;
             };
             try { Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty); }
-            finally { Ui.OnDialog = f => false; host.Dispose(); }
+            finally { Ui.OnDialog = f => false; XtraMessageBox.Answer = null; host.Dispose(); }
             Assert.Null(failed);
             Assert.Equal((1M, 0M), (reqQt, mvQt));
+            Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
 
-            // the line saved as the popup saves it (its INSERT of AS_REQ_PART_H/L), then looked up on the confirm page among the lines not issued
-            string nb = "RQ" + k, today = DateTime.Today.ToString("yyyyMMdd");
-            Exec($"INSERT INTO iMCSINFDB.dbo.AS_REQ_PART_H (REQ_NB, REQ_DT, REQ_FG, DEPT_CD, RESNO, NEED_DT, REMARK_DC, TRANS_YN, WH_FROM, WH_TO, CONFIRM_YN) VALUES ('{nb}', '{today}', 'N', 'D001', 'admin', '{today}', '', 'N', 'W001', 'W002', 'N')");
-            Exec($"INSERT INTO iMCSINFDB.dbo.AS_REQ_PART_L (REQ_NB, REQ_SQ, ITEM_CD, REQ_QT, REMARK_DC, MV_QT, CONFIRM_YN, IDID_ORG, RCP_NB) VALUES ('{nb}', 1, 'P0001', {reqQt}, 'slip{k}', {mvQt}, 'N', 0, '')");
+            // the confirm page lists the saved line among the lines not issued (미출고), not ticked as issued
             var confirm = OfficeTests.Open<bririTro.UX_ZALTADOR.M_PART_REQCONFIRM>(out host);
             try
             {
                 Ui.Get<LookUpEdit>(confirm, "CBO_ISU_YN").EditValue = "N";
                 Ui.Get<TextEdit>(confirm, "TXT_SEARCH").Text = "slip" + k;
                 Ui.Call(confirm, "DATA_REFLASH");
-                Assert.True(Ui.PumpUntil(() => Ui.Get<DataTable>(confirm, "dtWorkSet").Rows.Count > 0), "the new line is listed among the lines not issued");
-                Assert.Equal(0, Convert.ToInt32(Ui.Get<DataTable>(confirm, "dtWorkSet").Rows[0]["CHK_ISU"]));
+                var listed = Ui.Get<DataTable>(confirm, "dtWorkSet").AsEnumerable().Select(r => ((string)r["ITEM_CD"], Convert.ToDecimal(r["REQ_QT"]), Convert.ToInt32(r["CHK_ISU"])));
+                Assert.Equal(new[] { ("P0001", 1M, 0) }, listed);
             }
             finally { host.Dispose(); }
         });
