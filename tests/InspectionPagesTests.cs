@@ -1,0 +1,276 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using bririTro;
+using bririTro.UX_ASCOSTEL;
+using bririTro.UX_CHECK;
+using bririTro.UX_ZALTADOR;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace velveVia.Tests
+{
+    /// <summary>One login through the login window for each class of the inspection page tests.</summary>
+    public class InspectionLogin
+    {
+        public InspectionLogin() => Ui.Run(() => { Env.Login(); });
+    }
+
+    /// <summary>The rows the inspection tests make for themselves (unique keys) and the answers they give the pages' windows.</summary>
+    static class Insp
+    {
+        internal static string Day(DateTime d) => d.ToString("yyyyMMdd");
+        internal static readonly string Today = Day(DateTime.Today);
+
+        internal static void Contract(string nb, string name, string addr = "", string zip = "") =>
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_CONTRACT (CONTRACT_NB, CONTRACT_NM, REG_DT, FROM_DT, TO_DT, ZIP_CD, ADD_DC, INSRT_RESNO) VALUES (N'{nb}', N'{name}', N'{Today}', N'{Day(DateTime.Today.AddMonths(-2))}', N'{Day(DateTime.Today.AddYears(1))}', N'{zip}', N'{addr}', N'admin')");
+
+        internal static void Plan(string nb, int sq, string item, string itemNm, string planNb, string checkYn = "N", string planDt = null, string checkNb = "") =>
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_CONTRACT_D (CONTRACT_NB, CONTRACT_SQ, PLAN_DT, FROM_DT, TO_DT, PLAN_NB, ITEM_CD, ITEM_NM, ITEM_LOC_DC, CHECK_YN, CHECK_NB, ASSIGNEE_RESNO, TARGET_SQ, ROUND_NO) " +
+                $"VALUES (N'{nb}', {sq}, N'{planDt ?? Today}', N'{planDt ?? Today}', N'{planDt ?? Today}', N'{planNb}', N'{item}', N'{itemNm}', N'기계실', N'{checkYn}', N'{checkNb}', N'user70', {sq}, 1)");
+
+        /// <summary>An item of its own item group, with the group's two checks: a look (OK/NG typed) and a resistance of at least 10 (judged from the value).</summary>
+        internal static void ItemWithChecks(string item, string itemNm, string grp)
+        {
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ITEMGRP_S_CD) VALUES (N'{item}', N'{itemNm}', N'점검설비', N'EA', N'{grp}')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_SPEC (ITEMGRP_CD, ITEMGRP_SQ, CHECK_NM, CHECK_DC, SPEC_DC, SPEC_TYPE, VAL_LOWER, VAL_TARGET, VAL_UPPER, UNIT_DC, VALID_YN) VALUES " +
+                $"(N'{grp}', 1, N'외관 상태', N'손상 여부', N'이상 없음', N'양불', 0, 0, 0, N'', N'Y'), (N'{grp}', 2, N'절연저항', N'측정', N'10 이상', N'이상', 0, 10, 0, N'MΩ', N'Y')");
+        }
+
+        internal static void Result(string checkNb, string nb, int sq, string grp, int grpSq, string goodBad, string status = null, string checkDt = null) =>
+            OfficeTests.Exec("INSERT INTO iMCSINFDB..UTIL_CHECK_RESULT (CHECK_NB, CHECK_DT, CONTRACT_NB, CONTRACT_SQ, ITEMGRP_CD, ITEMGRP_SQ, CHECK_VAL, CHECK_GOODBAD_YN, CHECK_DC, ACTION_YN, ACTION_STATUS_CD, INSRT_RESNO) " +
+                $"VALUES (N'{checkNb}', N'{checkDt ?? Today}', N'{nb}', {sq}, N'{grp}', {grpSq}, N'{(grpSq == 2 ? (goodBad == "NG" ? "5" : "20") : "0")}', N'{goodBad}', N'점검', N'{(goodBad == "NG" ? "Y" : "N")}', {(status == null ? "NULL" : $"N'{status}'")}, N'admin')");
+
+        internal static void Action(string checkNb, int seq, string dc, string status, string confirm = null) =>
+            OfficeTests.Exec("INSERT INTO iMCSINFDB..UTIL_CHECK_ACTION (CHECK_NB, ACTION_SEQ, ACTION_DT, ACTION_DC, ACTION_RESNO, ACTION_STATUS_CD, CONFIRM_RESNO, CONFIRM_DT, CONFIRM_DC, INSRT_RESNO) " +
+                $"VALUES (N'{checkNb}', {seq}, N'{Today}', N'{dc}', N'admin', N'{status}', {(confirm == null ? "NULL, NULL, NULL" : $"N'admin', N'{Today}', N'{confirm}'")}, N'admin')");
+
+        internal static DataRowCollection Rows(string sql) => Env.Query(sql).Rows;
+
+        internal static int Handle(GridView view, string field, object value) =>
+            Enumerable.Range(0, view.RowCount).First(h => Convert.ToString(view.GetRowCellValue(h, field)) == Convert.ToString(value));
+
+        internal static void Wait(object task) =>
+            Assert.True(Ui.PumpUntil(() => ((Task)task).IsCompleted, 15000) && !((Task)task).IsFaulted, "the page's work did not finish");
+
+        /// <summary>Answers every message box as a person would (Yes to a question, OK to a notice) and keeps the texts.</summary>
+        internal static List<string> AnswerBoxes()
+        {
+            var seen = new List<string>();
+            XtraMessageBox.Answer = (text, caption) => { seen.Add(text); return caption == "확인" ? DialogResult.Yes : DialogResult.OK; };
+            return seen;
+        }
+
+        internal static void Reset()
+        {
+            XtraMessageBox.Answer = null;
+            XtraMessageBox.NextResult = null;
+            XtraInputBox.NextResult = null;
+            Ui.OnDialog = f => false;
+        }
+
+        /// <summary>An open-file window (Mono's own) answered with the given file, as typed into its name box and opened.</summary>
+        internal static bool PickFile(Form f, string path)
+        {
+            var owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
+            if (owner == null) return false;
+            Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, EventArgs.Empty });
+            return true;
+        }
+
+        /// <summary>A picture file of the given size and colour, as a camera would leave one.</summary>
+        internal static string Picture(string name, int width, int height, Color color)
+        {
+            string path = Path.Combine(Path.GetTempPath(), name);
+            using (var bmp = new Bitmap(width, height))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(color);
+                bmp.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return path;
+        }
+
+        /// <summary>A file kept by the Drive stand-in, read through the Drive API the program uses.</summary>
+        internal static byte[] DriveBytes(string fileId, out bool trashed)
+        {
+            var files = new Google.Apis.Drive.v3.DriveService(new Google.Apis.Services.BaseClientService.Initializer()).Files;
+            trashed = files.Get(fileId).Execute().Trashed == true;
+            using (var ms = new MemoryStream())
+            {
+                files.Get(fileId).Download(ms);
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>The picture a page's viewer window shows.</summary>
+        internal static Size? ViewerPicture(Form f) => f.Controls.OfType<PictureEdit>().FirstOrDefault()?.Image?.Size;
+    }
+
+    /// <summary>UTIL_CHECK_CONTRACT: inspection contracts (site pick, delete refused while plans exist, edit, query).</summary>
+    public class InspectionContractTests : IClassFixture<InspectionLogin>
+    {
+        static UTIL_CHECK_CONTRACT Open(out Form host, string search)
+        {
+            var page = OfficeTests.Open<UTIL_CHECK_CONTRACT>(out host);
+            Ui.Get<TextEdit>(page, "TX_SEARCH").Text = search;
+            Ui.Call(page, "DATA_REFLASH");
+            return page;
+        }
+
+        [Fact]
+        public void SitePick_PutsThePickedSiteInTheContractAndItIsSaved() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), name = "현장계약" + k;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_APTBOM (ITEM_CD, ITEM_NM, ZIP_CD, ADD_DC) VALUES (N'A{k}', N'승강기', N'0601', N'가동 {k}'), (N'B{k}', N'소방펌프', N'0602', N'나동 {k}')");
+            var page = Open(out var host, name);
+            var seen = Insp.AnswerBoxes();
+            Ui.OnDialog = f =>
+            {
+                if (!(f is POP_APTBOM)) return false;
+                Ui.Get<TextEdit>(f, "TXT_SEARCH").Text = k;
+                Ui.Call(f, "BTN_SEL_Click", null, EventArgs.Empty);
+                var pop = Ui.Get<GridView>(f, "masterView");
+                pop.FocusedRowHandle = Insp.Handle(pop, "ADD_DC", "나동 " + k);
+                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Call(page, "DATA_ADD");
+                view.CloseEditor();
+                int h = view.FocusedRowHandle;
+                view.SetRowCellValue(h, "CONTRACT_NM", name);
+                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_ADD_DC");
+                Ui.Call(page, "RI_ADD_DC_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
+                Assert.Equal(new object[] { "0602", "나동 " + k }, new[] { view.GetRowCellValue(h, "ZIP_CD"), view.GetRowCellValue(h, "ADD_DC") });
+
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                var row = Insp.Rows($"SELECT ZIP_CD, ADD_DC FROM iMCSINFDB..UTIL_CHECK_CONTRACT WHERE CONTRACT_NM = N'{name}'").Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "0602", "나동 " + k }, row.ItemArray);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Delete_IsRefusedWhilePlansExist() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "계획있는계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승강기", "PL" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                view.FocusedRowHandle = Insp.Handle(view, "CONTRACT_NB", nb);
+                Ui.Call(page, "DATA_DELETE");
+                Assert.StartsWith("점검 세부 계획이 등록된 계약은 삭제할 수 없습니다.", seen.Single());
+                Assert.Contains($"- {nb} (세부 계획 1건)", seen.Single());
+                Assert.Equal("", view.GetRowCellValue(view.FocusedRowHandle, "MODE"));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Delete_ContractWithoutPlansIsRemovedOnSave() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "빈계약" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                view.FocusedRowHandle = Insp.Handle(view, "CONTRACT_NB", nb);
+                Ui.Call(page, "DATA_DELETE");
+                Assert.Equal("Delete", view.GetRowCellValue(view.FocusedRowHandle, "MODE"));
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                Assert.Equal(0, Insp.Rows($"SELECT 1 FROM iMCSINFDB..UTIL_CHECK_CONTRACT WHERE CONTRACT_NB = N'{nb}'").Count);
+                Assert.Equal(0, view.RowCount);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Edit_PickedManagerBringsHisBranchAndIsSaved() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "담당계약" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                int h = Insp.Handle(view, "CONTRACT_NB", nb);
+                view.SetRowCellValue(h, "MANAGER_RESNO", "user70");
+                Assert.Equal("D002", view.GetRowCellValue(h, "DEPT_CD"));
+                view.SetRowCellValue(h, "REMARK_DC", "연 2회 점검");
+                Assert.Equal("Edit", view.GetRowCellValue(h, "MODE"));
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                var row = Insp.Rows($"SELECT MANAGER_RESNO, REMARK_DC FROM iMCSINFDB..UTIL_CHECK_CONTRACT WHERE CONTRACT_NB = N'{nb}'")[0];
+                Assert.Equal(new object[] { "user70", "연 2회 점검" }, row.ItemArray);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Save_WithoutAContractNameIsRefused() => Ui.Run(() =>
+        {
+            var page = Open(out var host, "없는계약" + OfficeTests.Key());
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                Ui.Call(page, "DATA_ADD");
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Equal(new[] { "계약명을 입력해 주세요." }, seen);
+                Assert.Equal("Add", Ui.Get<DataTable>(page, "dtWorkSet").Rows[0]["MODE"]);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Query_ByNameAndManager_ThenClearedAndReset() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Insp.Contract("CA" + k, "조회계약" + k);
+            Insp.Contract("CB" + k, "조회계약" + k);
+            OfficeTests.Exec($"UPDATE iMCSINFDB..UTIL_CHECK_CONTRACT SET MANAGER_RESNO = N'user70' WHERE CONTRACT_NB = N'CB{k}'");
+            var page = OfficeTests.Open<UTIL_CHECK_CONTRACT>(out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                var name = Ui.Get<TextEdit>(page, "TX_CONTRACT_NM");
+                var manager = Ui.Get<LookUpEdit>(page, "LK_MANAGER");
+                name.Text = "조회계약" + k;
+                Ui.Call(page, "BTN_REFLASH_Click", null, EventArgs.Empty);
+                Assert.Equal(2, view.RowCount);
+                manager.EditValue = "user70";
+                Ui.Call(page, "BTN_REFLASH_Click", null, EventArgs.Empty);
+                Assert.Equal("CB" + k, Assert.Single(Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "CONTRACT_NB"))));
+
+                manager.PerformClick(manager.Properties.Buttons.First(b => b.Kind == ButtonPredefines.Delete));
+                Assert.Null(manager.EditValue);
+                Ui.Call(page, "BTN_RESET_Click", null, EventArgs.Empty);
+                Assert.Equal("", name.Text);
+                Assert.Equal(new DateTime(DateTime.Today.Year, 1, 1), Ui.Get<DateEdit>(page, "DE_FROM").DateTime);
+                Assert.Empty(seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
+}
