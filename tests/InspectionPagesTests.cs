@@ -273,4 +273,182 @@ namespace velveVia.Tests
             finally { Insp.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>UTIL_CHECK_CONTRACT_D: the plans of a contract (item pick, rounds, delete, edit, QR code).</summary>
+    public class InspectionPlanTests : IClassFixture<InspectionLogin>
+    {
+        internal static UTIL_CHECK_CONTRACT_D Open(out Form host, string nb)
+        {
+            var page = OfficeTests.Open<UTIL_CHECK_CONTRACT_D>(out host);
+            Ui.Get<TextEdit>(page, "TX_SEARCH").Text = nb;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            return page;
+        }
+
+        static void Select(GridView view, params int[] handles)
+        {
+            view.FocusedRowHandle = handles[0];
+            view.ClearSelection();
+            foreach (int h in handles) view.SelectRow(h);
+        }
+
+        static DataRowCollection Plans(string nb) =>
+            Insp.Rows($"SELECT CONTRACT_SQ, PLAN_NB, ITEM_CD, ITEM_NM, ITEM_LOC_DC, ROUND_NO, TARGET_SQ FROM iMCSINFDB..UTIL_CHECK_CONTRACT_D WHERE CONTRACT_NB = N'{nb}' ORDER BY CONTRACT_SQ");
+
+        [Fact]
+        public void Plan_AddedWithAPickedItemIsSavedWithAPlanNumber() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k, item = "IT" + k;
+            Insp.Contract(nb, "계획계약" + k);
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC) VALUES (N'{item}', N'배수펌프', N'5HP', N'EA')");
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            Ui.OnDialog = f =>
+            {
+                if (!(f is POP_ITEM)) return false;
+                Ui.Get<TextEdit>(f, "TXT_SEARCH").Text = item;
+                Ui.Call(f, "TXT_SEARCH_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                Ui.Get<GridView>(f, "masterView").FocusedRowHandle = 0;
+                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                int h = view.FocusedRowHandle;
+                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_ITEM_CD");
+                Ui.Call(page, "RI_ITEM_CD_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
+                Assert.Equal(new object[] { item, "배수펌프" }, new[] { view.GetRowCellValue(h, "ITEM_CD"), view.GetRowCellValue(h, "ITEM_NM") });
+                view.SetRowCellValue(h, "ITEM_LOC_DC", "지하 2층");
+
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                var row = Plans(nb).Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 1m, item, "배수펌프", "지하 2층", 1, 1m }, new[] { row["CONTRACT_SQ"], row["ITEM_CD"], row["ITEM_NM"], row["ITEM_LOC_DC"], row["ROUND_NO"], row["TARGET_SQ"] });
+                Assert.StartsWith("PL-", (string)row["PLAN_NB"]);
+                Assert.Equal("", view.GetRowCellValue(0, "MODE"));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Round_AddedToASavedPlanKeepsItsPlanNumber() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "회차계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승강기", "PL" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Select(view, 0);
+                Ui.Call(page, "BTN_ADD_ROUND_Click", null, EventArgs.Empty);
+                int h = view.FocusedRowHandle;
+                Assert.Equal("2 회차", view.GetRowCellDisplayText(h, "ROUND_NO"));
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                var rows = Plans(nb);
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(new object[] { 2m, "PL" + k, "I" + k, 2, 1m }, new[] { rows[1]["CONTRACT_SQ"], rows[1]["PLAN_NB"], rows[1]["ITEM_CD"], rows[1]["ROUND_NO"], rows[1]["TARGET_SQ"] });
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Delete_KeepsTheCheckedPlanAndRemovesTheOtherOnSave() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "삭제계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승강기", "PA" + k, "Y");
+            Insp.Plan(nb, 2, "J" + k, "소방펌프", "PB" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Select(view, 0, 1);
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "점검이 완료된 1건은 삭제할 수 없습니다." }, seen);
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Equal("PA" + k, Plans(nb).Cast<DataRow>().Single()["PLAN_NB"]);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Edit_PlanWithoutANumberGetsOneWithItsNewLocation() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "수정계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승강기", "");
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                view.SetRowCellValue(0, "ITEM_LOC_DC", "옥상 기계실");
+                Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Empty(seen);
+                var row = Plans(nb)[0];
+                Assert.Equal("옥상 기계실", row["ITEM_LOC_DC"]);
+                Assert.StartsWith("PL-", (string)row["PLAN_NB"]);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void QrCode_OfASavedPlanShowsItsPlanNumber() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "QR계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승강기", "PL" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            string title = null, code = null, caption = null; int dark = 0;
+            Ui.OnDialog = f =>
+            {
+                var bar = f.Controls.OfType<BarCodeControl>().FirstOrDefault();
+                if (bar == null) return false;
+                title = f.Text; code = bar.Text; caption = f.Controls.OfType<LabelControl>().Single().Text;
+                using (var bmp = new Bitmap(bar.Width, bar.Height))
+                {
+                    bar.DrawToBitmap(bmp, new Rectangle(Point.Empty, bar.Size));
+                    for (int x = 0; x < bmp.Width; x += 2) for (int y = 0; y < bmp.Height; y += 2) if (bmp.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                }
+                f.Close();
+                return true;
+            };
+            try
+            {
+                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_PLAN_NB");
+                Ui.Call(page, "RI_PLAN_NB_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
+                Assert.Empty(seen);
+                Assert.Equal("점검 QR코드 - 승강기", title);
+                Assert.Equal("PL" + k, code);
+                Assert.Equal("PL" + k + "\n승강기 / 기계실", caption);
+                Assert.True(dark > 0, "the QR code was not drawn");
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Save_WithoutAnItemIsRefused() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.Contract(nb, "빈품목계약" + k);
+            var page = Open(out var host, nb);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Equal(new[] { "품목을 선택해 주세요." }, seen);
+                Assert.Equal(0, Plans(nb).Count);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
 }
