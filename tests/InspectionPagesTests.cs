@@ -451,4 +451,131 @@ namespace velveVia.Tests
             finally { Insp.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>UTIL_CHECK_RESULT_PANEL, opened in UTIL_CHECK_CONTRACT_D's dock panel as its double-click does: results with OK/NG, photos through the Drive stand-in.</summary>
+    public class InspectionResultTests : IClassFixture<InspectionLogin>
+    {
+        /// <summary>A contract with one plan of an item whose group has two checks; the plan page with the result panel open on it.</summary>
+        static UTIL_CHECK_RESULT_PANEL OpenPanel(string k, out UTIL_CHECK_CONTRACT_D page, out Form host, bool withResults = false)
+        {
+            string nb = "CT" + k, grp = "G" + k;
+            Insp.ItemWithChecks("I" + k, "비상발전기", grp);
+            Insp.Contract(nb, "결과계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "비상발전기", "PL" + k);
+            if (withResults)
+            {
+                Insp.Result("RA" + k, nb, 1, grp, 1, "OK");
+                Insp.Result("RB" + k, nb, 1, grp, 2, "NG", "REQ");
+            }
+            page = InspectionPlanTests.Open(out host, nb);
+            Insp.Wait(Ui.Call(page, "OPEN_CHECK_PANEL", 0));
+            Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.Visible, Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_CHECK").Visibility);
+            return Ui.Get<UTIL_CHECK_RESULT_PANEL>(page, "checkResultControl");
+        }
+
+        [Fact]
+        public void Results_TypedOkAndJudgedNgAreSavedAndThePlanIsChecked() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            var panel = OpenPanel(k, out var page, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(panel, "masterView");
+                Assert.Equal(new[] { "외관 상태", "절연저항" }, Enumerable.Range(0, view.RowCount).Select(h => (string)view.GetRowCellValue(h, "CHECK_NM")));
+                view.SetRowCellValue(0, "CHECK_GOODBAD_YN", "OK");
+                view.SetRowCellValue(1, "CHECK_VAL", "5");
+                Assert.Equal("NG", view.GetRowCellValue(1, "CHECK_GOODBAD_YN"));
+                Assert.Equal("점검 완료 (2 / 2)", Ui.Get<TextEdit>(panel, "TX_STATUS").Text);
+
+                var save = panel.DATA_SAVE();
+                Insp.Wait(save);
+                Assert.True(save.Result);
+                Assert.Empty(seen);
+                var rows = Insp.Rows($"SELECT ITEMGRP_SQ, CHECK_VAL, CHECK_GOODBAD_YN, ACTION_YN, ACTION_STATUS_CD, CHECK_NB FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CONTRACT_NB = N'{nb}' ORDER BY ITEMGRP_SQ");
+                Assert.Equal(new object[] { 1m, "0", "OK", "N", DBNull.Value }, rows[0].ItemArray.Take(5));
+                Assert.Equal(new object[] { 2m, "5", "NG", "Y", "REQ" }, rows[1].ItemArray.Take(5));
+                var plan = Insp.Rows($"SELECT CHECK_YN, CHECK_NB FROM iMCSINFDB..UTIL_CHECK_CONTRACT_D WHERE CONTRACT_NB = N'{nb}'")[0];
+                Assert.Equal(new[] { "Y", rows[0]["CHECK_NB"] }, plan.ItemArray);
+                var plans = Ui.Get<GridView>(page, "masterView");
+                Assert.Equal(1, Convert.ToInt32(plans.GetRowCellValue(plans.FocusedRowHandle, "CHECK_CNT")));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Results_WithAnItemLeftUnjudgedAreRefused() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var panel = OpenPanel(k, out var page, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(panel, "masterView");
+                view.SetRowCellValue(0, "CHECK_DC", "도장 벗겨짐");
+                var save = panel.DATA_SAVE();
+                Insp.Wait(save);
+                Assert.False(save.Result);
+                Assert.Equal(new[] { "판정이 입력되지 않은 항목은 저장할 수 없습니다.\n순번: 1" }, seen);
+                Assert.Equal(0, Insp.Rows($"SELECT 1 FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CONTRACT_NB = N'CT{k}'").Count);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Photo_AddedViewedReplacedAndDeletedThroughTheDrive() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            string first = Insp.Picture("ng" + k + ".png", 64, 48, Color.Red), second = Insp.Picture("ng" + k + "b.png", 40, 30, Color.Blue);
+            var panel = OpenPanel(k, out var page, out var host, withResults: true);
+            var seen = Insp.AnswerBoxes();
+            string pick = null; Size? shown = null;
+            Ui.OnDialog = f =>
+            {
+                if (pick != null && Insp.PickFile(f, pick)) { pick = null; return true; }
+                if (Insp.ViewerPicture(f) == null) return false;
+                shown = Insp.ViewerPicture(f);
+                f.Close();
+                return true;
+            };
+            DataRowCollection Files() => Insp.Rows($"SELECT FILE_NM, FILE_ID, THUMB_PATH, REF_SEQ FROM iMCSINFDB..UTIL_CHECK_FILE WHERE REF_TYPE_CD = N'RESULT' AND REF_NB = N'RB{k}'");
+            void Save() { var t = panel.DATA_SAVE(); Insp.Wait(t); Assert.True(t.Result, string.Join("\n", seen)); }
+            try
+            {
+                var view = Ui.Get<GridView>(panel, "masterView");
+                var photos = Ui.Get<DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView>(panel, "photoView");
+                view.FocusedRowHandle = Insp.Handle(view, "ITEMGRP_SQ", 2);
+                pick = first;
+                Ui.Call(panel, "BTN_PHOTO_ADD_Click", null, EventArgs.Empty);
+                Assert.Equal("[추가] ng" + k + ".png", photos.GetRowCellValue(0, "DISP_NM"));
+                Save();
+                var file = Files().Cast<DataRow>().Single();
+                string fileId = (string)file["FILE_ID"];
+                Assert.Equal(File.ReadAllBytes(first), Insp.DriveBytes(fileId, out bool trashed));
+                Assert.False(trashed);
+                Assert.NotEqual("", file["THUMB_PATH"]);
+
+                Ui.Call(photos, "OnItemDoubleClick", 0);
+                Assert.True(Ui.PumpUntil(() => shown != null), "the photo was not shown");
+                Assert.Equal(new Size(64, 48), shown);
+
+                pick = second;
+                photos.FocusedRowHandle = 0;
+                Ui.Call(panel, "BTN_PHOTO_REPLACE_Click", null, EventArgs.Empty);
+                Save();
+                file = Files().Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "ng" + k + "b.png", fileId }, new[] { file["FILE_NM"], file["FILE_ID"] });
+                Assert.Equal(File.ReadAllBytes(second), Insp.DriveBytes(fileId, out trashed));
+
+                photos.FocusedRowHandle = 0;
+                Ui.Call(panel, "BTN_PHOTO_DEL_Click", null, EventArgs.Empty);
+                Assert.Equal("[삭제] ng" + k + "b.png", photos.GetRowCellValue(0, "DISP_NM"));
+                Save();
+                Assert.Equal(0, Files().Count);
+                Insp.DriveBytes(fileId, out trashed);
+                Assert.True(trashed, "the deleted photo stays in the Drive outside the trash");
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
 }
