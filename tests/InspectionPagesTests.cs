@@ -578,4 +578,209 @@ namespace velveVia.Tests
             finally { Insp.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>CHECK_ACTION: corrective actions for an NG result (material pick, photos before/after, edit, delete).</summary>
+    public class InspectionActionTests : IClassFixture<InspectionLogin>
+    {
+        /// <summary>An NG result (check RB+k) of a checked plan, and the action page showing it.</summary>
+        static CHECK_ACTION Open(string k, out Form host)
+        {
+            string nb = "CT" + k, grp = "G" + k;
+            Insp.ItemWithChecks("I" + k, "급수펌프", grp);
+            Insp.Contract(nb, "조치계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "급수펌프", "PL" + k, "Y", checkNb: "RA" + k);
+            Insp.Result("RA" + k, nb, 1, grp, 1, "OK");
+            Insp.Result("RB" + k, nb, 1, grp, 2, "NG", "REQ");
+            var page = OfficeTests.Open<CHECK_ACTION>(out host);
+            Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "I" + k;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            var master = Ui.Get<GridView>(page, "masterView");
+            Assert.Equal("RB" + k, master.GetRowCellValue(master.FocusedRowHandle, "CHECK_NB"));
+            return page;
+        }
+
+        static void Save(CHECK_ACTION page, List<string> seen)
+        {
+            Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+            Assert.Empty(seen);
+        }
+
+        static DataRowCollection Actions(string k) =>
+            Insp.Rows($"SELECT IDID, ACTION_SEQ, ACTION_DC, ACTION_STATUS_CD FROM iMCSINFDB..UTIL_CHECK_ACTION WHERE CHECK_NB = N'RB{k}' ORDER BY ACTION_SEQ");
+
+        static object ResultStatus(string k) => Insp.Rows($"SELECT ACTION_STATUS_CD FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CHECK_NB = N'RB{k}'")[0][0];
+
+        static DataRowCollection Photos(object actionIdid) =>
+            Insp.Rows($"SELECT REF_TYPE_CD, FILE_NM, FILE_ID FROM iMCSINFDB..UTIL_CHECK_FILE WHERE REF_NB = N'{actionIdid}' ORDER BY REF_TYPE_CD DESC, REF_SEQ");
+
+        [Fact]
+        public void Action_SavedWithAPickedMaterialAndPhotosBeforeAndAfter() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), mat = "M" + k;
+            string before = Insp.Picture("bf" + k + ".png", 30, 20, Color.Gray), after = Insp.Picture("af" + k + ".png", 20, 30, Color.Green);
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC) VALUES (N'{mat}', N'절연케이블', N'6sq', N'M')");
+            var page = Open(k, out var host);
+            var seen = Insp.AnswerBoxes();
+            string pick = null;
+            Ui.OnDialog = f =>
+            {
+                if (pick != null && Insp.PickFile(f, pick)) { pick = null; return true; }
+                if (!(f is POP_ITEM)) return false;
+                Ui.Get<TextEdit>(f, "TXT_SEARCH").Text = mat;
+                Ui.Call(f, "TXT_SEARCH_KeyUp", null, new KeyEventArgs(Keys.Enter));
+                Ui.Get<GridView>(f, "masterView").FocusedRowHandle = 0;
+                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                int h = view.FocusedRowHandle;
+                view.SetRowCellValue(h, "ACTION_DC", "절연 케이블 교체");
+                view.SetRowCellValue(h, "ACTION_STATUS_CD", "DONE");
+
+                var type = Ui.Get<RadioGroup>(page, "RG_PHOTO_TYPE");
+                type.EditValue = "ACTION_BF";
+                pick = before;
+                Ui.Call(page, "BTN_PHOTO_ADD_Click", null, EventArgs.Empty);
+                type.EditValue = "ACTION_AF";
+                pick = after;
+                Ui.Call(page, "BTN_PHOTO_ADD_Click", null, EventArgs.Empty);
+
+                var tab = Ui.Get<DevExpress.XtraTab.XtraTabControl>(page, "TAB");
+                tab.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(page, "TAB_ITEM");
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                var items = Ui.Get<GridView>(page, "itemView");
+                Assert.Equal("절연케이블", items.GetRowCellValue(items.FocusedRowHandle, "ITEM_NM"));
+                items.SetRowCellValue(items.FocusedRowHandle, "ITEM_QT", 2m);
+
+                Save(page, seen);
+                var action = Actions(k).Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 1m, "절연 케이블 교체", "DONE" }, action.ItemArray.Skip(1));
+                Assert.Equal("DONE", ResultStatus(k));
+                var material = Insp.Rows($"SELECT ACTION_SEQ, ITEM_CD, ITEM_QT FROM iMCSINFDB..UTIL_CHECK_ACTION_ITEM WHERE CHECK_NB = N'RB{k}'").Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 1m, mat, 2m }, material.ItemArray);
+                var photos = Photos(action["IDID"]);
+                Assert.Equal(new[] { "ACTION_BF", "ACTION_AF" }, photos.Cast<DataRow>().Select(r => r["REF_TYPE_CD"]));
+                Assert.Equal(File.ReadAllBytes(before), Insp.DriveBytes((string)photos[0]["FILE_ID"], out _));
+                Assert.Equal(File.ReadAllBytes(after), Insp.DriveBytes((string)photos[1]["FILE_ID"], out _));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Action_EditedToDoneIsSavedWithTheResultStatus() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Insp.Action("RB" + k, 1, "부품 발주", "REQ");
+            var page = Open(k, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                view.SetRowCellValue(0, "ACTION_DC", "부품 교체 완료");
+                view.SetRowCellValue(0, "ACTION_STATUS_CD", "DONE");
+                Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
+                Save(page, seen);
+                Assert.Equal(new object[] { 1m, "부품 교체 완료", "DONE" }, Actions(k)[0].ItemArray.Skip(1));
+                Assert.Equal("DONE", ResultStatus(k));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Delete_MaterialAndActionAreRemovedOnSave() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Insp.Action("RB" + k, 1, "임시 조치", "ING");
+            Insp.Action("RB" + k, 2, "잘못 등록", "REQ");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_ACTION_ITEM (CHECK_NB, ACTION_SEQ, ITEM_CD, ITEM_QT, PRICE, AM) VALUES (N'RB{k}', 1, N'P0001', 1, 0, 0), (N'RB{k}', 2, N'P0002', 3, 0, 0)");
+            var page = Open(k, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var tab = Ui.Get<DevExpress.XtraTab.XtraTabControl>(page, "TAB");
+                tab.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(page, "TAB_ITEM");
+                var items = Ui.Get<GridView>(page, "itemView");
+                items.FocusedRowHandle = Insp.Handle(items, "ITEM_CD", "P0001");
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.Equal("Delete", items.GetRowCellValue(items.FocusedRowHandle, "MODE"));
+
+                tab.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(page, "TAB_ACTION");
+                var view = Ui.Get<GridView>(page, "detailView");
+                view.FocusedRowHandle = Insp.Handle(view, "ACTION_SEQ", 2);
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Save(page, seen);
+                Assert.Equal("임시 조치", Actions(k).Cast<DataRow>().Single()["ACTION_DC"]);
+                Assert.Equal(0, Insp.Rows($"SELECT 1 FROM iMCSINFDB..UTIL_CHECK_ACTION_ITEM WHERE CHECK_NB = N'RB{k}'").Count);
+                Assert.Equal("ING", ResultStatus(k));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Photos_OfASavedActionAreViewedReplacedAndDeleted() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            string one = Insp.Picture("a" + k + ".png", 50, 40, Color.Red), two = Insp.Picture("b" + k + ".png", 40, 50, Color.Blue), three = Insp.Picture("c" + k + ".png", 10, 10, Color.Black);
+            Insp.Action("RB" + k, 1, "배관 보수", "ING");
+            var page = Open(k, out var host);
+            var seen = Insp.AnswerBoxes();
+            string pick = null; Size? shown = null;
+            Ui.OnDialog = f =>
+            {
+                if (pick != null && Insp.PickFile(f, pick)) { pick = null; return true; }
+                if (Insp.ViewerPicture(f) == null) return false;
+                shown = Insp.ViewerPicture(f);
+                f.Close();
+                return true;
+            };
+            try
+            {
+                var photos = Ui.Get<DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView>(page, "photoView");
+                foreach (var file in new[] { one, two }) { pick = file; Ui.Call(page, "BTN_PHOTO_ADD_Click", null, EventArgs.Empty); }
+                Save(page, seen);
+                object idid = Actions(k)[0]["IDID"];
+                var saved = Photos(idid);
+                Assert.Equal(2, saved.Count);
+                string firstId = (string)saved[0]["FILE_ID"], secondId = (string)saved[1]["FILE_ID"];
+
+                Ui.Call(photos, "OnItemDoubleClick", 0);
+                Assert.True(Ui.PumpUntil(() => shown != null), "the photo was not shown");
+                Assert.Equal(new Size(50, 40), shown);
+
+                photos.FocusedRowHandle = 0;
+                pick = three;
+                Ui.Call(page, "BTN_PHOTO_REPLACE_Click", null, EventArgs.Empty);
+                photos.FocusedRowHandle = 1;
+                Ui.Call(page, "BTN_PHOTO_DEL_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "[교체] c" + k + ".png", "[삭제] b" + k + ".png" }, Enumerable.Range(0, photos.RowCount).Select(h => photos.GetRowCellValue(h, "DISP_NM")));
+                Save(page, seen);
+
+                var left = Photos(idid).Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "c" + k + ".png", firstId }, new[] { left["FILE_NM"], left["FILE_ID"] });
+                Assert.Equal(File.ReadAllBytes(three), Insp.DriveBytes(firstId, out _));
+                Insp.DriveBytes(secondId, out bool trashed);
+                Assert.True(trashed, "the deleted photo stays in the Drive outside the trash");
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Save_WithoutWhatWasDoneIsRefused() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = Open(k, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
+                Assert.Equal(new[] { "조치 순번 1 : 조치내용을 입력하세요." }, seen);
+                Assert.Equal(0, Actions(k).Count);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
 }
