@@ -112,6 +112,18 @@ namespace velveVia.Tests
             }
         }
 
+        /// <summary>A file put into the Drive stand-in through the Drive API the program uses; its id.</summary>
+        internal static string DriveUpload(string path)
+        {
+            var files = new Google.Apis.Drive.v3.DriveService(new Google.Apis.Services.BaseClientService.Initializer()).Files;
+            using (var s = File.OpenRead(path))
+            {
+                var up = files.Create(new Google.Apis.Drive.v3.Data.File { Name = Path.GetFileName(path) }, s, "image/png");
+                up.Upload();
+                return up.ResponseBody.Id;
+            }
+        }
+
         /// <summary>The picture a page's viewer window shows.</summary>
         internal static Size? ViewerPicture(Form f) => f.Controls.OfType<PictureEdit>().FirstOrDefault()?.Image?.Size;
     }
@@ -779,6 +791,112 @@ namespace velveVia.Tests
                 Insp.Wait(Ui.Call(page, "DATA_SAVE"));
                 Assert.Equal(new[] { "조치 순번 1 : 조치내용을 입력하세요." }, seen);
                 Assert.Equal(0, Actions(k).Count);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
+
+    /// <summary>CHECK_ACTION_APPROVE: cancelling approvals, ticking all by the header, the action's photos and materials (approve and reject are in ServerFixTests).</summary>
+    public class InspectionApproveTests : IClassFixture<InspectionLogin>
+    {
+        /// <summary>An NG result RB+k with actions, and the approval page showing it.</summary>
+        static CHECK_ACTION_APPROVE Open(string k, out Form host, params (string status, string confirm)[] actions)
+        {
+            string nb = "CT" + k;
+            Insp.Contract(nb, "승인계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승인설비" + k, "PL" + k, "Y");
+            Insp.Result("RB" + k, nb, 1, "G" + k, 2, "NG", actions.Last().status);
+            for (int i = 0; i < actions.Length; i++) Insp.Action("RB" + k, i + 1, "조치" + (i + 1), actions[i].status, actions[i].confirm);
+            var page = OfficeTests.Open<CHECK_ACTION_APPROVE>(out host);
+            Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "승인설비" + k;
+            Ui.Get<LookUpEdit>(page, "CBO_STATUS").EditValue = "ALL";
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            Assert.Equal(actions.Length, Ui.Get<GridView>(page, "detailView").RowCount);
+            return page;
+        }
+
+        [Fact]
+        public void Cancel_AfterTickingAllByTheHeaderReturnsApprovedAndRejectedToDone() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = Open(k, out var host, ("CFM", "확인"), ("RJT", "사진 불량"));
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+                var chk = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns["CHK"]);
+                var header = dgv.GetCellDisplayRectangle(chk.Index, -1, false);
+                Ui.Call(view, "RaiseMouseDown", new MouseEventArgs(MouseButtons.Left, 1, dgv.Left + header.X + header.Width / 2, dgv.Top + header.Y + header.Height / 2, 0));
+                Assert.Equal(new object[] { true, true }, new[] { view.GetRowCellValue(0, "CHK"), view.GetRowCellValue(1, "CHK") });
+
+                Insp.Wait(Ui.Call(page, "ACTION_CANCEL"));
+                Assert.Equal(new[] { "조치 2건의 승인·반려를 취소하고 조치완료 상태로 되돌리시겠습니까?" }, seen);
+                var rows = Insp.Rows($"SELECT ACTION_STATUS_CD, CONFIRM_RESNO, CONFIRM_DT, CONFIRM_DC FROM iMCSINFDB..UTIL_CHECK_ACTION WHERE CHECK_NB = N'RB{k}' ORDER BY ACTION_SEQ");
+                foreach (DataRow r in rows) Assert.Equal(new object[] { "DONE", DBNull.Value, DBNull.Value, DBNull.Value }, r.ItemArray);
+                Assert.Equal("DONE", Insp.Rows($"SELECT ACTION_STATUS_CD FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CHECK_NB = N'RB{k}'")[0][0]);
+                Assert.Equal(new object[] { "DONE", false }, new[] { view.GetRowCellValue(0, "ACTION_STATUS_CD"), view.GetRowCellValue(0, "CHK") });
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Approve_WithNothingTickedIsRefused() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var page = Open(k, out var host, ("DONE", null));
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                Ui.Call(page, "BTN_APPROVE_Click", null, EventArgs.Empty);
+                Assert.True(Ui.PumpUntil(() => seen.Count > 0));
+                Assert.Equal(new[] { "승인할 조치를 체크하세요." }, seen);
+                Assert.Equal("DONE", Insp.Rows($"SELECT ACTION_STATUS_CD FROM iMCSINFDB..UTIL_CHECK_ACTION WHERE CHECK_NB = N'RB{k}'")[0][0]);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Photos_BeforeAndAfterAndMaterialsOfTheActionAreShown() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            string before = Insp.Picture("bf" + k + ".png", 30, 20, Color.Gray), after = Insp.Picture("af" + k + ".png", 20, 30, Color.Green);
+            string nb = "CT" + k;
+            Insp.Contract(nb, "승인계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "승인설비" + k, "PL" + k, "Y");
+            Insp.Result("RB" + k, nb, 1, "G" + k, 2, "NG", "DONE");
+            Insp.Action("RB" + k, 1, "배관 교체", "DONE");
+            object idid = Insp.Rows($"SELECT IDID FROM iMCSINFDB..UTIL_CHECK_ACTION WHERE CHECK_NB = N'RB{k}'")[0][0];
+            foreach (var (type, path) in new[] { ("ACTION_BF", before), ("ACTION_AF", after) })
+                OfficeTests.Exec("INSERT INTO iMCSINFDB..UTIL_CHECK_FILE (REF_TYPE_CD, REF_NB, REF_SEQ, FILE_NM, FILE_PATH, THUMB_PATH, FILE_SIZE, FOLDER_ID, FILE_ID) " +
+                    $"VALUES (N'{type}', N'{idid}', 1, N'{Path.GetFileName(path)}', N'', N'', {new FileInfo(path).Length}, N'', N'{Insp.DriveUpload(path)}')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_ACTION_ITEM (CHECK_NB, ACTION_SEQ, ITEM_CD, ITEM_QT, PRICE, AM) VALUES (N'RB{k}', 1, N'P0001', 2, 0, 0)");
+            var page = OfficeTests.Open<CHECK_ACTION_APPROVE>(out var host);
+            var seen = Insp.AnswerBoxes();
+            Size? shown = null;
+            Ui.OnDialog = f =>
+            {
+                if (Insp.ViewerPicture(f) == null) return false;
+                shown = Insp.ViewerPicture(f);
+                f.Close();
+                return true;
+            };
+            try
+            {
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "승인설비" + k;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                var items = Ui.Get<GridView>(page, "itemView");
+                Assert.Equal(new object[] { "P0001", 2m }, new[] { items.GetRowCellValue(0, "ITEM_CD"), items.GetRowCellValue(0, "ITEM_QT") });
+                var photos = Ui.Get<DevExpress.XtraGrid.Views.WinExplorer.WinExplorerView>(page, "photoView");
+                Assert.Equal("bf" + k + ".png", Assert.Single(Enumerable.Range(0, photos.RowCount).Select(h => photos.GetRowCellValue(h, "FILE_NM"))));
+                Ui.Get<RadioGroup>(page, "RG_PHOTO_TYPE").EditValue = "ACTION_AF";
+                Assert.Equal("af" + k + ".png", Assert.Single(Enumerable.Range(0, photos.RowCount).Select(h => photos.GetRowCellValue(h, "FILE_NM"))));
+
+                photos.FocusedRowHandle = 0;
+                Ui.Call(page, "BTN_PHOTO_VIEW_Click", null, EventArgs.Empty);
+                Assert.True(Ui.PumpUntil(() => shown != null), "the photo was not shown " + string.Join(" ", seen));
+                Assert.Equal(new Size(20, 30), shown);
+                Assert.Empty(seen);
             }
             finally { Insp.Reset(); host.Dispose(); }
         });
