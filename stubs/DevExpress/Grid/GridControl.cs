@@ -97,6 +97,9 @@ namespace DevExpress.XtraGrid
             footer.Resize += (s, e) => footer.Invalidate();
             dgv.Resize += (s, e) => footer.Invalidate();
             Controls.Add(dgv); Controls.Add(footer); Controls.Add(findBox);
+            // The grid's own binding context from the start: made later, on the first read by a list editor (a combo
+            // box) put over a cell, it rebinds the DataGridView, which drops its current cell and that editor.
+            BindingContext = new BindingContext();
         }
 
         public object DataSource { get => dataSource; set { if (value != null && ReferenceEquals(value, dataSource)) return; dataSource = value; if (!initializing) Bind(); } }
