@@ -59,6 +59,21 @@ namespace velveVia.Tests
         internal static int Handle(GridView view, string field, object value) =>
             Enumerable.Range(0, view.RowCount).First(h => Convert.ToString(view.GetRowCellValue(h, field)) == Convert.ToString(value));
 
+        /// <summary>Types a value into a grid cell as a person would (the cell's editor opened, set, closed); false when the cell opens no editor.</summary>
+        internal static bool Type(GridView view, int handle, string field, object value)
+        {
+            view.FocusedRowHandle = handle;
+            view.FocusedColumn = view.Columns[field];
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            view.ShowEditor();
+            Ui.PumpUntil(() => view.ActiveEditor != null || dgv.EditingControl != null, 1000);
+            if (view.ActiveEditor != null) view.ActiveEditor.EditValue = value;
+            else if (dgv.EditingControl != null) dgv.EditingControl.Text = Convert.ToString(value);
+            else return false;
+            view.CloseEditor();
+            return true;
+        }
+
         internal static void Wait(object task) =>
             Assert.True(Ui.PumpUntil(() => ((Task)task).IsCompleted, 15000) && !((Task)task).IsFaulted, "the page's work did not finish");
 
@@ -128,7 +143,7 @@ namespace velveVia.Tests
         internal static Size? ViewerPicture(Form f) => f.Controls.OfType<PictureEdit>().FirstOrDefault()?.Image?.Size;
     }
 
-    /// <summary>UTIL_CHECK_CONTRACT: inspection contracts (site pick, delete refused while plans exist, edit, query).</summary>
+    /// <summary>UTIL_CHECK_CONTRACT: inspection contracts (delete refused while plans exist, delete, edit, query; the site pick is in StandinFixTests).</summary>
     public class InspectionContractTests : IClassFixture<InspectionLogin>
     {
         static UTIL_CHECK_CONTRACT Open(out Form host, string search)
@@ -138,42 +153,6 @@ namespace velveVia.Tests
             Ui.Call(page, "DATA_REFLASH");
             return page;
         }
-
-        [Fact]
-        public void SitePick_PutsThePickedSiteInTheContractAndItIsSaved() => Ui.Run(() =>
-        {
-            string k = OfficeTests.Key(), name = "현장계약" + k;
-            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_APTBOM (ITEM_CD, ITEM_NM, ZIP_CD, ADD_DC) VALUES (N'A{k}', N'승강기', N'0601', N'가동 {k}'), (N'B{k}', N'소방펌프', N'0602', N'나동 {k}')");
-            var page = Open(out var host, name);
-            var seen = Insp.AnswerBoxes();
-            Ui.OnDialog = f =>
-            {
-                if (!(f is POP_APTBOM)) return false;
-                Ui.Get<TextEdit>(f, "TXT_SEARCH").Text = k;
-                Ui.Call(f, "BTN_SEL_Click", null, EventArgs.Empty);
-                var pop = Ui.Get<GridView>(f, "masterView");
-                pop.FocusedRowHandle = Insp.Handle(pop, "ADD_DC", "나동 " + k);
-                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
-                return true;
-            };
-            try
-            {
-                var view = Ui.Get<GridView>(page, "masterView");
-                Ui.Call(page, "DATA_ADD");
-                view.CloseEditor();
-                int h = view.FocusedRowHandle;
-                view.SetRowCellValue(h, "CONTRACT_NM", name);
-                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_ADD_DC");
-                Ui.Call(page, "RI_ADD_DC_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
-                Assert.Equal(new object[] { "0602", "나동 " + k }, new[] { view.GetRowCellValue(h, "ZIP_CD"), view.GetRowCellValue(h, "ADD_DC") });
-
-                Insp.Wait(Ui.Call(page, "DATA_SAVE"));
-                Assert.Empty(seen);
-                var row = Insp.Rows($"SELECT ZIP_CD, ADD_DC FROM iMCSINFDB..UTIL_CHECK_CONTRACT WHERE CONTRACT_NM = N'{name}'").Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "0602", "나동 " + k }, row.ItemArray);
-            }
-            finally { Insp.Reset(); host.Dispose(); }
-        });
 
         [Fact]
         public void Delete_IsRefusedWhilePlansExist() => Ui.Run(() =>
@@ -227,9 +206,9 @@ namespace velveVia.Tests
             {
                 var view = Ui.Get<GridView>(page, "masterView");
                 int h = Insp.Handle(view, "CONTRACT_NB", nb);
-                view.SetRowCellValue(h, "MANAGER_RESNO", "user70");
+                Assert.True(Insp.Type(view, h, "MANAGER_RESNO", "user70"));
                 Assert.Equal("D002", view.GetRowCellValue(h, "DEPT_CD"));
-                view.SetRowCellValue(h, "REMARK_DC", "연 2회 점검");
+                Assert.True(Insp.Type(view, h, "REMARK_DC", "연 2회 점검"));
                 Assert.Equal("Edit", view.GetRowCellValue(h, "MODE"));
                 Insp.Wait(Ui.Call(page, "DATA_SAVE"));
                 Assert.Empty(seen);
@@ -332,7 +311,7 @@ namespace velveVia.Tests
                 var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_ITEM_CD");
                 Ui.Call(page, "RI_ITEM_CD_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
                 Assert.Equal(new object[] { item, "배수펌프" }, new[] { view.GetRowCellValue(h, "ITEM_CD"), view.GetRowCellValue(h, "ITEM_NM") });
-                view.SetRowCellValue(h, "ITEM_LOC_DC", "지하 2층");
+                Assert.True(Insp.Type(view, h, "ITEM_LOC_DC", "지하 2층"));
 
                 Insp.Wait(Ui.Call(page, "DATA_SAVE"));
                 Assert.Empty(seen);
@@ -400,7 +379,7 @@ namespace velveVia.Tests
             try
             {
                 var view = Ui.Get<GridView>(page, "detailView");
-                view.SetRowCellValue(0, "ITEM_LOC_DC", "옥상 기계실");
+                Assert.True(Insp.Type(view, 0, "ITEM_LOC_DC", "옥상 기계실"));
                 Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
                 Insp.Wait(Ui.Call(page, "DATA_SAVE"));
                 Assert.Empty(seen);
@@ -464,7 +443,7 @@ namespace velveVia.Tests
         });
     }
 
-    /// <summary>UTIL_CHECK_RESULT_PANEL, opened in UTIL_CHECK_CONTRACT_D's dock panel as its double-click does: results with OK/NG, photos through the Drive stand-in.</summary>
+    /// <summary>UTIL_CHECK_RESULT_PANEL, opened in UTIL_CHECK_CONTRACT_D's dock panel by a double-click on the plan: results with OK/NG, photos through the Drive stand-in.</summary>
     public class InspectionResultTests : IClassFixture<InspectionLogin>
     {
         /// <summary>A contract with one plan of an item whose group has two checks; the plan page with the result panel open on it.</summary>
@@ -480,8 +459,12 @@ namespace velveVia.Tests
                 Insp.Result("RB" + k, nb, 1, grp, 2, "NG", "REQ");
             }
             page = InspectionPlanTests.Open(out host, nb);
-            Insp.Wait(Ui.Call(page, "OPEN_CHECK_PANEL", 0));
-            Assert.Equal(DevExpress.XtraBars.Docking.DockVisibility.Visible, Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_CHECK").Visibility);
+            var dgv = Ui.Get<DataGridView>(Ui.Get<GridView>(page, "detailView").GridControl, "dgv");
+            Ui.PumpUntil(() => false, 300);
+            var cell = dgv.GetCellDisplayRectangle(dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, dgv.RowCount - 1, false);
+            Ui.Call(dgv, "OnDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+            var dock = Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_CHECK");
+            Assert.True(Ui.PumpUntil(() => dock.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Visible, 5000), "the result panel did not open");
             return Ui.Get<UTIL_CHECK_RESULT_PANEL>(page, "checkResultControl");
         }
 
@@ -495,9 +478,10 @@ namespace velveVia.Tests
             {
                 var view = Ui.Get<GridView>(panel, "masterView");
                 Assert.Equal(new[] { "외관 상태", "절연저항" }, Enumerable.Range(0, view.RowCount).Select(h => (string)view.GetRowCellValue(h, "CHECK_NM")));
-                view.SetRowCellValue(0, "CHECK_GOODBAD_YN", "OK");
-                view.SetRowCellValue(1, "CHECK_VAL", "5");
+                Assert.True(Insp.Type(view, 0, "CHECK_GOODBAD_YN", "OK"));
+                Assert.True(Insp.Type(view, 1, "CHECK_VAL", "5"));
                 Assert.Equal("NG", view.GetRowCellValue(1, "CHECK_GOODBAD_YN"));
+                Assert.False(Insp.Type(view, 1, "CHECK_GOODBAD_YN", "OK"), "a judgement made from the value was typed over");
                 Assert.Equal("점검 완료 (2 / 2)", Ui.Get<TextEdit>(panel, "TX_STATUS").Text);
 
                 var save = panel.DATA_SAVE();
@@ -524,7 +508,7 @@ namespace velveVia.Tests
             try
             {
                 var view = Ui.Get<GridView>(panel, "masterView");
-                view.SetRowCellValue(0, "CHECK_DC", "도장 벗겨짐");
+                Assert.True(Insp.Type(view, 0, "CHECK_DC", "도장 벗겨짐"));
                 var save = panel.DATA_SAVE();
                 Insp.Wait(save);
                 Assert.False(save.Result);
@@ -649,8 +633,8 @@ namespace velveVia.Tests
                 var view = Ui.Get<GridView>(page, "detailView");
                 Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
                 int h = view.FocusedRowHandle;
-                view.SetRowCellValue(h, "ACTION_DC", "절연 케이블 교체");
-                view.SetRowCellValue(h, "ACTION_STATUS_CD", "DONE");
+                Assert.True(Insp.Type(view, h, "ACTION_DC", "절연 케이블 교체"));
+                Assert.True(Insp.Type(view, h, "ACTION_STATUS_CD", "DONE"));
 
                 var type = Ui.Get<RadioGroup>(page, "RG_PHOTO_TYPE");
                 type.EditValue = "ACTION_BF";
@@ -665,7 +649,7 @@ namespace velveVia.Tests
                 Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
                 var items = Ui.Get<GridView>(page, "itemView");
                 Assert.Equal("절연케이블", items.GetRowCellValue(items.FocusedRowHandle, "ITEM_NM"));
-                items.SetRowCellValue(items.FocusedRowHandle, "ITEM_QT", 2m);
+                Assert.True(Insp.Type(items, items.FocusedRowHandle, "ITEM_QT", 2m));
 
                 Save(page, seen);
                 var action = Actions(k).Cast<DataRow>().Single();
@@ -691,8 +675,8 @@ namespace velveVia.Tests
             try
             {
                 var view = Ui.Get<GridView>(page, "detailView");
-                view.SetRowCellValue(0, "ACTION_DC", "부품 교체 완료");
-                view.SetRowCellValue(0, "ACTION_STATUS_CD", "DONE");
+                Assert.True(Insp.Type(view, 0, "ACTION_DC", "부품 교체 완료"));
+                Assert.True(Insp.Type(view, 0, "ACTION_STATUS_CD", "DONE"));
                 Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
                 Save(page, seen);
                 Assert.Equal(new object[] { 1m, "부품 교체 완료", "DONE" }, Actions(k)[0].ItemArray.Skip(1));
