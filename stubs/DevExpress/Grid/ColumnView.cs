@@ -562,7 +562,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual IEnumerable<GridColumn> DisplayColumns() => VisibleColumnsOrdered();
         internal IEnumerable<GridColumn> VisibleColumnsOrdered() => Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex);
-        public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered());
+        // A grouped column stands in the group rows, not among the visible columns (this grid still draws it as a column).
+        public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered().Where(c => c.GroupIndex < 0));
         internal void MoveVisible(GridColumn col, int index)
         {
             var vis = VisibleColumnsOrdered().Where(c => c != col).ToList();
