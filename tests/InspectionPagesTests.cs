@@ -885,4 +885,130 @@ namespace velveVia.Tests
             finally { Insp.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>UTIL_CHECK_REPORT_MONTHLY: the month's report of plans, results and NG, its charts, print and Excel.</summary>
+    public class InspectionMonthlyReportTests : IClassFixture<InspectionLogin>
+    {
+        /// <summary>The month the page opens on: this month up to the 20th, the next one after it.</summary>
+        static readonly DateTime Month = DateTime.Today.Day <= 20 ? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1) : new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1);
+        static readonly DateTime PeriodEnd = Month.AddDays(19), PeriodStart = PeriodEnd.AddMonths(-1).AddDays(1);
+
+        /// <summary>An item group of its own with three plans in the month's period: one checked (OK and NG, the NG acted on), one missed, one planned on the period's last day.</summary>
+        static UTIL_CHECK_REPORT_MONTHLY Open(string k, out Form host)
+        {
+            string nb = "CT" + k, grp = "G" + k, start = Insp.Day(PeriodStart), end = Insp.Day(PeriodEnd);
+            Insp.ItemWithChecks("I" + k, "냉각탑", grp);
+            Insp.Contract(nb, "보고계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "냉각탑", "PA" + k, "Y", start, "RA" + k);
+            Insp.Plan(nb, 2, "I" + k, "냉각탑", "PB" + k, "N", start);
+            Insp.Plan(nb, 3, "I" + k, "냉각탑", "PC" + k, "N", end);
+            Insp.Result("RA" + k, nb, 1, grp, 1, "OK", checkDt: end);
+            Insp.Result("RB" + k, nb, 1, grp, 2, "NG", "DONE", end);
+            Insp.Action("RB" + k, 1, "팬 모터 교체", "DONE");
+            var page = OfficeTests.Open<UTIL_CHECK_REPORT_MONTHLY>(out host);
+            Assert.Equal(Month, Ui.Get<DateEdit>(page, "DE_YM").DateTime);
+            Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP").EditValue = grp;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            return page;
+        }
+
+        [Fact]
+        public void Report_CountsThePlansResultsAndNgOfTheMonth() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            bool ahead = PeriodEnd > DateTime.Today;
+            var seen = Insp.AnswerBoxes();
+            var page = Open(k, out var host);
+            try
+            {
+                var stat = Ui.Get<DataTable>(page, "dtWorkSet").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "I" + k, 3, 1, ahead ? 1 : 2, ahead ? 1 : 0, 1, 33.3m },
+                    new[] { stat["ITEM_CD"], Convert.ToInt32(stat["TOTAL_CNT"]), Convert.ToInt32(stat["DONE_CNT"]), Convert.ToInt32(stat["MISS_CNT"]), Convert.ToInt32(stat["PROG_CNT"]), Convert.ToInt32(stat["NG_CNT"]), stat["DONE_RATE"] });
+                var detail = Ui.Get<DataTable>(page, "dtWorkSetSub").Rows.Cast<DataRow>().ToList();
+                Assert.Equal(4, detail.Count);
+                Assert.Equal(new[] { "OK", "NG", "", "" }, detail.Select(r => r["CHECK_GOODBAD_YN"]));
+                Assert.EndsWith("(예정 " + Insp.Day(PeriodStart) + " · 미점검)", (string)detail[2]["SEQ_GRP"]);
+                var ng = Ui.Get<DataTable>(page, "dtNg").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { Insp.Day(PeriodEnd).Substring(0, 6), "절연저항", "팬 모터 교체" }, new[] { ng["CHECK_YM"], ng["CHECK_NM"], ng["ACTION_DC"] });
+
+                var judge = Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_JUDGE").Series[0].Points;
+                Assert.Equal(new[] { 1.0, 1.0 }, judge.Select(p => p.Values[0]));
+                var status = Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_STATUS").Series;
+                Assert.Equal(new[] { 1.0, ahead ? 1.0 : 2.0, ahead ? 1.0 : 0.0 }, new[] { "완료", "미점검", "점검진행" }.Select(s => status[s].Points.Single().Values[0]));
+                var trend = Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_TREND").Series[0].Points;
+                Assert.Equal(1.0, trend.Single(p => p.Argument == PeriodEnd.Month + "월").Values[0]);
+                Assert.Equal(1.0, trend.Sum(p => p.Values[0]));
+                Assert.Empty(seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Print_PreviewsTheGridLastEntered() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var seen = Insp.AnswerBoxes();
+            var page = Open(k, out var host);
+            string title = null; int pages = -1;
+            Ui.OnDialog = f =>
+            {
+                title = f.Text;
+                pages = f is PrintPreviewDialog ? 1 : f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<PictureBox>()).Count();
+                f.Close();
+                return true;
+            };
+            try
+            {
+                var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRIDNG");
+                Ui.Call(page, "GRIDNG_Enter", grid, EventArgs.Empty);
+                Ui.Call(page, "BTN_PRINT_Click", null, EventArgs.Empty);
+                Assert.Contains("Preview", title);
+                Assert.True(pages > 0, "the preview showed no page");
+                Assert.Empty(seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Excel_WritesTheDetailGridWithItsGroupColumnsFirst() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Insp.AnswerBoxes();   // under Mono the opening of the written file fails (README)
+            var page = Open(k, out var host);
+            try
+            {
+                var started = DateTime.Now.AddSeconds(-1);
+                Ui.Call(page, "GRIDDETAIL_Enter", Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRIDDETAIL"), EventArgs.Empty);
+                Ui.Call(page, "BTN_EXCEL_Click", null, EventArgs.Empty);
+                var file = new DirectoryInfo(KnownFolders.GetPath(KnownFolder.Downloads)).GetFiles("UTIL_CHECK_REPORT_MONTHLY *.xlsx").Single(f => f.LastWriteTime >= started);
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file.FullName))
+                {
+                    var ws = wb.Worksheet(1);
+                    Assert.Equal(new[] { "계약", "점검 설비", "점검항목" }, Enumerable.Range(1, 3).Select(c => ws.Cell(1, c).GetString()));
+                    Assert.Equal(5, ws.LastRowUsed().RowNumber());
+                    Assert.Equal("CT" + k + " 보고계약" + k, ws.Cell(2, 1).GetString());
+                    Assert.Equal(new[] { "외관 상태", "절연저항" }, new[] { ws.Cell(2, 3).GetString(), ws.Cell(3, 3).GetString() });
+                }
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Query_WithoutAMonthIsRefused_AndResetBringsTheMonthBack() => Ui.Run(() =>
+        {
+            var page = OfficeTests.Open<UTIL_CHECK_REPORT_MONTHLY>(out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var month = Ui.Get<DateEdit>(page, "DE_YM");
+                month.EditValue = null;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "대상 월과 기준일자를 입력하세요." }, seen);
+                Ui.Call(page, "BTN_RESET_Click", null, EventArgs.Empty);
+                Assert.Equal(Month, month.DateTime);
+                Assert.Equal("", Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP").EditValue);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
 }
