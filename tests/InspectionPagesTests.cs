@@ -1011,4 +1011,107 @@ namespace velveVia.Tests
             finally { Insp.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>UTIL_CHECK_NG_STAT: NG statistics by item, Pareto and month, and the detail that follows the focused row and the chart clicks (plan counts are in SeedTests).</summary>
+    public class InspectionNgStatTests : IClassFixture<InspectionLogin>
+    {
+        /// <summary>A contract of three plans on one item group, judged today: a boiler NG on its resistance (action done), a pump NG on its look (open), a fan all OK.</summary>
+        static UTIL_CHECK_NG_STAT Open(string k, out Form host)
+        {
+            string nb = "CT" + k, grp = "G" + k;
+            Insp.ItemWithChecks("I" + k, "보일러", grp);
+            Insp.Contract(nb, "통계계약" + k);
+            foreach (var (sq, item, name) in new[] { (1, "I", "보일러"), (2, "J", "급탕펌프"), (3, "K", "환기팬") })
+                Insp.Plan(nb, sq, item + k, name, "P" + sq + k, "Y");
+            foreach (var (nbr, sq, grpSq, gb, status) in new[] { ("R1", 1, 1, "OK", null), ("R2", 1, 2, "NG", "DONE"), ("R3", 2, 1, "NG", "REQ"), ("R4", 2, 2, "OK", null), ("R5", 3, 1, "OK", null), ("R6", 3, 2, "OK", null) })
+                Insp.Result(nbr + k, nb, sq, grp, grpSq, gb, status);
+            var page = OfficeTests.Open<UTIL_CHECK_NG_STAT>(out host);
+            Ui.Get<BaseEdit>(page, "CBO_CONTRACT").EditValue = nb;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            return page;
+        }
+
+        static IEnumerable<object[]> Rows(DataTable t, params string[] fields) => t.Rows.Cast<DataRow>().Select(r => fields.Select(f => r[f] is decimal d ? (object)(double)d : r[f] is int i ? (object)(double)i : r[f] is long l ? (object)(double)l : r[f]).ToArray());
+
+        /// <summary>Clicks a chart's bar as a person would: in the middle of the bar on the drawn chart.</summary>
+        static void ClickBar(DevExpress.XtraCharts.ChartControl chart, string series, int index)
+        {
+            chart.Refresh();
+            Ui.PumpUntil(() => false, 200);
+            var zg = Ui.Get<ZedGraph.ZedGraphControl>(chart, "zg");
+            var point = zg.GraphPane.CurveList.Single(c => c.Label.Text == series).Points[index];
+            var at = zg.GraphPane.GeneralTransform(new PointF((float)point.X, (float)(point.Y / 2)), ZedGraph.CoordType.AxisXYScale);
+            Ui.Call(zg, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, (int)at.X, (int)at.Y, 0));
+        }
+
+        [Fact]
+        public void Stats_ByItemParetoAndMonthCountTheNgResults() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), grp = "G" + k;
+            var seen = Insp.AnswerBoxes();
+            var page = Open(k, out var host);
+            try
+            {
+                Ui.Get<RadioGroup>(page, "RDO_VIEW").EditValue = "ITEM";
+                Assert.Same(Ui.Get<GridView>(page, "itemView"), Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").MainView);
+                Assert.Equal(new[] { new object[] { "I" + k, 2.0, 1.0, 50.0 }, new object[] { "J" + k, 2.0, 1.0, 50.0 }, new object[] { "K" + k, 2.0, 0.0, 0.0 } },
+                    Rows(Ui.Get<DataTable>(page, "dtWorkSetItem"), "ITEM_CD", "JUDGE_CNT", "NG_CNT", "NG_RATE"));
+                Assert.Equal(new[] { grp + " / 외관 상태", grp + " / 절연저항" }, Rows(Ui.Get<DataTable>(page, "dtPareto"), "CHART_LABEL").Select(r => r[0]));
+                Assert.Equal(new[] { new object[] { 1.0, 50.0, 50.0 }, new object[] { 1.0, 50.0, 100.0 } }, Rows(Ui.Get<DataTable>(page, "dtPareto"), "NG_CNT", "NG_SHARE", "CUM_SHARE"));
+                var month = Ui.Get<DataTable>(page, "dtMonth").Rows.Cast<DataRow>().Single(r => (string)r["STAT_YM"] == DateTime.Today.ToString("yyyyMM"));
+                Assert.Equal(new[] { 6.0, 2.0, 33.3 }, new[] { "JUDGE_CNT", "NG_CNT", "NG_RATE" }.Select(f => Convert.ToDouble(month[f])));
+                Assert.Equal(2, ((DataTable)Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_ITEM").DataSource).Rows.Count);
+
+                Ui.Get<CheckEdit>(page, "CHK_NG_ONLY").Checked = true;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "I" + k, "J" + k }, Rows(Ui.Get<DataTable>(page, "dtWorkSetItem"), "ITEM_CD").Select(r => r[0]));
+                Assert.Empty(seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Detail_FollowsTheFocusedPlanAndTheParetoAndItemChartClicks() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), grp = "G" + k;
+            var seen = Insp.AnswerBoxes();
+            var page = Open(k, out var host);
+            try
+            {
+                var plans = Ui.Get<GridView>(page, "masterView");
+                var title = Ui.Get<DevExpress.XtraLayout.LayoutControlItem>(page, "GRIDDETAILitem");
+                plans.FocusedRowHandle = Insp.Handle(plans, "ITEM_CD", "J" + k);
+                plans.FocusedRowHandle = Insp.Handle(plans, "ITEM_CD", "I" + k);
+                Assert.Equal("NG 상세 - 통계계약" + k + " / 보일러", title.Text);
+                Assert.Equal(new[] { "R2" + k }, Rows(Ui.Get<DataTable>(page, "dtWorkSetSub"), "CHECK_NB").Select(r => r[0]));
+
+                ClickBar(Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_PARETO"), "NG 건수", 0);
+                Assert.Equal("NG 상세 - " + grp + " / 외관 상태", title.Text);
+                Assert.Equal(new[] { "R3" + k }, Rows(Ui.Get<DataTable>(page, "dtWorkSetSub"), "CHECK_NB").Select(r => r[0]));
+
+                var tabs = Ui.Get<DevExpress.XtraLayout.TabbedControlGroup>(page, "TAB_CHART");
+                tabs.SelectedTabPage = Ui.Get<DevExpress.XtraLayout.LayoutControlGroup>(page, "LCG_ITEM");
+                ClickBar(Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CHART_ITEM"), "NG 건수", 1);
+                Assert.Equal("NG 상세 - 급탕펌프 (J" + k + ")", title.Text);
+                Assert.Equal(new[] { "R3" + k }, Rows(Ui.Get<DataTable>(page, "dtWorkSetSub"), "CHECK_NB").Select(r => r[0]));
+                Assert.Empty(seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Query_OverTwentyFourMonthsIsRefused() => Ui.Run(() =>
+        {
+            var page = OfficeTests.Open<UTIL_CHECK_NG_STAT>(out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var to = Ui.Get<DateEdit>(page, "DT_TO");
+                Ui.Get<DateEdit>(page, "DT_FROM").EditValue = to.DateTime.AddMonths(-24);
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "조회 기간은 최대 24개월입니다." }, seen);
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+    }
 }
