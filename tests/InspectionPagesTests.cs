@@ -426,6 +426,43 @@ namespace velveVia.Tests
         });
 
         [Fact]
+        public void LeavingAContractWithAnUnsavedPlan_SavesItOnYes() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Insp.Contract("CA" + k, "이동계약" + k);
+            Insp.Contract("CB" + k, "이동계약" + k);
+            Insp.Plan("CA" + k, 1, "I" + k, "승강기", "PL" + k);
+            var page = Open(out var host, "이동계약" + k);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var contracts = Ui.Get<GridView>(page, "masterView");
+                contracts.FocusedRowHandle = Insp.Handle(contracts, "CONTRACT_NB", "CA" + k);
+                Assert.True(Insp.Type(Ui.Get<GridView>(page, "detailView"), 0, "ITEM_LOC_DC", "주차장"));
+                contracts.FocusedRowHandle = Insp.Handle(contracts, "CONTRACT_NB", "CB" + k);
+                Assert.StartsWith("저장하지 않은 세부 계획이 있습니다.", seen.Single());
+                Assert.Equal("CA" + k, contracts.GetRowCellValue(contracts.FocusedRowHandle, "CONTRACT_NB"));
+                Assert.True(Ui.PumpUntil(() => "주차장".Equals(Plans("CA" + k)[0]["ITEM_LOC_DC"]), 10000), "the plan was not saved");
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Reset_ClearsTheSearchAndTheYear() => Ui.Run(() =>
+        {
+            var page = Open(out var host, "없는계약" + OfficeTests.Key());
+            try
+            {
+                Ui.Get<DateEdit>(page, "DE_FROM").EditValue = new DateTime(2020, 5, 1);
+                Ui.Call(page, "BTN_RESET_Click", null, EventArgs.Empty);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_SEARCH").Text);
+                Assert.Equal(new[] { new DateTime(DateTime.Today.Year, 1, 1), new DateTime(DateTime.Today.Year, 12, 31) },
+                    new[] { Ui.Get<DateEdit>(page, "DE_FROM").DateTime, Ui.Get<DateEdit>(page, "DE_TO").DateTime });
+            }
+            finally { host.Dispose(); }
+        });
+
+        [Fact]
         public void Save_WithoutAnItemIsRefused() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), nb = "CT" + k;
@@ -500,7 +537,50 @@ namespace velveVia.Tests
         });
 
         [Fact]
-        public void Results_WithAnItemLeftUnjudgedAreRefused() => Ui.Run(() =>
+        public void DoubleClickInsideAnOpenCellEditor_OpensTheResultPanel() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "CT" + k;
+            Insp.ItemWithChecks("I" + k, "비상발전기", "G" + k);
+            Insp.Contract(nb, "결과계약" + k);
+            Insp.Plan(nb, 1, "I" + k, "비상발전기", "PL" + k);
+            var page = InspectionPlanTests.Open(out var host, nb);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                view.FocusedColumn = view.Columns["ITEM_LOC_DC"];
+                view.ShowEditor();
+                Assert.True(Ui.PumpUntil(() => view.ActiveEditor != null, 2000), "the cell editor did not open");
+                Ui.Call(Ui.Get<Control>(view.ActiveEditor, "Inner"), "OnDoubleClick", EventArgs.Empty);
+                var dock = Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_CHECK");
+                Assert.True(Ui.PumpUntil(() => dock.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Visible, 5000), "the result panel did not open");
+                Assert.Equal("점검 체크리스트 - 비상발전기", dock.Text);
+                Assert.Equal(2, Ui.Get<GridView>(Ui.Get<UTIL_CHECK_RESULT_PANEL>(page, "checkResultControl"), "masterView").RowCount);
+            }
+            finally { host.Dispose(); }
+        });
+
+        [Fact]
+        public void ClosingThePanelWithUnsavedResults_SavesThemOnYes() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            var panel = OpenPanel(k, out var page, out var host);
+            var seen = Insp.AnswerBoxes();
+            try
+            {
+                var view = Ui.Get<GridView>(panel, "masterView");
+                Assert.True(Insp.Type(view, 0, "CHECK_GOODBAD_YN", "OK"));
+                Assert.True(Insp.Type(view, 1, "CHECK_VAL", "12"));
+                var dock = Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_CHECK");
+                dock.Close();
+                Assert.StartsWith("점검 결과에 저장하지 않은 변경 내용이 있습니다.", seen.Single());
+                Assert.True(Ui.PumpUntil(() => dock.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Hidden, 10000), "the panel stayed open");
+                Assert.Equal(new[] { "OK", "OK" }, Insp.Rows($"SELECT CHECK_GOODBAD_YN FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CONTRACT_NB = N'CT{k}' ORDER BY ITEMGRP_SQ").Cast<DataRow>().Select(r => r[0]));
+            }
+            finally { Insp.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Results_WithAnItemLeftUnjudgedAreRefused_AndARefreshDropsThem() => Ui.Run(() =>
         {
             string k = OfficeTests.Key();
             var panel = OpenPanel(k, out var page, out var host);
@@ -514,6 +594,10 @@ namespace velveVia.Tests
                 Assert.False(save.Result);
                 Assert.Equal(new[] { "판정이 입력되지 않은 항목은 저장할 수 없습니다.\n순번: 1" }, seen);
                 Assert.Equal(0, Insp.Rows($"SELECT 1 FROM iMCSINFDB..UTIL_CHECK_RESULT WHERE CONTRACT_NB = N'CT{k}'").Count);
+
+                Ui.Call(panel, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.Equal("저장하지 않은 변경 내용이 있습니다.\n다시 조회하시겠습니까?", seen.Last());
+                Assert.Equal("", Ui.Get<GridView>(panel, "masterView").GetRowCellValue(0, "CHECK_DC"));
             }
             finally { Insp.Reset(); host.Dispose(); }
         });
@@ -666,7 +750,7 @@ namespace velveVia.Tests
         });
 
         [Fact]
-        public void Action_EditedToDoneIsSavedWithTheResultStatus() => Ui.Run(() =>
+        public void Action_EditedToDoneIsSavedWithTheResultStatus_ApprovalNotPickable() => Ui.Run(() =>
         {
             string k = OfficeTests.Key();
             Insp.Action("RB" + k, 1, "부품 발주", "REQ");
@@ -675,6 +759,8 @@ namespace velveVia.Tests
             try
             {
                 var view = Ui.Get<GridView>(page, "detailView");
+                Assert.True(Insp.Type(view, 0, "ACTION_STATUS_CD", "CFM"));
+                Assert.Equal("REQ", view.GetRowCellValue(0, "ACTION_STATUS_CD"));
                 Assert.True(Insp.Type(view, 0, "ACTION_DC", "부품 교체 완료"));
                 Assert.True(Insp.Type(view, 0, "ACTION_STATUS_CD", "DONE"));
                 Assert.Equal("Edit", view.GetRowCellValue(0, "MODE"));
