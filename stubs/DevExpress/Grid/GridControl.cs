@@ -97,9 +97,6 @@ namespace DevExpress.XtraGrid
             footer.Resize += (s, e) => footer.Invalidate();
             dgv.Resize += (s, e) => footer.Invalidate();
             Controls.Add(dgv); Controls.Add(footer); Controls.Add(findBox);
-            // The grid's own binding context from the start: made later, on the first read by a list editor (a combo
-            // box) put over a cell, it rebinds the DataGridView, which drops its current cell and that editor.
-            BindingContext = new BindingContext();
         }
 
         public object DataSource { get => dataSource; set { if (value != null && ReferenceEquals(value, dataSource)) return; dataSource = value; if (!initializing) Bind(); } }
@@ -348,7 +345,13 @@ namespace DevExpress.XtraGrid
                 else if (a.KeyCode == Keys.Escape) { EndEdit(false); dgv.Focus(); }
             };
             ed.Leave += (s, a) => { if (activeEditor == ed) { Commit(); BeginInvoke((Action)(() => { if (activeEditor == ed) EndEdit(true); })); } };
-            dgv.Controls.Add(ed);
+            // A list editor (a combo box) reads the binding context as it is added; the grid makes its own then, which rebinds
+            // the DataGridView and moves its current cell: that move is not the user's, the cell stays and so does the editor.
+            var cell = dgv.CurrentCell;
+            syncing++;
+            try { dgv.Controls.Add(ed); if (cell != null && dgv.CurrentCell != cell) dgv.CurrentCell = cell; }
+            catch (InvalidOperationException) { }
+            finally { syncing--; }
             if (focus) ed.Focus();
             v.RaiseShownEditor();
             return ed;
