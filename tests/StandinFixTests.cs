@@ -96,8 +96,8 @@ namespace velveVia.Tests
             {
                 Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = nb;
                 var search = (System.Threading.Tasks.Task)Ui.Call(page, "DATA_REFLASH_FORM", "", "");
+                Assert.True(Ui.PumpUntil(() => search.IsCompleted && Ui.Get<DataTable>(page, "dtWorkSet").Rows.Count == 1), "the receipt was not found");
                 var rows = Ui.Get<DataTable>(page, "dtWorkSet");
-                Assert.True(Ui.PumpUntil(() => search.IsCompleted && rows.Rows.Count == 1), "the receipt was not found");
                 Ui.Call(page, "DATA_EDIT_FROM_LIST", (long)rows.Rows[0]["IDID"]);
                 Ui.Call(page, "BTN_PRINT_Click", null, EventArgs.Empty);
                 Assert.True(Ui.PumpUntil(() => (viewer = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "POP_EXCELVIEWEREDIT")) != null, 30000), "the viewer did not open");
