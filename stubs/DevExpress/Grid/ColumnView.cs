@@ -340,6 +340,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsDataRow(rowHandle)) return;
             int li = Map[rowHandle];
             if (!WriteListValue(li, col, field, value)) return;
+            if (col != null) GridControl?.ShowInEditor(rowHandle, col, value);
             if (raise) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col ?? new GridColumn { FieldName = field }, value));
             GridControl?.RefreshView(false);
         }

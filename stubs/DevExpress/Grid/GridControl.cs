@@ -356,6 +356,14 @@ namespace DevExpress.XtraGrid
             v.RaiseShownEditor();
             return ed;
         }
+        // A value set in code on the cell being edited shows in its editor, which then holds no change of its own.
+        internal void ShowInEditor(int h, GridColumn c, object value)
+        {
+            var ed = activeEditor;
+            if (ed == null || editHandle != h || editColumn != c) return;
+            activeEditor = null;
+            try { ed.EditValue = value; } finally { activeEditor = ed; editModified = false; }
+        }
         void Commit()
         {
             var v = View; var ed = activeEditor;
