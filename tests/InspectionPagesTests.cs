@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using bririTro;
-using bririTro.UX_ASCOSTEL;
 using bririTro.UX_CHECK;
 using bririTro.UX_ZALTADOR;
 using DevExpress.XtraEditors;
@@ -31,8 +30,8 @@ namespace velveVia.Tests
         internal static string Day(DateTime d) => d.ToString("yyyyMMdd");
         internal static readonly string Today = Day(DateTime.Today);
 
-        internal static void Contract(string nb, string name, string addr = "", string zip = "") =>
-            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_CONTRACT (CONTRACT_NB, CONTRACT_NM, REG_DT, FROM_DT, TO_DT, ZIP_CD, ADD_DC, INSRT_RESNO) VALUES (N'{nb}', N'{name}', N'{Today}', N'{Day(DateTime.Today.AddMonths(-2))}', N'{Day(DateTime.Today.AddYears(1))}', N'{zip}', N'{addr}', N'admin')");
+        internal static void Contract(string nb, string name) =>
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_CONTRACT (CONTRACT_NB, CONTRACT_NM, REG_DT, FROM_DT, TO_DT, INSRT_RESNO) VALUES (N'{nb}', N'{name}', N'{Today}', N'{Day(DateTime.Today.AddMonths(-2))}', N'{Day(DateTime.Today.AddYears(1))}', N'admin')");
 
         internal static void Plan(string nb, int sq, string item, string itemNm, string planNb, string checkYn = "N", string planDt = null, string checkNb = "") =>
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..UTIL_CHECK_CONTRACT_D (CONTRACT_NB, CONTRACT_SQ, PLAN_DT, FROM_DT, TO_DT, PLAN_NB, ITEM_CD, ITEM_NM, ITEM_LOC_DC, CHECK_YN, CHECK_NB, ASSIGNEE_RESNO, TARGET_SQ, ROUND_NO) " +
@@ -62,6 +61,7 @@ namespace velveVia.Tests
         /// <summary>Types a value into a grid cell as a person would (the cell's editor opened, set, closed); false when the cell opens no editor.</summary>
         internal static bool Type(GridView view, int handle, string field, object value)
         {
+            view.CloseEditor();
             view.FocusedRowHandle = handle;
             view.FocusedColumn = view.Columns[field];
             var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
@@ -72,6 +72,18 @@ namespace velveVia.Tests
             else return false;
             view.CloseEditor();
             return true;
+        }
+
+        /// <summary>Clicks the button of a grid cell's editor, as a person does after clicking into the cell.</summary>
+        internal static void ClickCellButton(GridView view, int handle, string field)
+        {
+            view.CloseEditor();
+            view.FocusedRowHandle = handle;
+            view.FocusedColumn = view.Columns[field];
+            view.ShowEditor();
+            Assert.True(Ui.PumpUntil(() => view.ActiveEditor is ButtonEdit, 2000), "the cell's editor did not open");
+            var editor = (ButtonEdit)view.ActiveEditor;
+            editor.PerformClick(editor.Properties.Buttons[0]);
         }
 
         internal static void Wait(object task) =>
@@ -308,8 +320,7 @@ namespace velveVia.Tests
                 var view = Ui.Get<GridView>(page, "detailView");
                 Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
                 int h = view.FocusedRowHandle;
-                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_ITEM_CD");
-                Ui.Call(page, "RI_ITEM_CD_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
+                Insp.ClickCellButton(view, h, "ITEM_CD");
                 Assert.Equal(new object[] { item, "배수펌프" }, new[] { view.GetRowCellValue(h, "ITEM_CD"), view.GetRowCellValue(h, "ITEM_NM") });
                 Assert.True(Insp.Type(view, h, "ITEM_LOC_DC", "지하 2층"));
 
@@ -414,8 +425,7 @@ namespace velveVia.Tests
             };
             try
             {
-                var ri = Ui.Get<RepositoryItemButtonEdit>(page, "RI_PLAN_NB");
-                Ui.Call(page, "RI_PLAN_NB_ButtonClick", ri, new ButtonPressedEventArgs(ri.Buttons[0]));
+                Insp.ClickCellButton(Ui.Get<GridView>(page, "detailView"), 0, "PLAN_NB");
                 Assert.Empty(seen);
                 Assert.Equal("점검 QR코드 - 승강기", title);
                 Assert.Equal("PL" + k, code);
