@@ -340,6 +340,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsDataRow(rowHandle)) return;
             int li = Map[rowHandle];
             if (!WriteListValue(li, col, field, value)) return;
+            if (col != null) GridControl?.ShowInEditor(rowHandle, col, value);
             if (raise) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, col ?? new GridColumn { FieldName = field }, value));
             GridControl?.RefreshView(false);
         }
@@ -562,7 +563,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual IEnumerable<GridColumn> DisplayColumns() => VisibleColumnsOrdered();
         internal IEnumerable<GridColumn> VisibleColumnsOrdered() => Columns.Where(c => c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex);
-        public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered());
+        // A grouped column stands in the group rows, not among the visible columns (this grid still draws it as a column).
+        public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered().Where(c => c.GroupIndex < 0));
         internal void MoveVisible(GridColumn col, int index)
         {
             var vis = VisibleColumnsOrdered().Where(c => c != col).ToList();

@@ -345,10 +345,24 @@ namespace DevExpress.XtraGrid
                 else if (a.KeyCode == Keys.Escape) { EndEdit(false); dgv.Focus(); }
             };
             ed.Leave += (s, a) => { if (activeEditor == ed) { Commit(); BeginInvoke((Action)(() => { if (activeEditor == ed) EndEdit(true); })); } };
-            dgv.Controls.Add(ed);
+            // A list editor (a combo box) reads the binding context as it is added; the grid makes its own then, which rebinds
+            // the DataGridView and moves its current cell: that move is not the user's, the cell stays and so does the editor.
+            var cell = dgv.CurrentCell;
+            syncing++;
+            try { dgv.Controls.Add(ed); if (cell != null && dgv.CurrentCell != cell) dgv.CurrentCell = cell; }
+            catch (InvalidOperationException) { }
+            finally { syncing--; }
             if (focus) ed.Focus();
             v.RaiseShownEditor();
             return ed;
+        }
+        // A value set in code on the cell being edited shows in its editor, which then holds no change of its own.
+        internal void ShowInEditor(int h, GridColumn c, object value)
+        {
+            var ed = activeEditor;
+            if (ed == null || editHandle != h || editColumn != c) return;
+            activeEditor = null;
+            try { ed.EditValue = value; } finally { activeEditor = ed; editModified = false; }
         }
         void Commit()
         {
