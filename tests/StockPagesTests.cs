@@ -762,4 +762,193 @@ namespace velveVia.Tests
         });
         #endregion
     }
+
+    /// <summary>What the stock looks like: on hand by warehouse (M_PART_INV_ONHAND), across warehouses (M_PART_INV_ONHANDALL),
+    /// the ledger (M_PART_INV_SUBUL) and the valuation (M_PART_INV_PRICE).</summary>
+    public class StockViewsTests
+    {
+        [Fact]
+        public void OnHand_ListsAWarehousesStockGoodAndBadAndHidesZeros() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("현재고창고"), bad = Stock.Wh("현재고불량", 1), a = Stock.Item("현재고A"), b = Stock.Item("현재고B");
+            Stock.Receive(wh, null, (a, 5), (b, 3));
+            Stock.Receive(bad, null, (a, 2));
+            Stock.Issue(wh, (b, 3));
+            var page = OfficeTests.Open<bririTro.UX_ASCOSTEL.M_PART_INV_ONHAND>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                var whBox = Ui.Get<SearchLookUpEdit>(page, "CBO_WH");
+                var nonZero = Ui.Get<CheckEdit>(page, "CHK_NOT_ZERO");
+                Assert.True(nonZero.Checked);
+                whBox.EditValue = wh;
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(a, view.GetRowCellValue(0, "ITEM_CD"));
+                Assert.Equal(new[] { 5m, 5m, 0m }, new[] { "INV_QT", "GOOD_QT", "BAD_QT" }.Select(f => Convert.ToDecimal(view.GetRowCellValue(0, f))));
+                nonZero.Checked = false;
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal(0m, Convert.ToDecimal(view.GetRowCellValue(Stock.Row(view, "ITEM_CD", b), "INV_QT")));
+
+                whBox.EditValue = null;
+                Ui.Get<SearchLookUpEdit>(page, "CBO_ITEM_CD").EditValue = a;
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal(2, view.RowCount);
+                int h = Stock.Row(view, "WH_CD", bad);
+                Assert.Equal(new[] { 2m, 0m, 2m }, new[] { "INV_QT", "GOOD_QT", "BAD_QT" }.Select(f => Convert.ToDecimal(view.GetRowCellValue(h, f))));
+
+                Ui.Call(page, "DATA_RESET");
+                Assert.True(nonZero.Checked);
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = "현재고A";
+                Ui.Call(page, "TXT_SEARCH_KeyUp", search, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(new[] { a, a }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ITEM_CD")));
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void OnHandAll_ShowsAColumnPerGoodWarehouseAndTheTotal() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string w1 = Stock.Wh("첫째창고 본관"), w2 = Stock.Wh("둘째창고"), bad = Stock.Wh("셋째불량", 1), a = Stock.Item("전체A");
+            Stock.Receive(w1, null, (a, 5));
+            Stock.Receive(w2, null, (a, 2));
+            Stock.Receive(bad, null, (a, 9));
+            var page = OfficeTests.Open<bririTro.UX_ASCOSTEL.M_PART_INV_ONHANDALL>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = a;
+                Ui.Call(page, "TXT_SEARCH_KeyUp", search, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(5m, Convert.ToDecimal(view.GetRowCellValue(0, w1)));
+                Assert.Equal(2m, Convert.ToDecimal(view.GetRowCellValue(0, w2)));
+                Assert.Equal(7m, Convert.ToDecimal(view.GetRowCellValue(0, "ITEM_QT")));
+                Assert.Null(view.Columns[bad]);
+                Assert.Equal("첫째창고", view.Columns[w1].Caption);
+                Assert.True(view.Columns["SAFETY_STOCK_QT"].Visible);
+
+                Ui.Call(page, "DATA_RESET");
+                Assert.Equal("", search.Text);
+                Assert.True(view.RowCount > 1);
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Ledger_ShowsTheOpeningBalanceAndEachMoveOfThePeriod() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("수불창고"), other = Stock.Wh("수불상대"), a = Stock.Item("수불A");
+            Stock.Receive(wh, DateTime.Today.AddDays(-40).ToString("yyyyMMdd"), (a, 10));
+            var inNb = Stock.Receive(wh, null, (a, 5));
+            var outNb = Stock.Issue(wh, (a, 3));
+            var mvNb = Stock.Transfer(wh, other, (a, 2));
+            var page = OfficeTests.Open<M_PART_INV_SUBUL>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<DateEdit>(page, "DTP_FROM").EditValue = DateTime.Today.AddDays(-1);
+                Ui.Get<SearchLookUpEdit>(page, "CBO_WH").EditValue = wh;
+                Ui.Get<SearchLookUpEdit>(page, "CBO_ITEM_CD").EditValue = a;
+                Stock.Press(page, "BTN_SELECT");
+                var rows = Enumerable.Range(0, view.RowCount).Select(h => (fg: (string)view.GetRowCellValue(h, "IO_FG_NM"), nb: Convert.ToString(view.GetRowCellValue(h, "IO_NB")),
+                    inQt: Convert.ToDecimal(view.GetRowCellValue(h, "IN_QT")), outQt: Convert.ToDecimal(view.GetRowCellValue(h, "OUT_QT")))).ToList();
+                Assert.Equal(("기초", "", 10m, 0m), rows[0]);
+                Assert.Contains(("입고", inNb, 5m, 0m), rows);
+                Assert.Contains(("출고", outNb, 0m, 3m), rows);
+                Assert.Contains(("출고", mvNb, 0m, 2m), rows);
+                Assert.Equal(4, rows.Count);
+                Assert.Equal(10m, Stock.OnHand(wh, a));
+
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = "출고";
+                Ui.Call(page, "TXT_SEARCH_KeyUp", search, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(2, view.RowCount);
+                Ui.Call(page, "DATA_RESET");
+                Assert.Null(Ui.Get<SearchLookUpEdit>(page, "CBO_WH").EditValue);
+                Assert.True(view.RowCount > 4);
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Valuation_ListsThePriceAndOnHandOfStockItems() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("평가창고"), raw = Stock.Item("평가원자재", "원자재", 1200), wip = Stock.Item("평가재공품", "재공품", 300), part = Stock.Item("평가부품", "2", 500);
+            Stock.Receive(wh, null, (raw, 4), (wip, 2), (part, 6));
+            Stock.Issue(wh, (wip, 2));
+            var page = OfficeTests.Open<M_PART_INV_PRICE>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<LookUpEdit>(page, "CBO_WH").EditValue = wh;
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = "평가";
+                Ui.Call(page, "TXT_SEARCH_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(new[] { raw, wip }, Enumerable.Range(0, view.RowCount).Select(h => (string)view.GetRowCellValue(h, "ITEM_CD")).OrderBy(c => c == wip));
+                int r = Stock.Row(view, "ITEM_CD", raw);
+                Assert.Equal(1200m, Convert.ToDecimal(view.GetRowCellValue(r, "PRICE_UM")));
+                Assert.Equal(4m, Convert.ToDecimal(view.GetRowCellValue(r, "OHND_QT")));
+                Assert.Equal("2 행", Ui.Get<TextEdit>(page, "LBL_TOTAL").Text);
+                Ui.Get<CheckEdit>(page, "CHK_NOT_ZERO").Checked = true;
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(1, view.GetRowCellValue(0, "NUM"));
+
+                Stock.Press(page, "BTN_RESET");
+                Assert.Equal("", search.Text);
+                Assert.False(Ui.Get<CheckEdit>(page, "CHK_NOT_ZERO").Checked);
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Valuation_ExcelIsSavedWhereTheUserChooses() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("평가엑셀"), raw = Stock.Item("엑셀원자재", "원자재", 700);
+            Stock.Receive(wh, null, (raw, 3));
+            var file = Path.Combine(Path.GetTempPath(), "valuation" + OfficeTests.Key() + ".xlsx");
+            var page = OfficeTests.Open<M_PART_INV_PRICE>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = "NONE" + OfficeTests.Key();
+                Stock.Press(page, "BTN_SELECT");
+                var seen = Stock.Messages();
+                Stock.Press(page, "BTN_EXCEL");
+                Assert.Equal(new[] { "저장할 데이터가 없습니다." }, seen);
+
+                search.Text = raw;
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal(1, view.RowCount);
+                seen = Stock.Messages(DialogResult.No);
+                string offered = null;
+                Stock.When<Form>(f =>
+                {
+                    var box = AllControls(f).OfType<ComboBox>().First(c => c.Text.StartsWith("부품소비자가_"));
+                    offered = box.Text;
+                    box.Text = file;
+                    AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                Stock.Press(page, "BTN_EXCEL");
+                Stock.Answered();
+                Assert.Matches(@"^부품소비자가_\d{8}_\d{6}\.xlsx$", offered);
+                Assert.Equal(new[] { "엑셀 파일이 생성되었습니다. 파일을 여시겠습니까?" }, seen);
+                var rows = Stock.Sheet(file);
+                Assert.Contains("소비자가", rows[0]);
+                Assert.Contains(raw, rows[1]);
+                Assert.Contains("700", rows[1]);
+            }
+            finally { Stock.Reset(); host.Dispose(); File.Delete(file); }
+        });
+
+        static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+    }
 }
