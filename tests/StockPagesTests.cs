@@ -146,9 +146,13 @@ namespace velveVia.Tests
                 if (s == null) return false;
                 s.Form = f;
                 s.Running = true;
-                try { s.Act(f); } catch (Exception e) { s.Error = e; if (!f.IsDisposed) f.Close(); }
-                s.Running = false;
-                s.Done = DateTime.Now;
+                // run from the window's own message loop, not inside the timer's tick, so that popups it opens are answered too
+                f.BeginInvoke((Action)(() =>
+                {
+                    try { s.Act(f); } catch (Exception e) { s.Error = e; if (!f.IsDisposed) f.Close(); }
+                    s.Running = false;
+                    s.Done = DateTime.Now;
+                }));
                 return true;
             };
         }
