@@ -169,9 +169,9 @@ namespace bririTro.UX_ASCOSTEL
         {
             CBO_ISU_YN.Properties.DataSource = new[]
             {
-                new { 텍스트 = "미확정", 값 = "0" },
-                new { 텍스트 = "미출고", 값 = "1" },
-                new { 텍스트 = "완료",   값 = "9" }
+                new { Text = "미확정", Value = "0" },
+                new { Text = "미출고", Value = "1" },
+                new { Text = "완료",   Value = "9" }
             };
 
             StringBuilder SQL = new StringBuilder();
