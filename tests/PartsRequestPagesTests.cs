@@ -40,6 +40,7 @@ namespace velveVia.Tests
             string to = Stock.Wh("요청받을창고"), a = Stock.Item("요청A"), b = Stock.Item("요청B"), c = Stock.Item("요청C");
             var nb = Stock.Request("N", "W001", to, 2, (a, 3), (b, 4), (c, 5));
             Stock.Move(nb);
+            var other = Stock.Request("N", "W001", Stock.Wh("다른요청창고"), 0, (c, 1));
             var empty = Program.proxyService.CommonNumbering("MV");
             OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_REQ_PART_H (REQ_NB, REQ_DT, REQ_FG, DEPT_CD, RESNO, NEED_DT, WH_FROM, WH_TO) VALUES ('{empty}', '{Stock.Today}', 'N', 'D001', 'admin', '{Stock.Today}', 'W001', '{to}')");
             var page = OfficeTests.Open<M_PART_REQ>(out var host);
@@ -61,10 +62,21 @@ namespace velveVia.Tests
                 Assert.Equal(0, master.RowCount);
                 Ui.Call(page, "DATA_RESET");
                 Assert.Null(Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD").EditValue);
+                master.FocusedRowHandle = Stock.Row(master, "REQ_NB", other);
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && (string)detail.GetRowCellValue(0, "REQ_NB") == other));
                 var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
                 search.Text = nb;
                 Ui.Call(page, "TXT_SEARCH_KeyDown", search, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(1, master.RowCount);
+                Assert.True(Stock.Type(master, 0, "REMARK_DC", "고친메모"));
+                var seen = Stock.Messages(DialogResult.Cancel);
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal("고친메모", master.GetRowCellValue(0, "REMARK_DC"));
+                Stock.Messages(DialogResult.OK);
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal($"memo {nb}", master.GetRowCellValue(0, "REMARK_DC"));
+                Assert.Single(seen);
+                Assert.StartsWith("변경사항을 저장하세요.", seen[0]);
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
@@ -174,6 +186,7 @@ namespace velveVia.Tests
                 {
                     saveOn = Ui.Get<SimpleButton>(pop, "BTN_SAVE").Enabled;
                     editable = Ui.Get<GridView>(pop, "masterView").OptionsBehavior.Editable;
+                    Stock.Press(pop, "BTN_SELECT");
                     whTo = Ui.Get<SearchLookUpEdit>(pop, "CBO_WH_CD_TO").EditValue;
                     Stock.Press(pop, "BTN_CANCEL");
                 });
@@ -255,6 +268,11 @@ namespace velveVia.Tests
                     added = lines.RowCount;
                     Stock.Press(pop, "BTN_DETAIL_DELETE");
                     left = lines.RowCount;
+                    var header = At(lines, -1, "CHK");
+                    Ui.Call(pop, "masterView_MouseDown", lines, new MouseEventArgs(MouseButtons.Left, 1, header.X, header.Y, 0));
+                    Assert.All(Enumerable.Range(0, lines.RowCount), h => Assert.Equal(1, Convert.ToInt32(lines.GetRowCellValue(h, "CHK"))));
+                    Ui.Call(pop, "masterView_MouseDown", lines, new MouseEventArgs(MouseButtons.Left, 2, header.X, header.Y, 0));
+                    Assert.All(Enumerable.Range(0, lines.RowCount), h => Assert.Equal(0, Convert.ToInt32(lines.GetRowCellValue(h, "CHK"))));
 
                     lines.SetRowCellValue(0, "ITEM_CD", a);
                     lines.FocusedRowHandle = 0;
@@ -332,7 +350,14 @@ namespace velveVia.Tests
                 Assert.Equal(1, master.RowCount);
                 Assert.Equal(nb, master.GetRowCellValue(0, "REQ_NB"));
                 Assert.Equal(2, detail.RowCount);
-                var seen = Stock.Messages();
+                Assert.True(Stock.Type(master, 0, "REMARK_DC", "반납메모"));
+                var seen = Stock.Messages(DialogResult.Cancel);
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Equal("반납메모", master.GetRowCellValue(0, "REMARK_DC"));
+                Assert.StartsWith("변경사항을 저장하세요.", seen.Single());
+                seen = Stock.Messages();
+                Stock.Press(page, "BTN_SELECT");
+                seen.Clear();
                 Stock.Press(page, "BTN_PRINT");
                 Assert.Equal(new[] { "선택한 데이터가 없습니다." }, seen);
 

@@ -397,7 +397,11 @@ namespace velveVia.Tests
                 Ui.Call(page, "DATA_RESET");
                 Assert.Equal("", search.Text);
                 Assert.True(master.RowCount >= 2);
-                Assert.Equal("", master.GetRowCellValue(Stock.Row(master, "IN_NB", nb), "MODE"));
+                master.FocusedRowHandle = Stock.Row(master, "IN_NB", nb);
+                Assert.Equal("", master.GetRowCellValue(master.FocusedRowHandle, "MODE"));
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && Convert.ToString(detail.GetRowCellValue(0, "IN_NB")) == nb));
+                Assert.Equal(2m, Convert.ToDecimal(detail.GetRowCellValue(0, "IN_QT")));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
@@ -419,6 +423,10 @@ namespace velveVia.Tests
                 Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(wh, master.GetRowCellValue(h, "WH_CD"));
                 Assert.Equal("엔터창고", master.GetRowCellValue(h, "WH_NM"));
+                Stock.When<POP_WH>(f => Stock.Press(f, "BTN_CANCEL"));
+                Ui.Call(page, "RI_WH_ButtonClick", null, null);
+                Stock.Answered();
+                Assert.Equal("", master.GetRowCellValue(h, "WH_CD"));
 
                 Stock.Press(page, "BTN_ADD_SUB");
                 detail.SetRowCellValue(0, "ITEM_CD", a);
@@ -508,6 +516,56 @@ namespace velveVia.Tests
                 Assert.Equal(1, Stock.Count($"SELECT COUNT(*) FROM iMCSINFDB.dbo.AS_INV_OUT_H WHERE OUT_NB = '{nb}' AND WH_CD = '{wh}' AND DEPT_CD = 'D002' AND ISU_FG = '{type}'"));
                 Assert.Equal(7, Stock.OnHand(wh, a));
                 Assert.Equal(6, Stock.OnHand(wh, b));
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        /// <summary>Enter on a warehouse name no warehouse starts with opens POP_WH with it; Enter on an item name opens POP_ITEM with it.</summary>
+        [Fact]
+        public void Issue_EnterOnNamesOpensTheSearchesWithThem() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("엔터출고"), a = Stock.Item("엔출A");
+            var page = OfficeTests.Open<M_PART_INV_OUT>(out var host);
+            try
+            {
+                var master = Ui.Get<GridView>(page, "masterView");
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Stock.Press(page, "BTN_ADD");
+                int h = master.FocusedRowHandle;
+                master.SetRowCellValue(h, "WH_NM", "없는이름" + OfficeTests.Key());
+                master.FocusedColumn = master.Columns["WH_NM"];
+                string searched = null;
+                Stock.When<POP_WH>(f =>
+                {
+                    searched = Ui.Get<TextEdit>(f, "TXT_SEARCH").Text;
+                    var box = Ui.Get<TextEdit>(f, "TXT_SEARCH");
+                    box.Text = wh;
+                    Ui.Call(f, "TXT_SEARCH_KeyDown", box, new KeyEventArgs(Keys.Enter));
+                    var list = Ui.Get<GridView>(f, "masterView");
+                    list.FocusedRowHandle = Stock.Row(list, "WH_CD", wh);
+                    Ui.Call(f, "masterView_DoubleClick", list, EventArgs.Empty);
+                });
+                Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
+                Stock.Answered();
+                Assert.StartsWith("없는이름", searched);
+                Assert.Equal((wh, "엔터출고"), ((string)master.GetRowCellValue(h, "WH_CD"), (string)master.GetRowCellValue(h, "WH_NM")));
+
+                Stock.Press(page, "BTN_ADD_SUB");
+                detail.SetRowCellValue(0, "ITEM_NM", "엔출A");
+                detail.FocusedRowHandle = 0;
+                detail.FocusedColumn = detail.Columns["ITEM_NM"];
+                Stock.When<POP_ITEM>(f =>
+                {
+                    searched = Ui.Get<TextEdit>(f, "TXT_SEARCH").Text;
+                    var list = Ui.Get<GridView>(f, "masterView");
+                    list.FocusedRowHandle = Stock.Row(list, "ITEM_CD", a);
+                    Stock.Press(f, "BTN_OK");
+                });
+                Ui.Call(page, "detailView_KeyDown", detail, new KeyEventArgs(Keys.Enter));
+                Stock.Answered();
+                Assert.Equal("엔출A", searched);
+                Assert.Equal(a, detail.GetRowCellValue(0, "ITEM_CD"));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
@@ -668,6 +726,37 @@ namespace velveVia.Tests
                 Assert.Equal("저장을 완료했습니다.", XtraMessageBox.LastText);
                 Assert.Equal(1, Stock.Count($"SELECT COUNT(*) FROM iMCSINFDB.dbo.AS_INV_MV_H WHERE MV_NB = '{nb}' AND WH_FROM = '{from}' AND WH_TO = '{to}'"));
                 Assert.Equal(new[] { 6m, 4m, 4m, 6m }, new[] { Stock.OnHand(from, a), Stock.OnHand(from, b), Stock.OnHand(to, a), Stock.OnHand(to, b) });
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
+        /// <summary>Enter on the receiving warehouse's code fills the warehouse it starts; Enter on the item code opens POP_ITEM with it.</summary>
+        [Fact]
+        public void Transfer_EnterOnCodesFillsTheWarehouseAndOpensTheItemSearch() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string to = Stock.Wh("엔터이동"), a = Stock.Item("엔이A");
+            var page = OfficeTests.Open<M_PART_MOVE>(out var host);
+            try
+            {
+                var master = Ui.Get<GridView>(page, "masterView");
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Stock.Press(page, "BTN_ADD");
+                int h = master.FocusedRowHandle;
+                Assert.Equal("W001", master.GetRowCellValue(h, "WH_FROM"));
+                master.SetRowCellValue(h, "WH_TO", to.Substring(0, to.Length - 1));
+                master.FocusedColumn = master.Columns["WH_TO"];
+                Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
+                Assert.Equal((to, "엔터이동"), ((string)master.GetRowCellValue(h, "WH_TO"), (string)master.GetRowCellValue(h, "WH_TO_NM")));
+
+                Stock.Press(page, "BTN_ADD_SUB");
+                detail.SetRowCellValue(0, "ITEM_CD", a);
+                detail.FocusedRowHandle = 0;
+                detail.FocusedColumn = detail.Columns["ITEM_CD"];
+                Stock.Pick<POP_ITEM>(null, "ITEM_CD", a);
+                Ui.Call(page, "detailView_KeyDown", detail, new KeyEventArgs(Keys.Enter));
+                Stock.Answered();
+                Assert.Equal("엔이A", detail.GetRowCellValue(0, "ITEM_NM"));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
