@@ -203,6 +203,10 @@ namespace velveVia.Tests
                 var master = Ui.Get<GridView>(page, "masterView");
                 Select(page, "CBO_WH_CD_FROM", from);
                 Assert.Equal(1, master.RowCount);
+                master.FocusedRowHandle = 0;
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 2));
+                Assert.Equal(new[] { "Y", "N" }, Enumerable.Range(0, 2).Select(h => detail.GetRowCellValue(h, "CONFIRM_YN")));
                 Stock.Tick(master, 0);
                 var seen = Stock.Messages();
                 Stock.Press(page, "BTN_ISU");
@@ -351,7 +355,10 @@ namespace velveVia.Tests
                 Assert.Equal(3, rows.Count);
                 Ui.Call(page, "DATA_RESET");
                 Assert.Equal("", Ui.Get<TextEdit>(page, "TXT_SEARCH").Text);
-                Assert.True(Ui.Get<GridView>(page, "masterView").RowCount >= 1);
+                var master = Ui.Get<GridView>(page, "masterView");
+                var detail = Ui.Get<GridView>(page, "detailView");
+                master.FocusedRowHandle = Stock.Row(master, "MV_NB", mv);
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 2 && (string)detail.GetRowCellValue(0, "MV_NB") == mv));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });

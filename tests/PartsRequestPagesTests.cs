@@ -524,6 +524,11 @@ namespace velveVia.Tests
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(new object[] { b }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "ITEM_CD")));
                 Ui.Call(page, "DATA_RESET");
+                var search = Ui.Get<TextEdit>(page, "TXT_SEARCH");
+                search.Text = a;
+                Ui.Call(page, "TXT_SEARCH_KeyDown", search, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(new object[] { a }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "ITEM_CD")));
+                search.Text = "";
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_TO").EditValue = to;
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(2, view.RowCount);
