@@ -321,7 +321,7 @@ namespace DevExpress.XtraGrid
         bool OnDialogKey(Keys keys)
         {
             var k = keys & Keys.KeyCode;
-            if (mainView == null || !dgv.IsCurrentCellInEditMode || k != Keys.Enter && k != Keys.Tab && k != Keys.Escape) return false;
+            if (mainView == null || !dgv.IsCurrentCellInEditMode && activeEditor == null || k != Keys.Enter && k != Keys.Tab && k != Keys.Escape) return false;
             var e = new KeyEventArgs(keys);
             mainView.RaiseKeyDown(e);
             return e.Handled;
