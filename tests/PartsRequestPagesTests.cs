@@ -274,9 +274,6 @@ namespace velveVia.Tests
                     Ui.Call(pop, "masterView_MouseDown", lines, new MouseEventArgs(MouseButtons.Left, 2, header.X, header.Y, 0));
                     Assert.All(Enumerable.Range(0, lines.RowCount), h => Assert.Equal(0, Convert.ToInt32(lines.GetRowCellValue(h, "CHK"))));
 
-                    lines.SetRowCellValue(0, "ITEM_CD", a);
-                    lines.FocusedRowHandle = 0;
-                    lines.FocusedColumn = lines.Columns["ITEM_CD"];
                     Stock.When<POP_ITEM>(f =>
                     {
                         searched = Ui.Get<TextEdit>(f, "TXT_SEARCH").Text;
@@ -284,7 +281,7 @@ namespace velveVia.Tests
                         list.FocusedRowHandle = Stock.Row(list, "ITEM_CD", a);
                         Stock.Press(f, "BTN_OK");
                     });
-                    Ui.Call(pop, "masterView_KeyDown", lines, new KeyEventArgs(Keys.Enter));
+                    Stock.TypeEnter(lines, 0, "ITEM_CD", a);
                     Assert.Equal("줄A", lines.GetRowCellValue(0, "ITEM_NM"));
                     Assert.Equal(1m, Convert.ToDecimal(lines.GetRowCellValue(0, "MV_QT")));
 

@@ -120,6 +120,23 @@ namespace velveVia.Tests
             return true;
         }
 
+        /// <summary>Types a cell through its editor and presses Enter in it, the key going where the keyboard sends it:
+        /// first to the dialog-key handling of the editor and the controls around it, then, if none took it, as the editor's KeyDown.</summary>
+        internal static void TypeEnter(GridView view, int handle, string field, string text)
+        {
+            view.FocusedRowHandle = handle;
+            view.FocusedColumn = view.Columns[field];
+            view.ShowEditor();
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            Assert.True(Ui.PumpUntil(() => view.ActiveEditor != null || dgv.EditingControl != null, 2000), "no cell editor");
+            Control box = view.ActiveEditor ?? dgv.EditingControl;
+            if (view.ActiveEditor != null) view.ActiveEditor.Text = text; else box.Text = text;
+            while (box.Controls.Count > 0 && !(box is TextBoxBase)) box = box.Controls.Cast<Control>().First();
+            const System.Reflection.BindingFlags any = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            if (!(bool)typeof(Control).GetMethod("ProcessDialogKey", any).Invoke(box, new object[] { Keys.Enter }))
+                typeof(Control).GetMethod("OnKeyDown", any).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
         /// <summary>Clicks a row's check box: the selector column when <paramref name="field"/> is null, else the field's cell.</summary>
         internal static void Tick(GridView view, int handle, string field = null)
         {
@@ -418,9 +435,7 @@ namespace velveVia.Tests
                 var detail = Ui.Get<GridView>(page, "detailView");
                 Stock.Press(page, "BTN_ADD");
                 int h = master.FocusedRowHandle;
-                master.SetRowCellValue(h, "WH_CD", wh.Substring(0, wh.Length - 1));
-                master.FocusedColumn = master.Columns["WH_CD"];
-                Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(master, h, "WH_CD", wh.Substring(0, wh.Length - 1));
                 Assert.Equal(wh, master.GetRowCellValue(h, "WH_CD"));
                 Assert.Equal("엔터창고", master.GetRowCellValue(h, "WH_NM"));
                 Stock.When<POP_WH>(f => Stock.Press(f, "BTN_CANCEL"));
@@ -429,9 +444,6 @@ namespace velveVia.Tests
                 Assert.Equal("", master.GetRowCellValue(h, "WH_CD"));
 
                 Stock.Press(page, "BTN_ADD_SUB");
-                detail.SetRowCellValue(0, "ITEM_CD", a);
-                detail.FocusedRowHandle = 0;
-                detail.FocusedColumn = detail.Columns["ITEM_CD"];
                 string searched = null;
                 Stock.When<POP_ITEM>(f =>
                 {
@@ -440,7 +452,7 @@ namespace velveVia.Tests
                     list.FocusedRowHandle = Stock.Row(list, "ITEM_CD", a);
                     Ui.Call(f, "GRID_POP_DoubleClick", f, EventArgs.Empty);
                 });
-                Ui.Call(page, "detailView_KeyDown", detail, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(detail, 0, "ITEM_CD", a);
                 Stock.Answered();
                 Assert.Equal(a, searched);
                 Assert.Equal("엔터A", detail.GetRowCellValue(0, "ITEM_NM"));
@@ -533,8 +545,6 @@ namespace velveVia.Tests
                 var detail = Ui.Get<GridView>(page, "detailView");
                 Stock.Press(page, "BTN_ADD");
                 int h = master.FocusedRowHandle;
-                master.SetRowCellValue(h, "WH_NM", "없는이름" + OfficeTests.Key());
-                master.FocusedColumn = master.Columns["WH_NM"];
                 string searched = null;
                 Stock.When<POP_WH>(f =>
                 {
@@ -546,15 +556,12 @@ namespace velveVia.Tests
                     list.FocusedRowHandle = Stock.Row(list, "WH_CD", wh);
                     Ui.Call(f, "masterView_DoubleClick", list, EventArgs.Empty);
                 });
-                Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(master, h, "WH_NM", "없는이름" + OfficeTests.Key());
                 Stock.Answered();
                 Assert.StartsWith("없는이름", searched);
                 Assert.Equal((wh, "엔터출고"), ((string)master.GetRowCellValue(h, "WH_CD"), (string)master.GetRowCellValue(h, "WH_NM")));
 
                 Stock.Press(page, "BTN_ADD_SUB");
-                detail.SetRowCellValue(0, "ITEM_NM", "엔출A");
-                detail.FocusedRowHandle = 0;
-                detail.FocusedColumn = detail.Columns["ITEM_NM"];
                 Stock.When<POP_ITEM>(f =>
                 {
                     searched = Ui.Get<TextEdit>(f, "TXT_SEARCH").Text;
@@ -562,7 +569,7 @@ namespace velveVia.Tests
                     list.FocusedRowHandle = Stock.Row(list, "ITEM_CD", a);
                     Stock.Press(f, "BTN_OK");
                 });
-                Ui.Call(page, "detailView_KeyDown", detail, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(detail, 0, "ITEM_NM", "엔출A");
                 Stock.Answered();
                 Assert.Equal("엔출A", searched);
                 Assert.Equal(a, detail.GetRowCellValue(0, "ITEM_CD"));
@@ -744,17 +751,12 @@ namespace velveVia.Tests
                 Stock.Press(page, "BTN_ADD");
                 int h = master.FocusedRowHandle;
                 Assert.Equal("W001", master.GetRowCellValue(h, "WH_FROM"));
-                master.SetRowCellValue(h, "WH_TO", to.Substring(0, to.Length - 1));
-                master.FocusedColumn = master.Columns["WH_TO"];
-                Ui.Call(page, "masterView_KeyDown", master, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(master, h, "WH_TO", to.Substring(0, to.Length - 1));
                 Assert.Equal((to, "엔터이동"), ((string)master.GetRowCellValue(h, "WH_TO"), (string)master.GetRowCellValue(h, "WH_TO_NM")));
 
                 Stock.Press(page, "BTN_ADD_SUB");
-                detail.SetRowCellValue(0, "ITEM_CD", a);
-                detail.FocusedRowHandle = 0;
-                detail.FocusedColumn = detail.Columns["ITEM_CD"];
                 Stock.Pick<POP_ITEM>(null, "ITEM_CD", a);
-                Ui.Call(page, "detailView_KeyDown", detail, new KeyEventArgs(Keys.Enter));
+                Stock.TypeEnter(detail, 0, "ITEM_CD", a);
                 Stock.Answered();
                 Assert.Equal("엔이A", detail.GetRowCellValue(0, "ITEM_NM"));
             }
