@@ -83,7 +83,13 @@ namespace DevExpress.XtraGrid
             dgv.Scroll += (s, e) => footer.Invalidate();
             dgv.DataError += (s, e) => e.ThrowException = false;
             dgv.RowPostPaint += OnRowPostPaint;
-            dgv.MouseDown += (s, e) => { var a = Shift(e); OnMouseDown(a); mainView?.RaiseMouseDown(a); };
+            dgv.MouseDown += (s, e) =>
+            {
+                var a = Shift(e); var t = dgv.HitTest(e.X, e.Y); var before = CheckCellValue(t);
+                OnMouseDown(a); mainView?.RaiseMouseDown(a);
+                // a view's MouseDown handler that set the check box under the mouse has taken this click
+                clickTaken = before != null && !Equals(before, CheckCellValue(t)) ? (t.RowIndex, t.ColumnIndex) : ((int, int)?)null;
+            };
             dgv.MouseUp += (s, e) => { var a = Shift(e); OnMouseUp(a); mainView?.RaiseMouseUp(a); };
             dgv.MouseMove += (s, e) => { var a = Shift(e); OnMouseMove(a); mainView?.RaiseMouseMove(a); };
             dgv.Click += (s, e) => { var a = Shift(e); OnClick(a); mainView?.RaiseClick(a); };
@@ -379,8 +385,13 @@ namespace DevExpress.XtraGrid
         internal void BeginEditFocused() { if (pending) SyncNow(); if (dgv.CurrentCell != null) dgv.BeginEdit(true); }
         internal void MakeRowVisible(int h) { if (pending) SyncNow(); if (h >= 0 && h + Off < dgv.RowCount && dgv.ColumnCount > 0) try { dgv.FirstDisplayedScrollingRowIndex = h + Off; } catch (InvalidOperationException) { } }
 
+        (int, int)? clickTaken;
+        object CheckCellValue(DataGridView.HitTestInfo t) =>
+            t.RowIndex >= Off && t.ColumnIndex >= 0 && dgv.Columns[t.ColumnIndex] is DataGridViewCheckBoxColumn && dgv.Columns[t.ColumnIndex].Tag is GridColumn c ? View?.GetRowCellValue(t.RowIndex - Off, c) : null;
+
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (clickTaken == (e.RowIndex, e.ColumnIndex)) { clickTaken = null; return; }
             var v = View; int h = e.RowIndex - Off;
             if (v == null || e.ColumnIndex < 0 || h < 0) return;
             var col = dgv.Columns[e.ColumnIndex];
