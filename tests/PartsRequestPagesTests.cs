@@ -491,11 +491,13 @@ namespace velveVia.Tests
                 Assert.Equal(new[] { "저장할 자료가 없습니다." }, seen);
 
                 int ha = Stock.Row(view, "ITEM_CD", a), hb = Stock.Row(view, "ITEM_CD", b);
-                Ui.Call(page, "masterView_MouseDown", view, new MouseEventArgs(MouseButtons.Left, 1, At(view, ha, "CHK_CONFIRM").X, At(view, ha, "CHK_CONFIRM").Y, 0));
+                Stock.Click(view, ha, "CHK_CONFIRM");
+                Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(ha, "CHK_CONFIRM")));
                 Assert.Equal(3m, Convert.ToDecimal(view.GetRowCellValue(ha, "CONFIRM_QT")));
                 Assert.Equal("Edit", view.GetRowCellValue(ha, "MODE"));
                 Assert.True(Stock.Type(view, hb, "CONFIRM_QT", "2"));
-                Ui.Call(page, "masterView_MouseDown", view, new MouseEventArgs(MouseButtons.Left, 1, At(view, hb, "CHK_CONFIRM").X, At(view, hb, "CHK_CONFIRM").Y, 0));
+                Stock.Click(view, hb, "CHK_CONFIRM");
+                Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(hb, "CHK_CONFIRM")));
                 Stock.Press(page, "BTN_CONFIRM");
                 Assert.Equal("저장을 완료했습니다.", seen.Last());
                 var got = Env.Query($"SELECT ITEM_CD, CONFIRM_YN, CONFIRM_QT, CONFIRM_RESNO FROM iMCSINFDB.dbo.AS_REQ_PART_L WHERE REQ_NB = '{nb}' ORDER BY REQ_SQ").AsEnumerable()
@@ -558,7 +560,8 @@ namespace velveVia.Tests
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(2, view.RowCount);
                 int ha = Stock.Row(view, "ITEM_CD", a);
-                Ui.Call(page, "gridView_MouseDown", view, new MouseEventArgs(MouseButtons.Left, 1, At(view, ha, "CHK_CONFIRM").X, At(view, ha, "CHK_CONFIRM").Y, 0));
+                Stock.Click(view, ha, "CHK_CONFIRM");
+                Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(ha, "CHK_CONFIRM")));
                 Assert.Equal(3m, Convert.ToDecimal(view.GetRowCellValue(ha, "CONFIRM_QT")));
                 var seen = Stock.Messages();
                 Stock.Press(page, "BTN_CONFIRM");

@@ -145,6 +145,20 @@ namespace velveVia.Tests
             Ui.Call(dgv, "OnCellClick", new DataGridViewCellEventArgs(col.Index, handle + (view.OptionsView.ShowAutoFilterRow ? 1 : 0)));
         }
 
+        /// <summary>A mouse click on a cell as the grid gets it from the mouse: button down on the cell, then up.</summary>
+        internal static void Click(GridView view, int handle, string field)
+        {
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            var col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == view.Columns[field]);
+            dgv.FirstDisplayedScrollingColumnIndex = col.Index;
+            Ui.PumpUntil(() => false, 100);
+            int row = handle + (view.OptionsView.ShowAutoFilterRow ? 1 : 0);
+            var r = dgv.GetCellDisplayRectangle(col.Index, row, false);
+            var at = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (var m in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(m, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dgv, new object[] { at });
+        }
+
         internal static int Row(GridView view, string field, object value) =>
             Enumerable.Range(0, view.RowCount).Single(h => Convert.ToString(view.GetRowCellValue(h, field)) == Convert.ToString(value));
 
