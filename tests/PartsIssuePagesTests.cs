@@ -381,6 +381,9 @@ namespace velveVia.Tests
                 Assert.Equal(1, master.RowCount);
                 Assert.Equal(mv, master.GetRowCellValue(0, "MV_NB"));
                 Assert.Equal(2, detail.RowCount);
+                var seen = Stock.Messages();
+                Stock.Press(page, "BTN_PRINT");
+                Assert.Equal(new[] { "선택한 데이터가 없습니다." }, seen);
                 Stock.Tick(master, 0);
                 var file = Stock.Print(() => Stock.Press(page, "BTN_PRINT"), "반납입고내역서");
                 Slip(file, mv, mv, nb, 13, (a, 1, 1), (b, 2, 2));

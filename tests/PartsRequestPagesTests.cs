@@ -52,6 +52,9 @@ namespace velveVia.Tests
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(1, master.RowCount);
                 Assert.Equal(nb, master.GetRowCellValue(0, "REQ_NB"));
+                var refused = Stock.Messages();
+                Stock.Press(page, "BTN_PRINT");
+                Assert.Equal(new[] { "선택한 데이터가 없습니다." }, refused);
                 Assert.Equal(new[] { 3, 2, 2, 1, 0 }, new[] { "CNT_TOTAL", "CNT_CONFIRM", "CNT_ISU", "CNT_NOT_CONFIRM", "CNT_CONFIRM_NOT_ISU" }.Select(f => Convert.ToInt32(master.GetRowCellValue(0, f))));
                 Assert.Equal("요청받을창고", master.GetRowCellValue(0, "WH_TO_NM"));
                 Assert.Equal(new[] { a, b, c }, Enumerable.Range(0, detail.RowCount).Select(h => detail.GetRowCellValue(h, "ITEM_CD")));
@@ -559,13 +562,14 @@ namespace velveVia.Tests
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_FROM").EditValue = from;
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(2, view.RowCount);
+                var seen = Stock.Messages();
+                Stock.Press(page, "BTN_CONFIRM");
                 int ha = Stock.Row(view, "ITEM_CD", a);
                 Stock.Click(view, ha, "CHK_CONFIRM");
                 Assert.Equal(1, Convert.ToInt32(view.GetRowCellValue(ha, "CHK_CONFIRM")));
                 Assert.Equal(3m, Convert.ToDecimal(view.GetRowCellValue(ha, "CONFIRM_QT")));
-                var seen = Stock.Messages();
                 Stock.Press(page, "BTN_CONFIRM");
-                Assert.Equal("저장을 완료했습니다.", seen.Last());
+                Assert.Equal(new[] { "저장할 자료가 없습니다.", "저장을 완료했습니다." }, seen);
                 Assert.Equal(1, Stock.Count($"SELECT COUNT(*) FROM iMCSINFDB.dbo.AS_REQ_PART_L WHERE REQ_NB = '{nb}' AND CONFIRM_YN = 'Y' AND ITEM_CD = '{a}' AND CONFIRM_QT = 3"));
                 Assert.Equal(1, Stock.Count($"SELECT COUNT(*) FROM iMCSINFDB.dbo.AS_REQ_PART_L WHERE REQ_NB = '{nb}' AND CONFIRM_YN = 'N'"));
 
