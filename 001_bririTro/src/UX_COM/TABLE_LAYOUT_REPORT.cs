@@ -953,10 +953,8 @@ namespace bririTro.UX_COM
                                 worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(8, r, 10, r));
                                 worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(11, r, 13, r));
                                 worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(14, r, 16, r));
-                                // The last two merged blocks here are R to U and V to AA, unlike
-                                // the single-table report, and must match the per-table template.
-                                worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(17, r, 20, r));
-                                worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(21, r, 26, r));
+                                worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(17, r, 19, r));
+                                worksheetAdd.MergeCells(worksheetAdd.Range.FromLTRB(20, r, 26, r));
                             }
                             #endregion
                         }
