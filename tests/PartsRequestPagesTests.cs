@@ -286,7 +286,7 @@ namespace velveVia.Tests
                     });
                     Stock.TypeEnter(lines, 0, "ITEM_CD", a);
                     Assert.Equal("줄A", lines.GetRowCellValue(0, "ITEM_NM"));
-                    Assert.Equal(1m, Convert.ToDecimal(lines.GetRowCellValue(0, "MV_QT")));
+                    Assert.Equal(1m, Convert.ToDecimal(lines.GetRowCellValue(0, "REQ_QT")));
 
                     lines.SetRowCellValue(1, "ITEM_CD", "NOSUCH");
                     lines.SetRowCellValue(1, "REQ_QT", 1m);

@@ -51,11 +51,14 @@ namespace velveVia.Tests
             return nb;
         }
 
-        /// <summary>A miscellaneous issue, the rows as the issue page saves them.</summary>
+        /// <summary>The issue types (ISU_FG codes) the issue page offers, in their order.</summary>
+        internal static string[] IssueTypes() => Env.Query("SELECT L_CD FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = 'ISU_FG' ORDER BY DISP_SQ").AsEnumerable().Select(r => (string)r[0]).ToArray();
+
+        /// <summary>A miscellaneous issue of the first issue type, the rows as the issue page saves them.</summary>
         internal static string Issue(string wh, params (string item, int qt)[] lines)
         {
             var nb = "RO" + OfficeTests.Key();
-            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_INV_OUT_H (OUT_NB, OUT_DT, DEPT_CD, RESNO, WH_CD, REMARK_DC, ISU_FG, INSRT_RESNO) VALUES ('{nb}', '{Today}', 'D001', 'admin', '{wh}', '', '출고', 'admin')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_INV_OUT_H (OUT_NB, OUT_DT, DEPT_CD, RESNO, WH_CD, REMARK_DC, ISU_FG, INSRT_RESNO) VALUES ('{nb}', '{Today}', 'D001', 'admin', '{wh}', '', '{IssueTypes()[0]}', 'admin')");
             for (int i = 0; i < lines.Length; i++)
                 OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_INV_OUT_L (OUT_NB, OUT_SQ, ITEM_CD, OUT_QT, REMARK_DC, INSRT_RESNO) VALUES ('{nb}', {i + 1}, '{lines[i].item}', {lines[i].qt}, '', 'admin')");
             return nb;
@@ -670,12 +673,13 @@ namespace velveVia.Tests
             {
                 var master = Ui.Get<GridView>(page, "masterView");
                 var kind = Ui.Get<LookUpEdit>(page, "CBO_ISU_FG");
+                var types = Stock.IssueTypes();
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_FROM").EditValue = wh;
-                kind.EditValue = "출고";
+                kind.EditValue = types[0];
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(nb, master.GetRowCellValue(0, "OUT_NB"));
                 Assert.Equal(1, master.RowCount);
-                kind.EditValue = "반품";
+                kind.EditValue = types[1];
                 Stock.Press(page, "BTN_SELECT");
                 Assert.Equal(0, master.RowCount);
                 Ui.Call(page, "DATA_RESET");
