@@ -409,4 +409,154 @@ namespace velveVia.Tests
             finally { AsRows.Reset(); host.Dispose(); }
         });
     }
+
+    /// <summary>AS_MAINTREATREQUEST (기술지원 요청): treatments that asked for head-office help, their 재접수 to an engineer picked in POP_CHARGE_EMP, and the SMS.</summary>
+    public class AsTreatRequestTests
+    {
+        public AsTreatRequestTests() => Ui.Run(AsRows.Admin);
+
+        static AS_MAINTREATREQUEST Open(out Form host)
+        {
+            var page = OfficeTests.Open<AS_MAINTREATREQUEST>(out host);
+            var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID_LIST");
+            Assert.True(Ui.PumpUntil(() => grid.DataSource != null), "the page did not load");
+            return page;
+        }
+
+        /// <summary>Two receipts whose treatments asked for head-office help (HQHELP_YN), of one customer.</summary>
+        static string[] Requests(string k, string cust)
+        {
+            var nbs = new[] { "RA" + k, "RB" + k };
+            foreach (var nb in nbs)
+            {
+                AsRows.Receipt(nb, "GT" + k, cust);
+                AsRows.Treat(nb, "처리중", hqhelp: 1, treatDc: "본사지원 요청 " + nb);
+            }
+            return nbs;
+        }
+
+        static GridView Search(AS_MAINTREATREQUEST page, string cust, int rows)
+        {
+            Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            var view = Ui.Get<GridView>(page, "masterView");
+            Assert.Equal(rows, view.RowCount);
+            return view;
+        }
+
+        [Fact]
+        public void ReReceipt_MakesNewReceiptsForThePickedEngineerAndTextsHim() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), cust = "지원고객" + k, eng = "EN" + k, phone = "010-5" + k.Substring(0, 3) + "-" + k.Substring(3, 4);
+            var nbs = Requests(k, cust);
+            AsRows.Exec($"INSERT INTO iMCSINFDB.dbo.TB_IMCS_USER (RESNO, USER_NM, DEPT_CD, DEPT_NM, TEL_HP, AUTH_CD, SIGN_YN, VALID_YN, INSRT_RESNO) VALUES ('{eng}', '기술지원{k}', '1000', '기술지원팀', '{phone}', 'AU40', 'Y', 'Y', 'admin')");
+            var page = Open(out var host);
+            var seen = AsRows.Boxes();
+            List<string> offered = null;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is bririTro.UX_ZALTADOR.POP_CHARGE_EMP)) return false;
+                var list = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "GRID_POP").DataSource;
+                offered = list.AsEnumerable().Select(r => (string)r["DEPT_CD"]).Distinct().ToList();
+                list.AsEnumerable().Single(r => (string)r["RESNO"] == eng)["CHK"] = 1;
+                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                var view = Search(page, cust, 2);
+                AsRows.Tick(view, 0, 1);
+                Ui.Call(page, "BTN_ADD_NEW_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "1000" }, offered);
+                Assert.True(AsRows.Saw(seen, "성공: 2건"), string.Join("|", seen));
+                Assert.Equal(0, view.RowCount);
+
+                var made = Env.Query($"SELECT A.RCP_NB, A.RCP_NB_ORG, A.IDID_ORG, O.IDID AS ORG_IDID, A.CHARGE_RESNO, A.CHARGE_DEPT_CD, A.METHOD_M_CD, A.STATUS_CD, A.CUST_NM FROM iMCSINFDB.dbo.AS_RCP A JOIN iMCSINFDB.dbo.AS_RCP O ON O.RCP_NB = A.RCP_NB_ORG WHERE A.RCP_NB_ORG IN ('{nbs[0]}', '{nbs[1]}') ORDER BY A.RCP_NB_ORG").Rows.Cast<DataRow>().ToList();
+                Assert.Equal(nbs, made.Select(r => (string)r["RCP_NB_ORG"]));
+                foreach (var r in made)
+                {
+                    Assert.StartsWith("AR", (string)r["RCP_NB"]);
+                    Assert.Equal(Convert.ToInt64(r["ORG_IDID"]), Convert.ToInt64(r["IDID_ORG"]));
+                    Assert.Equal(eng, r["CHARGE_RESNO"]);
+                    Assert.Equal("1000", r["CHARGE_DEPT_CD"]);
+                    Assert.Equal("기술지원", r["METHOD_M_CD"]);
+                    Assert.Equal("접수", r["STATUS_CD"]);
+                    Assert.Equal(cust, r["CUST_NM"]);
+                }
+                var sms = Env.Query($"SELECT RESERVED1, DEST_INFO, MMS_MSG FROM SMS.dbo.SDK_MMS_SEND WHERE RESERVED1 IN ('{nbs[0]}', '{nbs[1]}') ORDER BY RESERVED1").Rows.Cast<DataRow>().ToList();
+                Assert.Equal(nbs, sms.Select(r => (string)r["RESERVED1"]));
+                Assert.All(sms, r => Assert.Equal("^" + phone.Replace("-", ""), r["DEST_INFO"]));
+                Assert.Contains("[기술지원요청건]", (string)sms[0]["MMS_MSG"]);
+                Assert.Contains("●접수번호 : " + made[0]["RCP_NB"], (string)sms[0]["MMS_MSG"]);
+                Assert.Contains("본사지원 요청 " + nbs[1], (string)sms[1]["MMS_MSG"]);
+
+                Ui.Get<LookUpEdit>(page, "CONCBO_REQ_TREAT_YN").EditValue = "Y";
+                view = Search(page, cust, 2);
+                Assert.Equal(made[0]["RCP_NB"], view.GetRowCellValue(0, "RCP_NB_NEW"));
+                Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
+                Assert.Null(Ui.Get<LookUpEdit>(page, "CONCBO_REQ_TREAT_YN").EditValue);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text);
+                Assert.DoesNotContain(Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable(), r => nbs.Contains((string)r["RCP_NB"]));
+            }
+            finally { AsRows.Reset(); host.Dispose(); AsRows.Exec($"DELETE FROM iMCSINFDB.dbo.TB_IMCS_USER WHERE RESNO = '{eng}'"); }
+        });
+
+        [Fact]
+        public void ReReceipt_AsksForARowAndAnEngineerAndStopsWhenCancelled() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), cust = "취소고객" + k;
+            var nbs = Requests(k, cust);
+            var page = Open(out var host);
+            var seen = AsRows.Boxes();
+            bool asked = false;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is bririTro.UX_ZALTADOR.POP_CHARGE_EMP)) return false;
+                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                asked = AsRows.Saw(seen, "담당자 선택 후에 확인 버튼을 클릭하세요.", 0);
+                Ui.Call(f, "BTN_CANCEL_Click", null, EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                var view = Search(page, cust, 2);
+                Ui.Call(page, "BTN_ADD_NEW_Click", null, EventArgs.Empty);
+                Assert.True(AsRows.Saw(seen, "재접수건을 선택하세요"), string.Join("|", seen));
+                seen.Clear();
+                Ui.Call(page, "TX_COUNT_DoubleClick", null, EventArgs.Empty);
+                Assert.True(AsRows.Saw(seen, "재접수건을 선택하세요"), string.Join("|", seen));
+
+                AsRows.Tick(view, 1);
+                Ui.Call(page, "BTN_ADD_NEW_Click", null, EventArgs.Empty);
+                Assert.True(asked, "the engineer popup took OK with nobody ticked");
+                Assert.True(AsRows.Saw(seen, "취소했습니다."), string.Join("|", seen));
+                Assert.Empty(Env.Query($"SELECT RCP_NB FROM iMCSINFDB.dbo.AS_RCP WHERE RCP_NB_ORG IN ('{nbs[0]}', '{nbs[1]}')").Rows);
+            }
+            finally { AsRows.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void DoubleClick_ShowsTheTreatmentReadOnly() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), cust = "조회고객" + k;
+            var nbs = Requests(k, cust);
+            var page = Open(out var host);
+            try
+            {
+                var view = Search(page, cust, 2);
+                view.FocusedRowHandle = 1;
+                view.FocusedColumn = view.Columns["CUST_NM"];
+                Ui.Call(page, "masterView_DoubleClick", view, EventArgs.Empty);
+                var treat = Ui.Get<AS_GENERAL_TREAT>(page, "PL_TREAT");
+                Assert.True(Ui.PumpUntil(() => Ui.Get<TextEdit>(treat, "TTX_RCP_NB").Text == nbs[1] && !Ui.Get<bool>(treat, "isFirstCheck")), "the treatment panel did not load");
+                Assert.Equal("처리중", Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_STATUS").EditValue);
+                Assert.Equal("본사지원 요청 " + nbs[1], Ui.Get<MemoEdit>(treat, "TTX_TREAT_DC").Text);
+                Assert.True(Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_STATUS").Properties.ReadOnly, "the request page must not edit the treatment");
+                Assert.True(Ui.Get<CheckEdit>(treat, "TCHK_HQHELP_YN").Checked);
+                Assert.True(AsRows.Shown(Ui.Get<DockPanel>(page, "DP_DETAIL")), "the detail panel is not shown");
+                Assert.Equal(nbs[1], Ui.Get<TextEdit[]>(Ui.Get<AS_GENERAL_MAIN>(page, "PL_HEADER"), "TX_FIELDS")[0].Text);
+            }
+            finally { host.Dispose(); }
+        });
+    }
 }
