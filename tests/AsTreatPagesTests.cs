@@ -408,6 +408,70 @@ namespace velveVia.Tests
             }
             finally { AsRows.Reset(); host.Dispose(); }
         });
+            [Fact]
+        public void Photos_TickedOnesDownloadedIntoTheReceiptsFolder() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "TW" + k;
+            var (grp, _) = AsRows.Codes(k);
+            AsRows.Receipt(nb, grp, "받기고객" + k);
+            AsRows.Photo(nb, "1", 1, "front" + k + ".jpg", AsRows.DrivePhoto("front" + k + ".jpg", System.Drawing.Color.Green));
+            AsRows.Photo(nb, "2", 2, "back" + k + ".jpg", AsRows.DrivePhoto("back" + k + ".jpg", System.Drawing.Color.Yellow));
+            var treat = OpenTreat(nb, out var page, out var host);
+            var seen = AsRows.Boxes();
+            try
+            {
+                Ui.Call(treat, "BTN_PHOTO_DOWNLOAD_Click", null, EventArgs.Empty);
+                Assert.True(AsRows.Saw(seen, "다운로드할 사진을 선택하세요."), string.Join("|", seen));
+                var photos = Ui.Get<GridView>(treat, "photoView");
+                AsRows.Tick(photos, 0, 1);
+                Ui.Call(treat, "BTN_PHOTO_DOWNLOAD_Click", null, EventArgs.Empty);
+                Assert.True(AsRows.Saw(seen, "총 2개 파일 중 2개 다운로드 완료"), string.Join("|", seen));
+                string folder = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), nb + "_첨부사진");
+                Assert.Equal(new[] { "back" + k + ".jpg", "front" + k + ".jpg" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+                using (var img = System.Drawing.Image.FromFile(Path.Combine(folder, "front" + k + ".jpg"))) Assert.Equal(40, img.Width);
+            }
+            finally { AsRows.Reset(); host.Dispose(); }
+        });
+
+        [Fact]
+        public void Photos_TileViewShowsTheImagesAndADoubleClickEnlargesOne() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "TV" + k;
+            var (grp, _) = AsRows.Codes(k);
+            AsRows.Receipt(nb, grp, "타일고객" + k);
+            AsRows.Photo(nb, "1", 1, "wide" + k + ".jpg", AsRows.DrivePhoto("wide" + k + ".jpg", System.Drawing.Color.Red));
+            AsRows.Photo(nb, "2", 2, "done" + k + ".jpg", AsRows.DrivePhoto("done" + k + ".jpg", System.Drawing.Color.Blue));
+            var treat = OpenTreat(nb, out var page, out var host);
+            var seen = AsRows.Boxes();
+            string shown = null; System.Drawing.Size size = System.Drawing.Size.Empty;
+            Ui.OnDialog = f =>
+            {
+                var pic = f.Controls.OfType<PictureBox>().FirstOrDefault();
+                if (pic == null) return false;
+                shown = f.Text; size = pic.Image.Size;
+                f.Close();
+                return true;
+            };
+            try
+            {
+                var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(treat, "GRID_PHOTO");
+                Ui.Call(treat, "BTN_SWITCH_Click", null, EventArgs.Empty);
+                Assert.IsType<DevExpress.XtraGrid.Views.Tile.TileView>(grid.MainView);
+                var photos = (DataTable)grid.DataSource;
+                Assert.True(Ui.PumpUntil(() => photos.AsEnumerable().All(r => r["IMAGE_DATA"] is System.Drawing.Image) && !Ui.Get<bool>(treat, "isLoadingImages")), "the tiles have no images " + string.Join("|", seen));
+
+                var tiles = Ui.Get<DevExpress.XtraGrid.Views.Tile.TileView>(treat, "tileView");
+                tiles.FocusedRowHandle = 1;
+                Ui.Call(treat, "tileView_ItemDoubleClick", tiles, new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs((DevExpress.XtraGrid.Views.Tile.TileViewItem)Activator.CreateInstance(typeof(DevExpress.XtraGrid.Views.Tile.TileViewItem), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { 1 }, null)));
+                Assert.True(Ui.PumpUntil(() => shown != null), "no enlarged photo " + string.Join("|", seen));
+                Assert.Equal("done" + k + ".jpg", shown);
+                Assert.Equal(new System.Drawing.Size(40, 30), size);
+
+                Ui.Call(treat, "BTN_SWITCH_Click", null, EventArgs.Empty);
+                Assert.Same(Ui.Get<GridView>(treat, "photoView"), grid.MainView);
+            }
+            finally { AsRows.Reset(); host.Dispose(); }
+        });
     }
 
     /// <summary>AS_MAINTREATREQUEST (기술지원 요청): treatments that asked for head-office help, their 재접수 to an engineer picked in POP_CHARGE_EMP, and the SMS.</summary>
