@@ -26,13 +26,14 @@ namespace velveVia.Tests
 
         internal static string Today => DateTime.Today.ToString("yyyyMMdd");
 
-        /// <summary>A product group with one treatment code (수리/부품교체, 30,000 before tax) and its causes, and a part (12,000 before tax) with
+        /// <summary>A product group with one treatment code (수리/부품교체: repair 30,000 and trip 20,000 before tax) and its causes, and a part (12,000 before tax) with
         /// <paramref name="stock"/> pieces in admin's warehouse.</summary>
         internal static (string grp, string part) Codes(string k, int stock = 5)
         {
             string grp = "GT" + k, part = "PT" + k;
             Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES ('TREAT', 1, '{grp}', '수리', '부품교체', '', 'Y', ''), ('CAUSE', 1, '{grp}', '부품불량', '커넥터', '', '', ''), ('CAUSE', 2, '{grp}', '부품불량', '기판', '', '', '')");
             Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2) SELECT IDID, '별도', 30000, 30000 FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = 'TREAT' AND L_CD = '{grp}'");
+            Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_TRIP_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2) SELECT IDID, '별도', 20000, 20000 FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = 'TREAT' AND L_CD = '{grp}'");
             Part(part, k, stock);
             return (grp, part);
         }
@@ -275,6 +276,39 @@ namespace velveVia.Tests
                 Assert.True(Ui.PumpUntil(() => Ui.Get<GridView>(page, "masterView").RowCount == 1 && (string)Ui.Get<GridView>(page, "masterView").GetRowCellValue(0, "T_TREAT_STATUS") == "처리중"), "the list was not reloaded");
             }
             finally { AsRows.Reset(); host.Dispose(); AsRows.Exec(reopen); }
+        });
+
+        [Fact]
+        public void Prices_PaidJobAddsTheTripAndNightChargeAndSpecialFreeClearsThem() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), nb = "TM" + k;
+            var (grp, part) = AsRows.Codes(k);
+            AsRows.Receipt(nb, grp, "요금고객" + k);
+            var treat = OpenTreat(nb, out var page, out var host);
+            var seen = AsRows.Boxes();
+            string Text(string box) => Ui.Get<TextEdit>(treat, box).Text;
+            try
+            {
+                Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_FG1").EditValue = "수리";
+                Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_CD1").EditValue = "부품교체";
+                Assert.True(Ui.PumpUntil(() => Text("TTX_TREAT_AM_MAX") == "33,000" && Text("TTX_CHUNG_AM1") == "20,000" && !Ui.Get<bool>(treat, "_isCalculating")), $"repair {Text("TTX_TREAT_AM_MAX")} trip {Text("TTX_CHUNG_AM1")}");
+                Ui.Get<CheckEdit>(treat, "TCHK_NIGHT_SURCHARGE_YN").Checked = true;
+                Assert.True(Ui.PumpUntil(() => Text("TTX_CHUNG_AM1") == "25,000" && !Ui.Get<bool>(treat, "_isCalculating")), "night trip " + Text("TTX_CHUNG_AM1"));
+
+                Ui.Call(treat, "BTN_ITEM_ADD_Click", null, EventArgs.Empty);
+                Pick(treat, 0, part);
+                var items = Ui.Get<GridView>(treat, "itemView");
+                Assert.True(Ui.PumpUntil(() => Convert.ToDecimal(items.GetRowCellValue(0, "PRICE")) == 12000m && !Ui.Get<bool>(treat, "_isCalculating")), "part price");
+                Assert.Equal("유상", items.GetRowCellValue(0, "YUMUSANG_DC"));
+
+                Ui.Get<LookUpEdit>(treat, "TCBO_YUSANG_SPECIAL").EditValue = "특별무상";
+                Assert.True(Ui.PumpUntil(() => Text("TTX_CHUNG_AM1") == "0" && Text("TTX_TREAT_AM1") == "0"), $"free trip {Text("TTX_CHUNG_AM1")} repair {Text("TTX_TREAT_AM1")}");
+                Assert.Equal("무상", items.GetRowCellValue(0, "YUMUSANG_DC"));
+                Assert.Equal("0", Text("TTX_CHUNG_AM3_HAP"));
+                Assert.False(Ui.Get<CheckEdit>(treat, "TCHK_NIGHT_SURCHARGE_YN").Checked, "a free job keeps no night charge");
+                Assert.Empty(seen);
+            }
+            finally { AsRows.Reset(); host.Dispose(); }
         });
 
         [Fact]
