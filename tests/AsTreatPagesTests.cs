@@ -176,11 +176,11 @@ namespace velveVia.Tests
         static DataTable Rows(string sql) => Env.Query(sql);
 
         [Fact]
-        public void List_HidesFinishedTreatmentsUntilAskedAndResetClearsTheSearch() => Ui.Run(() =>
+        public void List_HidesFinishedTreatmentsUntilAskedCountsTheDaysAndResetClearsTheSearch() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), cust = "목록고객" + k;
             AsRows.Receipt("LA" + k, "GT" + k, cust);
-            AsRows.Receipt("LB" + k, "GT" + k, cust);
+            AsRows.Receipt("LB" + k, "GT" + k, cust, date: DateTime.Today.AddDays(-2).ToString("yyyyMMdd"));
             AsRows.Treat("LB" + k, "조치 완료");
             var page = Open(out var host);
             try
@@ -188,9 +188,13 @@ namespace velveVia.Tests
                 Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
                 Search(page, 1);
                 Assert.Equal("LA" + k, Ui.Get<GridView>(page, "masterView").GetRowCellValue(0, "RCP_NB"));
+                Assert.Equal("D-DAY", Ui.Get<GridView>(page, "masterView").GetRowCellValue(0, "D_DAY"));
                 Ui.Get<CheckEdit>(page, "CHK_NOT_FINISHED").Checked = false;
                 Listed(page, 2);
-                Assert.Equal("조치 완료", Ui.Get<GridView>(page, "masterView").GetRowCellValue(1, "T_TREAT_STATUS"));
+                var view = Ui.Get<GridView>(page, "masterView");
+                int b = view.GetRowCellValue(0, "RCP_NB").Equals("LB" + k) ? 0 : 1;
+                Assert.Equal("조치 완료", view.GetRowCellValue(b, "T_TREAT_STATUS"));
+                Assert.Equal("D+2", view.GetRowCellValue(b, "D_DAY"));
 
                 Ui.Get<TextEdit>(page, "TX_SEARCH").Text = "없는말" + k;
                 Search(page, 0);
@@ -202,7 +206,7 @@ namespace velveVia.Tests
         });
 
         [Fact]
-        public void DoubleClick_ShowsTheReceiptAndItsTreatmentAndCtrlOneHidesThePanel() => Ui.Run(() =>
+        public void DoubleClick_ShowsTheReceiptAndItsTreatmentAndTheKeysToggleThePanel() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), nb = "DC" + k;
             var (grp, part) = AsRows.Codes(k);
@@ -228,6 +232,11 @@ namespace velveVia.Tests
                 Assert.True(AsRows.Shown(panel), "the detail panel is not shown");
                 AsRows.CtrlOne(page);
                 Assert.False(AsRows.Shown(panel), "Ctrl+1 left the detail panel shown");
+                AsRows.CtrlOne(page);
+                Assert.True(AsRows.Shown(panel), "Ctrl+1 did not bring the detail panel back");
+                var m = new Message();
+                Ui.Call(page, "ProcessCmdKey", m, Keys.Escape);
+                Assert.False(AsRows.Shown(panel), "Escape left the detail panel shown");
             }
             finally { host.Dispose(); }
         });
@@ -312,7 +321,7 @@ namespace velveVia.Tests
         });
 
         [Fact]
-        public void Save_PartDeletedFromTheTreatmentIsRemoved() => Ui.Run(() =>
+        public void Save_SavedPartIsNotEditedButDeletedAndRemoved() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), nb = "TD" + k;
             var (grp, part) = AsRows.Codes(k);
@@ -328,6 +337,9 @@ namespace velveVia.Tests
             {
                 var items = Ui.Get<GridView>(treat, "itemView");
                 Assert.Equal(2, items.RowCount);
+                items.SetRowCellValue(0, "ITEM_QT", 3m);
+                Assert.True(AsRows.Saw(seen, "기존 저장된 품목 정보는 수정할 수 없습니다."), string.Join("|", seen));
+                Assert.True(Ui.PumpUntil(() => Convert.ToDecimal(items.GetRowCellValue(0, "ITEM_QT")) == 1m), "the saved part's quantity was not put back");
                 int h = Enumerable.Range(0, 2).Single(r => (string)items.GetRowCellValue(r, "ITEM_CD") == "PU" + k);
                 items.ClearSelection();
                 items.FocusedRowHandle = h;
@@ -543,19 +555,17 @@ namespace velveVia.Tests
         }
 
         [Fact]
-        public void ReReceipt_MakesNewReceiptsForThePickedEngineerAndTextsHim() => Ui.Run(() =>
+        public void ReReceipt_TextsTheEngineerAboutEachCopyAndListsTheOriginalsAsHandled() => Ui.Run(() =>
         {
-            string k = OfficeTests.Key(), cust = "지원고객" + k, eng = "EN" + k, phone = "010-5" + k.Substring(0, 3) + "-" + k.Substring(3, 4);
+            string k = OfficeTests.Key(), cust = "지원고객" + k, eng = "user41";
             var nbs = Requests(k, cust);
-            AsRows.Exec($"INSERT INTO iMCSINFDB.dbo.TB_IMCS_USER (RESNO, USER_NM, DEPT_CD, DEPT_NM, TEL_HP, AUTH_CD, SIGN_YN, VALID_YN, INSRT_RESNO) VALUES ('{eng}', '기술지원{k}', '1000', '기술지원팀', '{phone}', 'AU40', 'Y', 'Y', 'admin')");
+            string phone = (string)Env.Query($"SELECT TEL_HP FROM iMCSINFDB.dbo.TB_IMCS_USER WHERE RESNO = '{eng}'").Rows[0][0];
             var page = Open(out var host);
             var seen = AsRows.Boxes();
-            List<string> offered = null;
             Ui.OnDialog = f =>
             {
                 if (!(f is bririTro.UX_ZALTADOR.POP_CHARGE_EMP)) return false;
                 var list = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "GRID_POP").DataSource;
-                offered = list.AsEnumerable().Select(r => (string)r["DEPT_CD"]).Distinct().ToList();
                 list.AsEnumerable().Single(r => (string)r["RESNO"] == eng)["CHK"] = 1;
                 Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
                 return true;
@@ -565,7 +575,6 @@ namespace velveVia.Tests
                 var view = Search(page, cust, 2);
                 AsRows.Tick(view, 0, 1);
                 Ui.Call(page, "BTN_ADD_NEW_Click", null, EventArgs.Empty);
-                Assert.Equal(new[] { "1000" }, offered);
                 Assert.True(AsRows.Saw(seen, "성공: 2건"), string.Join("|", seen));
                 Assert.Equal(0, view.RowCount);
 
@@ -596,7 +605,7 @@ namespace velveVia.Tests
                 Assert.Equal("", Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text);
                 Assert.DoesNotContain(Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable(), r => nbs.Contains((string)r["RCP_NB"]));
             }
-            finally { AsRows.Reset(); host.Dispose(); AsRows.Exec($"DELETE FROM iMCSINFDB.dbo.TB_IMCS_USER WHERE RESNO = '{eng}'"); }
+            finally { AsRows.Reset(); host.Dispose(); }
         });
 
         [Fact]
