@@ -134,7 +134,9 @@ namespace velveVia.Tests
             try
             {
                 var view = AsStatus.Search(page, cust, 2);
-                AsRows.Tick(view, 0, 1);
+                Ui.PumpUntil(() => false, 200);
+                AsRows.ClickChk(view, 0);
+                AsRows.ClickChk(view, 1);
                 viewer = AsStatus.Print(page);
                 var book = AsStatus.Book(viewer);
                 Assert.Equal(nbs, book.Worksheets.Select(w => w.Name));
@@ -273,7 +275,8 @@ namespace velveVia.Tests
                 var view = AsStatus.Search(page, cust, 101);
                 Ui.Call(page, "BTN_PRINT_Click", null, EventArgs.Empty);
                 Assert.True(AsRows.Saw(seen, "선택한 접수건이 없습니다."), string.Join("|", seen));
-                AsRows.Tick(view, Enumerable.Range(0, 101).ToArray());
+                Ui.PumpUntil(() => false, 200);
+                AsRows.ClickChk(view, -1);
                 Ui.Call(page, "BTN_PRINT_Click", null, EventArgs.Empty);
                 Assert.True(AsRows.Saw(seen, "100개 이하만 선택하고 출력하세요."), string.Join("|", seen));
                 Assert.Null(AsStatus.Viewer());

@@ -110,7 +110,17 @@ namespace velveVia.Tests
 
         internal static bool Shown(DockPanel panel) => panel.Visibility == DockVisibility.Visible || panel.IsSlidingShown;
 
-        /// <summary>Ticks the CHK cells of the given rows, as a click on each cell does.</summary>
+        /// <summary>A mouse press on the CHK cell of the row, or on the CHK column header when the handle is negative, handled by the page as a person's click.</summary>
+        internal static void ClickChk(GridView view, int handle)
+        {
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            var col = dgv.Columns.Cast<DataGridViewColumn>().Single(c => (c.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "CHK");
+            var r = dgv.GetCellDisplayRectangle(col.Index, handle < 0 ? -1 : handle + dgv.RowCount - view.RowCount, false);
+            Assert.False(r.IsEmpty, "the CHK cell is not on screen");
+            Ui.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+        }
+
+        /// <summary>Ticks the CHK cells of the given rows (for pages that leave ticking to the grid).</summary>
         internal static void Tick(GridView view, params int[] handles)
         {
             foreach (var h in handles) view.SetRowCellValue(h, "CHK", 1);
@@ -573,7 +583,9 @@ namespace velveVia.Tests
             try
             {
                 var view = Search(page, cust, 2);
-                AsRows.Tick(view, 0, 1);
+                Ui.PumpUntil(() => false, 200);
+                AsRows.ClickChk(view, -1);
+                Assert.Equal(2, Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Count(r => Convert.ToInt32(r["CHK"]) == 1));
                 Ui.Call(page, "BTN_ADD_NEW_Click", null, EventArgs.Empty);
                 Assert.True(AsRows.Saw(seen, "성공: 2건"), string.Join("|", seen));
                 Assert.Equal(0, view.RowCount);
