@@ -304,7 +304,7 @@ namespace velveVia.Tests
         }
 
         [Fact]
-        public void Photos_LoadedIntoTheGalleryComposedAndPutIntoTheSheet() => Ui.Run(() =>
+        public void Photos_LoadedIntoTheGalleryComposedTurnedAndPutIntoTheSheet() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), nb = "VP" + k;
             AsRows.Photo(nb, "1", 1, "before" + k + ".jpg", AsRows.DrivePhoto("before" + k + ".jpg", System.Drawing.Color.Red));
@@ -312,11 +312,27 @@ namespace velveVia.Tests
             var viewer = Printed(nb, "사진보고" + k, out var host);
             var seen = AsRows.Boxes();
             System.Drawing.Size composed = System.Drawing.Size.Empty;
+            bool emptyRefused = false;
             Ui.OnDialog = f =>
             {
-                if (!(f is POP_PHOTOEDIT)) return false;
-                composed = Ui.Get<PictureEdit>(f, "PIC_RESULT").Image.Size;
-                Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                if (f is POP_PHOTOEDIT)
+                {
+                    var ok = Ui.Get<SimpleButton>(f, "BTN_OK");
+                    if (ok.Enabled)
+                    {
+                        composed = Ui.Get<PictureEdit>(f, "PIC_RESULT").Image.Size;
+                        Ui.Call(f, "BTN_OK_Click", null, EventArgs.Empty);
+                    }
+                    else
+                    {
+                        emptyRefused = AsRows.Saw(seen, "합성할 사진을 선택하세요.", 0);
+                        Ui.Call(f, "BTN_CANCEL_Click", null, EventArgs.Empty);
+                    }
+                    return true;
+                }
+                if (f.Text != "Image Editor") return false;
+                f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Rotate Right").PerformClick();
+                f.DialogResult = DialogResult.OK;
                 return true;
             };
             try
@@ -330,11 +346,17 @@ namespace velveVia.Tests
                 Assert.Equal(new[] { "사진1", "사진2" }, items.Select(i => i.Caption));
                 Assert.All(items, i => Assert.Equal(450, i.Image.Width));
 
+                Ui.Call(viewer, "BTN_GENERATE_Click", null, EventArgs.Empty);
+                Assert.True(emptyRefused, "composing with no photo ticked was not refused");
                 items.ForEach(i => i.Checked = true);
                 Ui.Call(viewer, "BTN_GENERATE_Click", null, EventArgs.Empty);
                 Assert.Equal(new System.Drawing.Size(800, 300), composed);
                 Assert.True(AsRows.Saw(seen, "사진이 생성되었습니다."), string.Join("|", seen));
                 Assert.Single(gallery.Groups.Single(g => g.Caption == "생성된 사진").Items);
+
+                var tall = items[0].Image.Height;
+                Ui.Call(viewer, "GALLERY_Gallery_ItemRightClick", null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(items[0]));
+                Assert.Equal(new System.Drawing.Size(tall, 450), items[0].Image.Size);
 
                 var sheet = AsStatus.Book(viewer).Worksheets.ActiveWorksheet;
                 int pictures = sheet.Pictures.Count;
@@ -343,10 +365,16 @@ namespace velveVia.Tests
                 drop.SetData("FileName", items[1].Description);
                 Ui.Call(viewer, "panel2_DragDrop", null, new DragEventArgs(drop, 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy));
                 Assert.Equal(pictures + 1, sheet.Pictures.Count);
+                var notes = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(Path.GetTempPath(), "memo" + k + ".txt") });
+                Ui.Call(viewer, "panel2_DragDrop", null, new DragEventArgs(notes, 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy));
+                Assert.True(AsRows.Saw(seen, "이미지 파일만 드롭할 수 있습니다."), string.Join("|", seen));
+                Assert.Equal(pictures + 1, sheet.Pictures.Count);
 
                 Ui.Call(viewer, "GALLERY_Gallery_ItemDoubleClick", null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(items[0]));
                 string original = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), nb + "_첨부사진", "before" + k + ".jpg");
                 Assert.True(Ui.PumpUntil(() => File.Exists(original) && new FileInfo(original).Length > 0), "the original photo was not downloaded");
+                Ui.Call(viewer, "BTN_LIST_CLOSE_Click", null, EventArgs.Empty);
+                Assert.False(flyout.IsPopupOpen, "the photo list stayed open");
             }
             finally { AsRows.Reset(); viewer.Dispose(); host.Dispose(); }
         });
