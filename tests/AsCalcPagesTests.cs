@@ -1,0 +1,306 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using bririTro;
+using bririTro.UX_ASCOSTEL;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace velveVia.Tests
+{
+    /// <summary>Settlement (AS_MAINTREATCALC): the partner tab's long-distance, urgent and agency amounts and the operator tab's
+    /// repair, trip and part amounts, computed from prices the test makes and saved on the treatments.</summary>
+    public class SettlementTests
+    {
+        internal static void Login() { if (Program._USER_INFO?.RESNO != "admin") Env.Login(); }
+        internal static object One(string sql) => Env.Query(sql).Rows[0][0];
+        internal static string Month => DateTime.Today.ToString("yyyyMM");
+
+        /// <summary>A receipt with its treatment, columns as the receipt and treatment pages save them; extra AS_RCP / AS_RCP_TREAT
+        /// columns as "COL=value SQL" pairs.</summary>
+        internal static void Receipt(string nb, IDictionary<string, string> rcp, IDictionary<string, string> treat)
+        {
+            var r = new Dictionary<string, string> { ["RCP_NB"] = $"'{nb}'", ["RCP_DT"] = $"'{Month}05'", ["CUST_NM"] = "'calc test'", ["CHARGE_RESNO"] = "'admin'" };
+            foreach (var p in rcp) r[p.Key] = p.Value;
+            var t = new Dictionary<string, string> { ["RCP_NB"] = $"'{nb}'", ["TREAT_NB"] = $"'T{nb}'", ["TREAT_DT"] = $"'{Month}10'", ["TREAT_STATUS"] = "'조치 완료'" };
+            foreach (var p in treat) t[p.Key] = p.Value;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP ({string.Join(", ", r.Keys)}) VALUES ({string.Join(", ", r.Values)})");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT ({string.Join(", ", t.Keys)}) VALUES ({string.Join(", ", t.Values)})");
+        }
+
+        /// <summary>A TREAT code of a product group (L_CD) with its id.</summary>
+        internal static long TreatCode(string group, string fg, string code)
+        {
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, KEY_CD, REMARK_DC) VALUES ('TREAT', 1, N'{group}', N'{fg}', N'{code}', '', '')");
+            return Convert.ToInt64(One($"SELECT IDID FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = 'TREAT' AND L_CD = N'{group}' AND M_CD = N'{fg}' AND S_CD = N'{code}'"));
+        }
+
+        internal static void DropCodes(string group) => OfficeTests.Exec($@"DELETE FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE WHERE IDID_ORG IN (SELECT IDID FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD = N'{group}');
+            DELETE FROM iMCSINFDB.dbo.AS_BASE_TRIP_PRICE WHERE IDID_ORG IN (SELECT IDID FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD = N'{group}');
+            DELETE FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE_DEPT WHERE IDID_ORG IN (SELECT IDID FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD = N'{group}');
+            DELETE FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD = N'{group}' OR S_CD = N'{group}'");
+
+        static readonly Dictionary<string, string> None = new Dictionary<string, string>();
+
+        // Partner tab data: product group G with codes A (general price, VAT included) and B (a price for the test's department, VAT
+        // apart), an urgent fee and a long-distance area of that department. Receipt 1: code A, urgent attended in 3 hours, long
+        // distance to the area. Receipt 2: codes A and B, urgent attended in 6 hours.
+        sealed class Partner
+        {
+            public string K = OfficeTests.Key(), G, Dept, R1, R2;
+            public Partner()
+            {
+                Login();
+                G = "CG" + K; Dept = "DX" + K; R1 = "C1" + K; R2 = "C2" + K;
+                long a = TreatCode(G, "수리", "A"), b = TreatCode(G, "수리", "B");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2) VALUES ({a}, '포함', 0, 11000), ({b}, '별도', 0, 20000)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE_DEPT (DEPT_CD, IDID_ORG, PRICE_FG, PRICE_UM2) VALUES ('{Dept}', {b}, '별도', 30000)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_URGENT (DEPT_CD, ITEMGRP_S_CD, PRICE_FG, URGENT_AM) VALUES ('{Dept}', '{G}', '별도', 5000)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_DIST (DEPT_CD, DIST_DC, DIST_AM, PRICE_FG, REMARK_DC, YUSANG_AM) VALUES ('{Dept}', '먼마을{K}', 55000, '포함', '', 0)");
+                string day = DateTime.Today.ToString("yyyy-MM-dd");
+                Receipt(R1, new Dictionary<string, string> { ["ITEMGRP_CD"] = $"'{G}'", ["YUMUSANG_CD"] = "'무상'", ["CHARGE_DEPT_CD"] = $"'{Dept}'", ["ADDRESS_DC"] = $"'강원 먼마을{K} 1'",
+                    ["URGENT_YN"] = "1", ["URGENT_DT"] = $"'{day} 09:00:00'", ["URGENT_ATTEND_DT"] = $"'{day} 12:00:00'" },
+                    new Dictionary<string, string> { ["TREAT_FG1"] = "'수리'", ["TREAT_S_CD"] = "'A'", ["LONG_DIST_YN"] = "1", ["CLOSE_YN"] = "0" });
+                Receipt(R2, new Dictionary<string, string> { ["ITEMGRP_CD"] = $"'{G}'", ["YUMUSANG_CD"] = "'무상'", ["CHARGE_DEPT_CD"] = $"'{Dept}'", ["ADDRESS_DC"] = "'서울 중구 2'",
+                    ["URGENT_YN"] = "1", ["URGENT_DT"] = $"'{day} 09:00:00'", ["URGENT_ATTEND_DT"] = $"'{day} 15:00:00'" },
+                    new Dictionary<string, string> { ["TREAT_FG1"] = "'수리'", ["TREAT_S_CD"] = "'A'", ["TREAT_FG2"] = "'수리'", ["TREAT_S_CD2"] = "'B'", ["LONG_DIST_YN"] = "0", ["CLOSE_YN"] = "0" });
+            }
+            public void Drop()
+            {
+                DropCodes(G);
+                OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_URGENT WHERE DEPT_CD = '{Dept}'; DELETE FROM iMCSINFDB.dbo.AS_BASE_DIST WHERE DEPT_CD = '{Dept}'");
+            }
+        }
+
+        static AS_MAINTREATCALC Open(out Form host, List<string> messages)
+        {
+            Login();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return DialogResult.OK; };
+            return OfficeTests.Open<AS_MAINTREATCALC>(out host);
+        }
+
+        static void Click(AS_MAINTREATCALC page, string handler) => Ui.Call(page, handler, null, EventArgs.Empty);
+
+        /// <summary>Searches the receipts whose number holds <paramref name="nb"/> on the tab's own button and waits for the rows.</summary>
+        static DataTable Search(AS_MAINTREATCALC page, string nb, int tab)
+        {
+            Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = nb;
+            Click(page, "BTN_SELECT" + tab + "_Click");
+            Assert.True(Ui.PumpUntil(() => !Ui.Get<bool>(page, "_isBusy")), "the search did not finish");
+            return Ui.Get<DataTable>(page, "dtWorkSet" + tab);
+        }
+
+        static DataRow Row(DataTable t, string nb) => t.AsEnumerable().Single(r => (string)r["RCP_NB"] == nb);
+
+        static decimal[] Amounts(DataRow r, params string[] cols) => cols.Select(c => Convert.ToDecimal(r[c])).ToArray();
+
+        [Fact]
+        public void PartnerTab_LongDistanceCheckPricesTheTripToAListedArea() => Ui.Run(() =>
+        {
+            var d = new Partner();
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                var rows = Search(page, d.K, 1);
+                Assert.Equal(2, rows.Rows.Count);
+                Click(page, "BTN_LONG_DIST_Click");
+                Assert.Equal(new[] { 50000m, 5000m, 55000m, 1m }, Amounts(Row(rows, d.R1), "CX_LONGTRIP", "CX_LONGTRIPV", "CX_LONGTRIPH", "LONG_DIST_CONFIRM_YN"));
+                Assert.Equal(new[] { 50000m, 5000m, 55000m }, Amounts(Row(rows, d.R1), "CX_HAP_AM", "CX_HAP_VAT", "CX_HAP_HAP"));
+                Assert.Equal("Edit", Row(rows, d.R1)["MODE"]);
+                Assert.Equal(new[] { 0m, 0m }, Amounts(Row(rows, d.R2), "CX_LONGTRIPH", "LONG_DIST_CONFIRM_YN"));
+                Assert.Empty(messages);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void PartnerTab_UrgentCheckConfirmsOnlyVisitsWithinFourHours() => Ui.Run(() =>
+        {
+            var d = new Partner();
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                var rows = Search(page, d.K, 1);
+                Click(page, "BTN_URGENT_CHK_Click");
+                Assert.Equal(1, Convert.ToInt32(Row(rows, d.R1)["URGENT_CONFIRM_YN"]));
+                Assert.Equal("Edit", Row(rows, d.R1)["MODE"]);
+                Assert.Equal(0, Convert.ToInt32(Row(rows, d.R2)["URGENT_CONFIRM_YN"]));
+                Assert.Empty(messages);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void PartnerTab_AgencyFeesComputedAndSavedWithTheConfirmation() => Ui.Run(() =>
+        {
+            var d = new Partner();
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                var rows = Search(page, d.K, 1);
+                Click(page, "BTN_LONG_DIST_Click");
+                Click(page, "BTN_URGENT_CHK_Click");
+                Click(page, "BTN_COLLECT1_Click");
+                // receipt 1: code A's general price (11,000 with VAT), the urgent fee (5,000 + VAT) and the long-distance trip
+                Assert.Equal(new[] { 10000m, 1000m, 11000m, 5000m, 500m, 5500m }, Amounts(Row(rows, d.R1), "CX_AGENCY", "CX_AGENCYV", "CX_AGENCYH", "CX_URGENT", "CX_URGENTV", "CX_URGENTH"));
+                Assert.Equal(new[] { 65000m, 6500m, 71500m }, Amounts(Row(rows, d.R1), "CX_HAP_AM", "CX_HAP_VAT", "CX_HAP_HAP"));
+                // receipt 2: code B's price for the department (30,000 + VAT) is the dearer treatment; no urgent fee
+                Assert.Equal(new[] { 30000m, 3000m, 33000m, 0m, 33000m }, Amounts(Row(rows, d.R2), "CX_AGENCY", "CX_AGENCYV", "CX_AGENCYH", "CX_URGENTH", "CX_HAP_HAP"));
+
+                var view = Ui.Get<GridView>(page, "gridView1");
+                view.SetRowCellValue(Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetRowCellValue(h, "RCP_NB") == d.R1), "CLOSE_YN", 1);
+                Click(page, "BTN_SAVE1_Click");
+                Assert.True(Ui.PumpUntil(() => messages.Count > 0 && !Ui.Get<bool>(page, "_isBusy")));
+                Assert.Equal(new[] { "변경 사항을 저장 했습니다." }, messages);
+
+                var saved = Env.Query($"SELECT RCP_NB, CX_AGENCY, CX_URGENTH, CX_LONGTRIP, CX_HAP_HAP, LONG_DIST_CONFIRM_YN, URGENT_CONFIRM_YN, CLOSE_YN, CX_YYYYMM, CX_RESNO FROM iMCSINFDB.dbo.AS_RCP_TREAT WHERE RCP_NB IN ('{d.R1}', '{d.R2}') ORDER BY RCP_NB");
+                var r1 = saved.Rows[0]; var r2 = saved.Rows[1];
+                Assert.Equal(new[] { 10000m, 5500m, 50000m, 71500m, 1m, 1m, 1m }, Amounts(r1, "CX_AGENCY", "CX_URGENTH", "CX_LONGTRIP", "CX_HAP_HAP", "LONG_DIST_CONFIRM_YN", "URGENT_CONFIRM_YN", "CLOSE_YN"));
+                Assert.Equal(new object[] { Month, "admin" }, new[] { r1["CX_YYYYMM"], r1["CX_RESNO"] });
+                Assert.Equal(new[] { 30000m, 33000m, 0m }, Amounts(r2, "CX_AGENCY", "CX_HAP_HAP", "CLOSE_YN"));
+                Assert.Equal("확정", Row(Ui.Get<DataTable>(page, "dtWorkSet1"), d.R1)["CLOSE_YNNM"]);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
+        });
+
+        // Operator tab data: an operator (SHIP_T) whose prices sit in PRICE_UMS03, code A of product group G with its repair price
+        // (VAT apart) and trip price (VAT included) there, and a part priced there. Receipt 1 is the operator's paid work with two of
+        // the part; receipt 2 its free work, whose part line carries old billing amounts.
+        internal sealed class Operator
+        {
+            public string K = OfficeTests.Key(), G, Op, Item, R1, R2;
+            public Operator()
+            {
+                Login();
+                G = "OG" + K; Op = "OP" + K; Item = "MI" + K; R1 = "O1" + K; R2 = "O2" + K;
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, KEY_CD, REMARK_DC) VALUES ('SHIP_T', 99, 'EV충전기', '운영사업자', '{Op}', 'PRICE_UMS03', '')");
+                long a = TreatCode(G, "수리", "A");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2, PRICE_UMS03) VALUES ({a}, '별도', 0, 0, 15000)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_TRIP_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2, PRICE_UMS03) VALUES ({a}, '포함', 0, 0, 22000)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG) VALUES ('{Item}', '자재{K}', '규격', 'EA', '원자재')");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM_PRICE (ITEM_CD, PRICE_FG, COST_UM, PRICE_UM1, PRICE_UM2, PRICE_UMS03) VALUES ('{Item}', '별도', 1000, 0, 0, 3000)");
+                foreach (var (nb, paid) in new[] { (R1, "유상"), (R2, "무상") })
+                {
+                    Receipt(nb, new Dictionary<string, string> { ["ITEMGRP_CD"] = $"'{G}'", ["YUMUSANG_CD"] = $"'{paid}'", ["OPER_YUMUSANG"] = $"'운영사업자 {paid}'", ["CHARGE_DEPT_CD"] = "'D001'",
+                        ["TYPE_L_CD"] = "'EV충전기'", ["TYPE_M_CD"] = "'운영사업자'", ["TYPE_S_CD"] = $"'{Op}'", ["ADDRESS_DC"] = "'서울 중구'" },
+                        new Dictionary<string, string> { ["TREAT_FG1"] = "'수리'", ["TREAT_S_CD"] = "'A'" });
+                    OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT_ITEM (RCP_NB, TREAT_NB, ITEM_CD, ITEM_QT, REMARK_DC, YUMUSANG_DC, PRICE, AM, DISCOUNT, HAP_AM, PRICE_FG, VAT, CX2_ITEM_NM, CX2_AM, CX2_VAT, CX2_HAP) VALUES ('{nb}', 'T{nb}', '{Item}', 2, '', '{paid}', 3000, 6000, 0, 6600, '별도', 600, 'old', 1, 1, 1)");
+                }
+            }
+            public void Drop()
+            {
+                DropCodes(G); DropCodes(Op);
+                OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM_PRICE WHERE ITEM_CD = '{Item}'; DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD = '{Item}'");
+            }
+        }
+
+        [Fact]
+        public void OperatorTab_RepairTripAndPartAmountsComputedAndSaved() => Ui.Run(() =>
+        {
+            var d = new Operator();
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                var rows = Search(page, d.K, 2);
+                Assert.Equal(2, rows.Rows.Count);
+                Click(page, "BTN_COLLECT2_Click");
+                var r1 = Row(rows, d.R1);
+                Assert.Equal(new[] { 15000m, 1500m, 16500m, 20000m, 2000m, 22000m, 6000m, 600m, 6600m }, Amounts(r1, "CX2_REPAIR", "CX2_REPAIRV", "CX2_REPAIRH", "CX2_TRIP", "CX2_TRIPV", "CX2_TRIPH", "CX2_PART", "CX2_PARTV", "CX2_PARTH"));
+                Assert.Equal(new[] { 41000m, 4100m, 45100m, 6600m }, Amounts(r1, "CX2_HAP_AM", "CX2_HAP_VAT", "CX2_HAP_HAP", "CX2_ITEM_HAP1"));
+                Assert.Equal("자재" + d.K, r1["CX2_ITEM_NM1"]);
+                Assert.Equal(new[] { 0m, 0m, 0m }, Amounts(Row(rows, d.R2), "CX2_REPAIRH", "CX2_TRIPH", "CX2_HAP_HAP"));
+                var lines = Env.Query($"SELECT RCP_NB, CX2_ITEM_NM, CX2_AM, CX2_VAT, CX2_HAP FROM iMCSINFDB.dbo.AS_RCP_TREAT_ITEM WHERE RCP_NB IN ('{d.R1}', '{d.R2}') ORDER BY RCP_NB").Rows;
+                Assert.Equal(new object[] { "자재" + d.K, 6000m, 600m, 6600m }, new[] { lines[0]["CX2_ITEM_NM"], lines[0]["CX2_AM"], lines[0]["CX2_VAT"], lines[0]["CX2_HAP"] });
+                Assert.Equal(new object[] { "", 0m, 0m }, new[] { lines[1]["CX2_ITEM_NM"], lines[1]["CX2_AM"], lines[1]["CX2_HAP"] });
+
+                Ui.Get<GridView>(page, "gridView2").SetRowCellValue(rows.Rows.IndexOf(r1), "CX2_CLOSE_YN", 1);
+                Click(page, "BTN_SAVE2_Click");
+                Assert.True(Ui.PumpUntil(() => messages.Count > 0 && !Ui.Get<bool>(page, "_isBusy")));
+                Assert.Equal(new[] { "변경 사항을 저장 했습니다." }, messages);
+                var saved = Env.Query($"SELECT CX2_REPAIRH, CX2_TRIPH, CX2_PARTH, CX2_HAP_HAP, CX2_ITEM_HAP1, CX2_CLOSE_YN, CX2_ITEM_NM1, CX2_ITEM_NM2, CX2_YYYYMM, CX2_RESNO FROM iMCSINFDB.dbo.AS_RCP_TREAT WHERE RCP_NB IN ('{d.R1}', '{d.R2}') ORDER BY RCP_NB").Rows;
+                Assert.Equal(new[] { 16500m, 22000m, 6600m, 45100m, 6600m, 1m }, Amounts(saved[0], "CX2_REPAIRH", "CX2_TRIPH", "CX2_PARTH", "CX2_HAP_HAP", "CX2_ITEM_HAP1", "CX2_CLOSE_YN"));
+                Assert.Equal(new object[] { "자재" + d.K, "미사용", Month, "admin" }, new[] { saved[0]["CX2_ITEM_NM1"], saved[0]["CX2_ITEM_NM2"], saved[0]["CX2_YYYYMM"], saved[0]["CX2_RESNO"] });
+                Assert.Equal(new[] { 0m, 0m }, Amounts(saved[1], "CX2_HAP_HAP", "CX2_CLOSE_YN"));
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void PartnerTab_ConfirmedHeaderClickTicksEveryRowThenClearsThem() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Login();
+            foreach (var nb in new[] { "H1" + k, "H2" + k }) Receipt(nb, None, new Dictionary<string, string> { ["CLOSE_YN"] = "0" });
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                var rows = Search(page, k, 1);
+                Assert.Equal(2, rows.Rows.Count);
+                var view = Ui.Get<GridView>(page, "gridView1");
+                var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+                var column = dgv.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == view.Columns["CLOSE_YN"]);
+                dgv.FirstDisplayedScrollingColumnIndex = column.Index;
+                var header = dgv.GetCellDisplayRectangle(column.Index, -1, false);
+                void ClickHeader() => Ui.Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, header.X + header.Width / 2, header.Y + header.Height / 2, 0));
+                ClickHeader();
+                Assert.All(rows.AsEnumerable(), r => Assert.Equal(new object[] { 1, "Edit" }, new[] { (object)Convert.ToInt32(r["CLOSE_YN"]), r["MODE"] }));
+                ClickHeader();
+                Assert.All(rows.AsEnumerable(), r => Assert.Equal(0, Convert.ToInt32(r["CLOSE_YN"])));
+                Assert.Empty(messages);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); }
+        });
+
+        [Fact]
+        public void BaseMonthSetsThePeriodAndClearResetsTheFiltersAndReloadsBothTabs() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key();
+            Login();
+            Receipt("P1" + k, None, None);
+            Receipt("P2" + k, new Dictionary<string, string> { ["TYPE_L_CD"] = "'EV충전기'", ["TYPE_M_CD"] = "'운영사업자'", ["TYPE_S_CD"] = $"'OP{k}'" }, None);
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                Ui.Get<DateEdit>(page, "DTP_BASE").EditValue = new DateTime(2024, 1, 1);
+                Assert.Equal(new DateTime(2023, 12, 21), Ui.Get<DateEdit>(page, "DTP_FROM_DT").DateTime);
+                Assert.Equal(new DateTime(2024, 1, 20), Ui.Get<DateEdit>(page, "DTP_TO_DT").DateTime);
+                Assert.Empty(Search(page, k, 1).Rows);
+
+                Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = "nobody";
+                Click(page, "BTN_CLEAR_Click");
+                Assert.True(Ui.PumpUntil(() => Ui.Get<DataTable>(page, "dtWorkSet2").AsEnumerable().Any(r => (string)r["RCP_NB"] == "P2" + k) && !Ui.Get<bool>(page, "_isBusy")));
+                var first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                Assert.Equal(first, Ui.Get<DateEdit>(page, "DTP_BASE").DateTime);
+                Assert.Equal(first.AddMonths(-1).AddDays(20), Ui.Get<DateEdit>(page, "DTP_FROM_DT").DateTime);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text + Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text);
+                Assert.Contains(Ui.Get<DataTable>(page, "dtWorkSet1").AsEnumerable(), r => (string)r["RCP_NB"] == "P1" + k);
+                Assert.Empty(messages);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); }
+        });
+
+        [Fact]
+        public void SaveWithoutChanges_SaysThereIsNothingToSave() => Ui.Run(() =>
+        {
+            var messages = new List<string>();
+            var page = Open(out var host, messages);
+            try
+            {
+                Search(page, "NONE" + OfficeTests.Key(), 1);
+                Click(page, "BTN_SAVE1_Click");
+                Assert.True(Ui.PumpUntil(() => messages.Count > 0));
+                Assert.Equal("저장할 데이터가 없습니다.", messages.Single());
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); }
+        });
+    }
+}
