@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraEditors look-up editors (commercial): LookUpEdit, SearchLookUpEdit
-// (a WinForms ComboBox listing the DataSource rows; EditValue is the value member, the text the display member),
+// (a WinForms ComboBox listing the DataSource rows; EditValue is the value member, the text the display member; with
+// EditValueType ValueList a list of the picked rows' values),
 // CheckedComboBoxEdit and TokenEdit (a CheckedListBox popup; EditValue is the CSV of the checked values).
 using System;
 using System.Collections;
@@ -53,7 +54,15 @@ namespace DevExpress.XtraEditors
         {
             if (BlockedByReadOnly(ItemIndex)) return;
             var r = Rows();
-            SetValueFromUser(index >= 0 && index < r.Count ? EditData.GetValue(r[index].Data, Properties.ValueMember) : null);
+            var v = index >= 0 && index < r.Count ? EditData.GetValue(r[index].Data, Properties.ValueMember) : null;
+            // ValueList: each pick ticks or unticks its row in the list of chosen values
+            if (Properties.EditValueType == LookUpEditValueType.ValueList && v != null)
+            {
+                var l = (EditValue as IList)?.Cast<object>().ToList() ?? new List<object>();
+                if (l.RemoveAll(x => EditData.Same(x, v)) == 0) l.Add(v);
+                v = l.Count == 0 ? null : l;
+            }
+            SetValueFromUser(v);
             SelectionChanged?.Invoke(this, new PopupSelectionChangedEventArgs());
         }
         protected override void UpdateDisplay()

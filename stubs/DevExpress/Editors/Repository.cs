@@ -295,6 +295,7 @@ namespace DevExpress.XtraEditors.Repository
         // Row index by key (as invariant text), rebuilt when the list, its length or its contents change.
         public int GetIndexByKeyValue(object keyValue)
         {
+            if (keyValue is IList l && !(keyValue is string)) keyValue = l.Count > 0 ? l[0] : null;
             if (keyValue == null || keyValue is DBNull) return -1;
             var rows = GetRows();
             if (!ReferenceEquals(rows, indexedList) || rows.Count != indexedCount || indexedMember != ValueMember || index == null)
@@ -320,6 +321,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override string FormatValue(object v)
         {
             if (v == null || v is DBNull) return NullText ?? "";
+            if (v is IList l && !(v is string)) return string.Join(", ", l.Cast<object>().Select(FormatValue));
             var row = GetDataSourceRowByKeyValue(v);
             return row == null ? "" : RowText(row);
         }
