@@ -303,4 +303,198 @@ namespace velveVia.Tests
             finally { XtraMessageBox.Answer = null; host.Dispose(); }
         });
     }
+
+    /// <summary>Operator billing statement (AS_MAINTREATCALCOPER): the receipts' saved operator amounts, their part lines, and both
+    /// grids as the sheets of one workbook.</summary>
+    public class OperatorStatementTests
+    {
+        sealed class Data
+        {
+            public string K = OfficeTests.Key(), Op, Item, R1, R2;
+            public Data()
+            {
+                SettlementTests.Login();
+                Op = "OP" + K; Item = "MS" + K; R1 = "S1" + K; R2 = "S2" + K;
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG) VALUES ('{Item}A', '자재A{K}', '', 'EA', '원자재'), ('{Item}B', '자재B{K}', '', 'EA', '원자재')");
+                var type = new Dictionary<string, string> { ["TYPE_L_CD"] = "'EV충전기'", ["TYPE_M_CD"] = "'운영사업자'", ["TYPE_S_CD"] = $"'{Op}'", ["OPER_YUMUSANG"] = "'운영사업자 유상'", ["CHARGE_DEPT_CD"] = "'D001'" };
+                SettlementTests.Receipt(R1, type, new Dictionary<string, string> { ["CX2_TRIPH"] = "22000", ["CX2_REPAIRH"] = "16500", ["CX2_HAP_HAP"] = "45100", ["CLOSE_YN"] = "1", ["CX_YYYYMM"] = $"'{SettlementTests.Month}'" });
+                SettlementTests.Receipt(R2, type, new Dictionary<string, string> { ["CX2_TRIPH"] = "11000", ["CX2_REPAIRH"] = "0", ["CX2_HAP_HAP"] = "11000" });
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT_ITEM (RCP_NB, TREAT_NB, ITEM_CD, ITEM_QT, CX2_HAP, REMARK_DC) VALUES ('{R1}', 'T{R1}', '{Item}A', 2, 6600, 'a'), ('{R1}', 'T{R1}', '{Item}B', 1, 1100, 'b')");
+            }
+            public void Drop() => OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD LIKE '{Item}%'");
+        }
+
+        static AS_MAINTREATCALCOPER Open(out Form host) { SettlementTests.Login(); return OfficeTests.Open<AS_MAINTREATCALCOPER>(out host); }
+
+        static void Search(AS_MAINTREATCALCOPER page, string k)
+        {
+            Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = k;
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void Search_ShowsTheReceiptsAmountsAndTheirPartLines() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = Open(out var host);
+            try
+            {
+                Search(page, d.K);
+                var receipts = Ui.Get<DataTable>(page, "dtWorkSetCharger").AsEnumerable().ToDictionary(r => (string)r["RCP_NB"]);
+                Assert.Equal(new[] { d.R1, d.R2 }, receipts.Keys.OrderBy(x => x));
+                var r1 = receipts[d.R1];
+                Assert.Equal(new[] { 45100m, 7700m }, new[] { Convert.ToDecimal(r1["CX2_HAP_HAP"]), Convert.ToDecimal(r1["MATL_CX2_HAP"]) });
+                Assert.Equal(new object[] { "확정", SettlementTests.Month.Substring(0, 4) + "년" + SettlementTests.Month.Substring(4) + "월" }, new[] { r1["CLOSE_YNNM"], r1["CX2_YYYYMM"] });
+                string name = (string)SettlementTests.One("SELECT USER_NM FROM iMCSINFDB.dbo.TB_IMCS_USER WHERE RESNO = 'admin'");
+                Assert.Equal(name.Substring(0, 1) + "*" + name.Substring(2), r1["CHARGE_USER_NM"]);
+
+                var lines = Ui.Get<DataTable>(page, "dtWorkSetChargerItem").AsEnumerable().ToList();
+                Assert.Equal(3, lines.Count);
+                var l1 = lines.Where(l => (string)l["RCP_NB"] == d.R1).ToList();
+                Assert.Equal(new[] { "자재A" + d.K, "자재B" + d.K }, l1.Select(l => (string)l["MATL_NM"]).OrderBy(x => x));
+                Assert.Equal(46200m, l1.Sum(l => Convert.ToDecimal(l["TOTAL_HAP"])));
+                Assert.Single(l1, l => Convert.ToDecimal(l["CX2_TRIPH"]) == 22000m);
+                Assert.All(l1, l => Assert.Equal(Convert.ToInt32(r1["ROW_NUM"]), Convert.ToInt32(l["ROW_NUM"])));
+                var l2 = lines.Single(l => (string)l["RCP_NB"] == d.R2);
+                Assert.Equal(new object[] { "미사용", 11000m }, new[] { l2["MATL_NM"], Convert.ToDecimal(l2["TOTAL_HAP"]) });
+                Assert.Equal(3, Ui.Get<GridView>(page, "gridViewChargerItem").RowCount);
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void Excel_PutsBothGridsIntoOneWorkbook() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = Open(out var host);
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            string file = System.IO.Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), $"운영사업자정산내역서_{DateTime.Today:yyyy-MM}월_{DateTime.Today:yyyyMMdd}.xlsx");
+            try
+            {
+                System.IO.File.Delete(file);
+                Search(page, d.K);
+                Ui.Call(page, "BTN_EXCEL_Click", null, EventArgs.Empty);
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+                {
+                    Assert.Equal(new[] { "내역서", "청구내역서" }, wb.Worksheets.Select(w => w.Name));
+                    var first = wb.Worksheet(1); var second = wb.Worksheet(2);
+                    Assert.Equal(2, first.CellsUsed(c => c.GetString().StartsWith("S") && c.GetString().EndsWith(d.K)).Count());
+                    Assert.Equal(3, second.CellsUsed(c => c.GetString() == d.R1 || c.GetString() == d.R2).Count());
+                    Assert.Single(second.CellsUsed(c => c.GetString() == "자재A" + d.K));
+                }
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); System.IO.File.Delete(file); }
+        });
+
+        [Fact]
+        public void BaseMonthSetsThePeriodAndClearResetsTheFilters() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = Open(out var host);
+            try
+            {
+                Ui.Get<DateEdit>(page, "DTP_BASE").EditValue = new DateTime(2024, 3, 1);
+                Assert.Equal(new DateTime(2024, 2, 21), Ui.Get<DateEdit>(page, "DTP_FROM_DT").DateTime);
+                Assert.Equal(new DateTime(2024, 3, 20), Ui.Get<DateEdit>(page, "DTP_TO_DT").DateTime);
+                Search(page, d.K);
+                Assert.Empty(Ui.Get<DataTable>(page, "dtWorkSetCharger").Rows);
+
+                Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text);
+                Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1).AddDays(20), Ui.Get<DateEdit>(page, "DTP_FROM_DT").DateTime);
+                Assert.Contains(Ui.Get<DataTable>(page, "dtWorkSetCharger").AsEnumerable(), r => (string)r["RCP_NB"] == d.R1);
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+    }
+
+    /// <summary>Material-use settlement inquiry (AS_MAINTREATCALCMATL): a row per part line of the day's completed treatments.</summary>
+    public class MaterialUseTests
+    {
+        sealed class Data
+        {
+            public string K = OfficeTests.Key(), Item, M1, M2;
+            public Data()
+            {
+                SettlementTests.Login();
+                Item = "MU" + K; M1 = "M1" + K; M2 = "M2" + K;
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG) VALUES ('{Item}A', '부품A{K}', '', 'EA', '원자재'), ('{Item}B', '부품B{K}', '', 'EA', '원자재')");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM_PRICE (ITEM_CD, PRICE_FG, COST_UM, PRICE_UM1, PRICE_UM2) VALUES ('{Item}A', '별도', 700, 0, 1200)");
+                var today = new Dictionary<string, string> { ["TREAT_DT"] = $"'{DateTime.Today:yyyyMMdd}'" };
+                SettlementTests.Receipt(M1, new Dictionary<string, string>(), today);
+                SettlementTests.Receipt(M2, new Dictionary<string, string>(), today);
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT_ITEM (RCP_NB, TREAT_NB, ITEM_CD, ITEM_QT, YUMUSANG_DC, REMARK_DC) VALUES ('{M1}', 'T{M1}', '{Item}A', 3, '유상', ''), ('{M1}', 'T{M1}', '{Item}B', 1, '무상', '')");
+            }
+            public void Drop() => OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM_PRICE WHERE ITEM_CD LIKE '{Item}%'; DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD LIKE '{Item}%'");
+        }
+
+        static DataTable Search(AS_MAINTREATCALCMATL page)
+        {
+            Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+            return Ui.Get<DataTable>(page, "dtWorkSet1");
+        }
+
+        [Fact]
+        public void Search_ListsEachPartLineWithItsPricesAndTheUseFilterKeepsUsedParts() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = OfficeTests.Open<AS_MAINTREATCALCMATL>(out var host);
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = d.K;
+                var rows = Search(page);
+                Assert.Equal(3, rows.Rows.Count);
+                Assert.Equal(3, Convert.ToInt32(Ui.Get<BaseEdit>(page, "LBL_COUNT1").EditValue));
+                var a = rows.AsEnumerable().Single(r => r["MITEM_CD"] as string == d.Item + "A");
+                Assert.Equal(new object[] { d.M1, "부품A" + d.K, 3m, 1200m, 700m }, new[] { a["RCP_NB"], a["MITEM_NM"], Convert.ToDecimal(a["MITEM_QT"]), Convert.ToDecimal(a["PRICE_UM2"]), Convert.ToDecimal(a["COST_UM"]) });
+                Assert.Equal(0L, Convert.ToInt64(rows.AsEnumerable().Single(r => (string)r["RCP_NB"] == d.M2)["MIDID"]));
+
+                Ui.Get<LookUpEdit>(page, "CBO_MUSE").EditValue = "1";
+                Assert.Equal(new[] { d.M1, d.M1 }, Search(page).AsEnumerable().Select(r => (string)r["RCP_NB"]));
+                Ui.Get<LookUpEdit>(page, "CBO_MUSE").EditValue = "0";
+                Assert.Equal(new[] { d.M2 }, Search(page).AsEnumerable().Select(r => (string)r["RCP_NB"]));
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void PartPicked_FiltersTheSearchAndItsClearButtonDropsIt() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = OfficeTests.Open<AS_MAINTREATCALCMATL>(out var host);
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = d.K;
+                var part = Ui.Get<LookUpEdit>(page, "CBO_ITEM");
+                int at = ((DataTable)part.Properties.DataSource).AsEnumerable().ToList().FindIndex(r => (string)r["ITEM_CD"] == d.Item + "B");
+                Ui.Call(part, "OnUserSelected", at);
+                Assert.Equal("부품B" + d.K, part.Text);
+                var rows = Search(page);
+                Assert.Equal(new[] { d.Item + "B" }, rows.AsEnumerable().Select(r => (string)r["MITEM_CD"]));
+
+                part.PerformClick(part.Properties.Buttons.First(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Close));
+                Assert.Null(part.EditValue);
+                Assert.Equal(3, Search(page).Rows.Count);
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void Clear_EmptiesTheFiltersAndShowsTheDaysParts() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = OfficeTests.Open<AS_MAINTREATCALCMATL>(out var host);
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = "nothing";
+                Ui.Get<LookUpEdit>(page, "CBO_MYUMUSANG").EditValue = "유상";
+                Assert.Empty(Search(page).Rows);
+                Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text);
+                Assert.Null(Ui.Get<LookUpEdit>(page, "CBO_MYUMUSANG").EditValue);
+                Assert.Equal(3, Ui.Get<DataTable>(page, "dtWorkSet1").AsEnumerable().Count(r => ((string)r["RCP_NB"]).EndsWith(d.K)));
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+    }
 }
