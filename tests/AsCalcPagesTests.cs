@@ -497,4 +497,192 @@ namespace velveVia.Tests
             finally { host.Dispose(); d.Drop(); }
         });
     }
+
+    /// <summary>Base codes (BASE_CODE_CALLETO): a CALLETO code group of the test's own, its codes added, batch-added, edited and
+    /// deleted; the 대분류 search popup; the master-detail workbook.</summary>
+    public class BaseCodeTests
+    {
+        static string NewGroup(out BASE_CODE_CALLETO page, out Form host, params string[] codes)
+        {
+            SettlementTests.Login();
+            string g = "BC" + OfficeTests.Key();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.TB_IMCS_CODE_GROUP (G_CD, G_NM, G_NM_EN, G_NM_VT, GROUP_TYPE, PARENT_G_CD, VALID_YN, INSRT_RESNO) VALUES ('{g}', '시험그룹', '{g}', 'CALLETO', 'CALLETO', '', 'Y', 'admin')");
+            foreach (var c in codes) OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES ('{g}', 1, '{c}', '중', '소', '', 'K', '')");
+            page = OfficeTests.Open<BASE_CODE_CALLETO>(out host);
+            Pick(page, g);
+            return g;
+        }
+
+        /// <summary>Clicks the group's row in the master grid, which loads its codes.</summary>
+        static void Pick(BASE_CODE_CALLETO page, string g)
+        {
+            var master = Ui.Get<GridView>(page, "masterView");
+            master.FocusedRowHandle = Enumerable.Range(0, master.RowCount).Single(h => (string)master.GetRowCellValue(h, "G_CD") == g);
+            Ui.Call(page, "masterView_Click", null, EventArgs.Empty);
+        }
+
+        static void Drop(string g) => OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = '{g}'; DELETE FROM iMCSINFDB.dbo.TB_IMCS_CODE_GROUP WHERE G_CD = '{g}'");
+
+        static DataTable Saved(string g) => Env.Query($"SELECT L_CD, M_CD, S_CD, KEY_CD FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE G_CD = '{g}' ORDER BY L_CD");
+
+        static void Type(GridView view, int handle, params string[] fieldsAndTexts)
+        {
+            for (int i = 0; i < fieldsAndTexts.Length; i += 2) Assert.True(GridTests.TypeCell(view, handle, fieldsAndTexts[i], fieldsAndTexts[i + 1]), fieldsAndTexts[i]);
+        }
+
+        static void Save(BASE_CODE_CALLETO page) => Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
+
+        [Fact]
+        public void AddedCodes_AreSavedInTheFocusedGroup() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host, "기존");
+            var messages = new List<string>();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return DialogResult.OK; };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Assert.Equal(1, view.RowCount);
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                Type(view, view.FocusedRowHandle, "L_CD", "대1", "M_CD", "중1", "S_CD", "소1", "KEY_CD", "K1");
+                Ui.Call(page, "BTN_ADD_Click", null, EventArgs.Empty);
+                Type(view, view.FocusedRowHandle, "L_CD", "대2", "M_CD", "중2", "S_CD", "소2", "KEY_CD", "K2");
+                Assert.Equal("Add", view.GetRowCellValue(view.FocusedRowHandle, "MODE"));
+                Save(page);
+                Assert.Empty(messages);
+                var rows = Saved(g).AsEnumerable().Select(r => string.Join("/", r.ItemArray)).ToList();
+                Assert.Equal(new[] { "기존/중/소/K", "대1/중1/소1/K1", "대2/중2/소2/K2" }, rows);
+                Assert.Equal(3, view.RowCount);
+                Assert.All(Ui.Get<DataTable>(page, "dtWorkSetSub").AsEnumerable(), r => Assert.Equal("", r["MODE"]));
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); Drop(g); }
+        });
+
+        [Fact]
+        public void EditedAndDeletedCodes_AreSaved() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host, "가", "나");
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                int first = Enumerable.Range(0, 2).Single(h => (string)view.GetRowCellValue(h, "L_CD") == "가");
+                Type(view, first, "S_CD", "바뀐소");
+                Assert.Equal("Edit", view.GetRowCellValue(first, "MODE"));
+                view.ClearSelection();
+                view.FocusedRowHandle = 1 - first;
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.Equal("Delete", view.GetRowCellValue(1 - first, "MODE"));
+                Save(page);
+                Assert.Equal(new[] { "가/중/바뀐소/K" }, Saved(g).AsEnumerable().Select(r => string.Join("/", r.ItemArray)));
+            }
+            finally { host.Dispose(); Drop(g); }
+        });
+
+        [Fact]
+        public void BatchAdd_Adds149RowsOfTheGroupAndTheTypedOnesAreSaved() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host);
+            string shown = null;
+            Ui.OnDialog = f => { shown = Ui.Get<string>(f, "msgbox_text"); f.Close(); return true; };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "detailView");
+                Ui.Call(page, "BTN_ADD_BATCH_Click", null, EventArgs.Empty);
+                Assert.Equal("대분류 그룹을 입력하세요", shown);
+                Assert.Equal(0, view.RowCount);
+
+                Ui.Get<TextEdit>(page, "TX_L_CD").Text = "일괄";
+                Ui.Call(page, "BTN_ADD_BATCH_Click", null, EventArgs.Empty);
+                Assert.Equal(149, view.RowCount);
+                Assert.All(Ui.Get<DataTable>(page, "dtWorkSetSub").AsEnumerable(), r => Assert.Equal(new object[] { "Add", g }, new[] { r["MODE"], r["G_CD"] }));
+                Type(view, 0, "L_CD", "일괄1", "S_CD", "가");
+                Type(view, 1, "L_CD", "일괄2", "S_CD", "나");
+                view.ClearSelection();
+                for (int h = 2; h < 149; h++) view.SelectRow(h);
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.Equal(2, view.RowCount);
+                Save(page);
+                Assert.Equal(new[] { "일괄1//가/", "일괄2//나/" }, Saved(g).AsEnumerable().Select(r => string.Join("/", r.ItemArray)));
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); Drop(g); }
+        });
+
+        [Fact]
+        public void SearchPopup_PicksAProductGroupThatFiltersTheTreatCodes() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host, "대");
+            string pg = "PG" + OfficeTests.Key(), shown = null; int opened = 0; bool cancel = true;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES ('ITEMGRPS', 999, '{pg}', '', '', '', '', '')");
+            SettlementTests.TreatCode(pg, "수리", "가"); SettlementTests.TreatCode(pg, "교환", "나");
+            Ui.OnDialog = f =>
+            {
+                if (!(f is BASE_CODE_CALLETO_POP)) { shown = Ui.Get<string>(f, "msgbox_text"); f.Close(); return true; }
+                opened++;
+                if (cancel) { Ui.Call(f, "BTN_CANCEL_Click", null, EventArgs.Empty); return true; }
+                var view = Ui.Get<GridView>(f, "masterView");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetRowCellValue(h, "CD") == pg);
+                Ui.Call(Ui.Get<DataGridView>(view.GridControl, "dgv"), "OnDoubleClick", EventArgs.Empty);
+                return true;
+            };
+            try
+            {
+                Ui.Call(page, "BTN_FIND_Click", null, EventArgs.Empty);
+                Assert.Equal("증상,원인,조치 사항에서만 사용합니다.", shown);
+                Assert.Equal(0, opened);
+
+                Pick(page, "TREAT");
+                Ui.Get<TextEdit>(page, "TX_L_CD").Text = "이전";
+                Ui.Call(page, "BTN_FIND_Click", null, EventArgs.Empty);
+                Assert.Equal(1, opened);
+                Assert.Equal("이전", Ui.Get<TextEdit>(page, "TX_L_CD").Text);
+
+                cancel = false;
+                Ui.Call(page, "BTN_FIND_Click", null, EventArgs.Empty);
+                Assert.Equal(2, opened);
+                Assert.Equal(pg, Ui.Get<TextEdit>(page, "TX_L_CD").Text);
+                Assert.Equal(new[] { "TREAT/교환/나", "TREAT/수리/가" }, Ui.Get<DataTable>(page, "dtWorkSetSub").AsEnumerable().Select(r => $"{r["G_CD"]}/{r["M_CD"]}/{r["S_CD"]}").OrderBy(x => x));
+            }
+            finally { Ui.OnDialog = f => false; host.Dispose(); Drop(g); SettlementTests.DropCodes(pg); }
+        });
+
+        [Fact]
+        public void Excel_WritesEachGroupFollowedByItsCodes() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host, "엑셀1", "엑셀2");
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            var dir = KnownFolders.GetPath(KnownFolder.Downloads);
+            var before = System.IO.Directory.GetFiles(dir, "BASE_CODE_CALLETO*.xlsx");
+            try
+            {
+                Ui.Call(page, "BTN_EXCEL_Click", null, EventArgs.Empty);
+                string file = null;
+                Assert.True(Ui.PumpUntil(() => (file = System.IO.Directory.GetFiles(dir, "BASE_CODE_CALLETO*.xlsx").Except(before).SingleOrDefault()) != null));
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+                {
+                    var ws = wb.Worksheet(1);
+                    int at = ws.CellsUsed(c => c.GetString() == g).Single().Address.RowNumber;
+                    var texts = Enumerable.Range(at, 3).Select(r => string.Join("|", ws.Row(r).CellsUsed().Select(c => c.GetString()))).ToList();
+                    Assert.Contains("엑셀1", texts[0]);
+                    Assert.Contains("시험그룹", texts[0]);
+                    Assert.Contains("엑셀2", texts[1]);
+                    Assert.DoesNotContain(g, texts[1]);
+                    Assert.True(ws.Row(at + 2).CellsUsed().Any(c => c.GetString() != g && !c.GetString().Contains("엑셀")), "the next group follows");
+                }
+                System.IO.File.Delete(file);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); Drop(g); }
+        });
+
+        [Fact]
+        public void SaveWithoutChanges_SaysThereIsNothingToSave() => Ui.Run(() =>
+        {
+            var g = NewGroup(out var page, out var host, "그대로");
+            XtraMessageBox.Answer = (text, caption) => DialogResult.OK;
+            try
+            {
+                Save(page);
+                Assert.Equal("저장할 데이터가 없습니다.", XtraMessageBox.LastText);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); Drop(g); }
+        });
+    }
 }
