@@ -685,4 +685,103 @@ namespace velveVia.Tests
             finally { XtraMessageBox.Answer = null; host.Dispose(); Drop(g); }
         });
     }
+
+    /// <summary>Standard repair prices (BASE_REPAIR_PRICE): a row per TREAT code, an operator's price column per SHIP_T code.</summary>
+    public class RepairPriceTests
+    {
+        [Fact]
+        public void TypedPrices_AreAddedThenEditedIncludingTheOperatorsColumn() => Ui.Run(() =>
+        {
+            SettlementTests.Login();
+            string k = OfficeTests.Key(), g = "RP" + k, op = "RO" + k;
+            long a = SettlementTests.TreatCode(g, "수리", "가"), b = SettlementTests.TreatCode(g, "수리", "나");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, KEY_CD, REMARK_DC) VALUES ('SHIP_T', 99, 'EV충전기', '운영사업자', '{op}', 'PRICE_UMS07', '')");
+            var page = OfficeTests.Open<BASE_REPAIR_PRICE>(out var host);
+            var messages = new List<string>();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return DialogResult.OK; };
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Assert.Equal(op, view.Columns["PRICE_UMS07"].GetCaption());
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = g;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.Equal(2, view.RowCount);
+                Assert.All(Enumerable.Range(0, 2), h => Assert.Equal("Add", view.GetRowCellValue(h, "MODE")));
+                int ha = Enumerable.Range(0, 2).Single(h => Convert.ToInt64(view.GetRowCellValue(h, "IDID_ORG")) == a);
+                Assert.True(GridTests.TypeCell(view, ha, "PRICE_UM2", "12000"));
+                Assert.True(GridTests.TypeCell(view, ha, "PRICE_UMS07", "9000"));
+                view.SetRowCellValue(ha, "PRICE_FG", "별도");
+                Assert.True(GridTests.TypeCell(view, 1 - ha, "PRICE_UM1", "500"));
+                Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
+                string Prices() => string.Join(";", Env.Query($"SELECT IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2, PRICE_UMS07 FROM iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE WHERE IDID_ORG IN ({a}, {b}) ORDER BY IDID_ORG").AsEnumerable()
+                    .Select(r => $"{r[0]}/{r[1]}/{Convert.ToDecimal(r[2]):0}/{Convert.ToDecimal(r[3]):0}/{Convert.ToDecimal(r[4]):0}"));
+                Assert.Equal($"{a}/별도/0/12000/9000;{b}//500/0/0", Prices());
+                Assert.All(Enumerable.Range(0, 2), h => Assert.Equal("", view.GetRowCellValue(h, "MODE")));
+
+                ha = Enumerable.Range(0, 2).Single(h => Convert.ToInt64(view.GetRowCellValue(h, "IDID_ORG")) == a);
+                Assert.True(GridTests.TypeCell(view, ha, "PRICE_UMS07", "9500"));
+                Assert.Equal("Edit", view.GetRowCellValue(ha, "MODE"));
+                Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
+                Assert.Equal($"{a}/별도/0/12000/9500;{b}//500/0/0", Prices());
+
+                Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
+                Assert.Equal("저장할 변경 데이터가 없습니다.", messages.Last());
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); SettlementTests.DropCodes(g); SettlementTests.DropCodes(op); }
+        });
+    }
+
+    /// <summary>Monthly close dates (AS_MAINTREATCALC_CLOSE): close dates added after the confirmation, listed by period, ticked ones deleted.</summary>
+    public class CloseDateTests
+    {
+        [Fact]
+        public void CloseDates_AreAddedOnConfirmationListedAndTickedOnesDeleted() => Ui.Run(() =>
+        {
+            SettlementTests.Login();
+            string note = "마감" + OfficeTests.Key();
+            var page = ServerTests.OpenPage("UX_ZALTADOR.AS_MAINTREATCALC_CLOSE", out var host);
+            var asked = new List<string>();
+            DialogResult answer = DialogResult.Yes;
+            XtraMessageBox.Answer = (text, caption) => { asked.Add(caption + ":" + text); return answer; };
+            DataTable Mine() => Env.Query($"SELECT YYYYMM, CLOSE_DT, CLOSE_RESNO FROM iMCSINFDB.dbo.AS_MONTH_CLOSE WHERE REMARK_DC = '{note}' ORDER BY YYYYMM");
+            void Add(DateTime day)
+            {
+                Ui.Get<DateEdit>(page, "DTP_CLOSE_DT").EditValue = day;
+                Ui.Get<TextEdit>(page, "TX_REMARK_DC").Text = note;
+                Ui.Call(page, "BTN_CLOSE_SAVE_Click", null, EventArgs.Empty);
+            }
+            try
+            {
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { ":선택한 자료가 없습니다." }, asked);
+
+                answer = DialogResult.No;
+                Add(new DateTime(2005, 3, 20));
+                Assert.StartsWith("마감일 확인:마감일 등록", asked.Last());
+                Assert.Empty(Mine().Rows);
+                answer = DialogResult.Yes;
+                Add(new DateTime(2005, 3, 20));
+                Add(new DateTime(2005, 4, 20));
+                var saved = Mine();
+                Assert.Equal(new[] { "200503", "200504" }, saved.AsEnumerable().Select(r => (string)r["YYYYMM"]));
+                Assert.Equal(new DateTime(2005, 4, 20), saved.Rows[1]["CLOSE_DT"]);
+                Assert.Equal("admin", saved.Rows[1]["CLOSE_RESNO"]);
+
+                Ui.Get<DateEdit>(page, "DTP_FROM_DT").EditValue = new DateTime(2005, 1, 1);
+                Ui.Get<DateEdit>(page, "DTP_TO_DT").EditValue = new DateTime(2005, 12, 31);
+                Ui.Call(page, "BTN_SEARCH_Click", null, EventArgs.Empty);
+                var view = Ui.Get<GridView>(page, "gridView");
+                var mine = Enumerable.Range(0, view.RowCount).Where(h => (string)view.GetRowCellValue(h, "REMARK_DC") == note).ToList();
+                Assert.Equal(new[] { new DateTime(2005, 4, 1), new DateTime(2005, 3, 1) }, mine.Select(h => (DateTime)view.GetRowCellValue(h, "YYYYMM")));
+
+                view.SetRowCellValue(mine[1], "CHK", 1);
+                Ui.Call(page, "BTN_DELETE_Click", null, EventArgs.Empty);
+                Assert.StartsWith("삭제확인:", asked.Last());
+                Assert.Equal(new[] { "200504" }, Mine().AsEnumerable().Select(r => (string)r["YYYYMM"]));
+                Assert.Single(Enumerable.Range(0, view.RowCount), h => (string)view.GetRowCellValue(h, "REMARK_DC") == note);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_MONTH_CLOSE WHERE REMARK_DC = '{note}'"); }
+        });
+    }
 }
