@@ -574,7 +574,7 @@ namespace velveVia.Tests
                 Save(page);
                 Assert.Equal(new[] { "가/중/바뀐소/K" }, Saved(g).AsEnumerable().Select(r => string.Join("/", r.ItemArray)));
             }
-            finally { host.Dispose(); Drop(g); }
+            finally { host.Dispose(); Analysis.Drop(g); }
         });
 
         [Fact]
@@ -782,6 +782,223 @@ namespace velveVia.Tests
                 Assert.Single(Enumerable.Range(0, view.RowCount), h => (string)view.GetRowCellValue(h, "REMARK_DC") == note);
             }
             finally { XtraMessageBox.Answer = null; host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_MONTH_CLOSE WHERE REMARK_DC = '{note}'"); }
+        });
+    }
+
+    /// <summary>Shared by the two analysis pages: a product group (ITEMGRPS) of the test's own, and the combined workbook saved
+    /// through the save dialog.</summary>
+    static class Analysis
+    {
+        internal static string Group(string head)
+        {
+            SettlementTests.Login();
+            string g = head + OfficeTests.Key();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES ('ITEMGRPS', 999, '{g}', '', '', '', '', '')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG) VALUES ('MD{g}', '모델{g}', '', 'EA', '제품')");
+            return g;
+        }
+
+        internal static void Drop(string g) { SettlementTests.DropCodes(g); OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD IN ('MD{g}', 'PA{g}')"); }
+
+        /// <summary>Picks the test's own row in a look-up, then presses its clear button.</summary>
+        internal static void PickAndClear(XtraUserControl page, string name, string value)
+        {
+            var lookup = Ui.Get<LookUpEdit>(page, name);
+            lookup.ItemIndex = ((DataTable)lookup.Properties.DataSource).AsEnumerable().ToList().FindIndex(r => (string)r["ITEM_CD"] == value);
+            Assert.Equal(value, lookup.EditValue);
+            lookup.PerformClick(lookup.Properties.Buttons.First(b => b.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            Assert.Null(lookup.EditValue);
+        }
+
+        /// <summary>Two closed treatments of the group, done on the 10th of this month, each with a part line.</summary>
+        internal static string[] Receipts(string g, string item)
+        {
+            var nbs = new[] { "A1" + g, "A2" + g };
+            for (int i = 0; i < 2; i++)
+            {
+                SettlementTests.Receipt(nbs[i], new Dictionary<string, string> { ["ITEMGRP_CD"] = $"'{g}'", ["ITEM_CD"] = $"'MD{g}'", ["YUMUSANG_CD"] = "'유상'", ["TYPE_S_CD"] = "'사업자A'", ["CHARGE_DEPT_CD"] = "'D001'" },
+                    new Dictionary<string, string> { ["CLOSE_YN"] = "1", ["SYMPTOM_M_CD"] = "'전원불량'" });
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT_ITEM (RCP_NB, TREAT_NB, ITEM_CD, ITEM_QT, YUMUSANG_DC, REMARK_DC) VALUES ('{nbs[i]}', 'T{nbs[i]}', '{item}', {i + 2}, '유상', '')");
+            }
+            return nbs;
+        }
+
+        /// <summary>Runs the page's Excel button, naming the file in the save dialog and declining to open it; returns the workbook's
+        /// sheets as name and used texts.</summary>
+        internal static List<(string name, List<string> texts)> Excel(Action export)
+        {
+            string target = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "analysis" + OfficeTests.Key() + ".xlsx");
+            var asked = new List<string>();
+            Ui.OnDialog = f =>
+            {
+                try
+                {
+                    if (f.GetType().Name != "DialogForm") { asked.Add(Ui.Get<string>(f, "msgbox_text")); f.Close(); return true; }
+                    var save = Ui.Get<CommonDialog>(f, "owner");
+                    Ui.Get<ComboBox>(save, "fileNameComboBox").Text = target;
+                    Ui.Get<Button>(save, "openSaveButton").PerformClick();
+                }
+                catch (Exception e) { asked.Add(f.GetType().Name + " " + e); f.Close(); }
+                return true;
+            };
+            XtraMessageBox.Answer = (text, caption) => { asked.Add(text); return DialogResult.No; };
+            var downloads = KnownFolders.GetPath(KnownFolder.Downloads);
+            var before = System.IO.Directory.GetFiles(downloads);
+            try
+            {
+                export();
+                Assert.Equal(new[] { "엑셀 파일이 생성되었습니다. 파일을 여시겠습니까?" }, asked);
+                Assert.Empty(System.IO.Directory.GetFiles(downloads).Except(before));
+                using (var wb = new ClosedXML.Excel.XLWorkbook(target))
+                    return wb.Worksheets.Select(w => (w.Name, w.CellsUsed().Select(c => c.GetString()).ToList())).ToList();
+            }
+            finally { Ui.OnDialog = f => false; XtraMessageBox.Answer = null; System.IO.File.Delete(target); }
+        }
+
+        internal static void Tick(XtraUserControl page, string combo, string value)
+        {
+            var c = Ui.Get<CheckedComboBoxEdit>(page, combo);
+            Assert.Contains(c.Properties.Items.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>(), i => (string)i.Value == value);
+            c.EditValue = value;
+        }
+    }
+
+    /// <summary>Treatment analysis (AS_MAINTREAT_ANALYZE): its filters, workbook and clear; the charts are OfficeTests'.</summary>
+    public class TreatAnalysisTests
+    {
+        static bool Shows(XtraUserControl page, string g, int n) => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t
+            && t.Rows.Count == n && t.AsEnumerable().All(r => (string)r["ITEMGRP_CD"] == g);
+
+        [Fact]
+        public void ProductGroupTicked_ReloadsWithThatGroupOnly() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("TA");
+            Analysis.Receipts(g, "P0002");
+            var page = OfficeTests.Open<AS_MAINTREAT_ANALYZE>(out var host);
+            try
+            {
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                Assert.True(Ui.PumpUntil(() => Shows(page, g, 2)), "the page did not reload with the group");
+                Assert.Equal("2 건", Ui.Get<TextEdit>(page, "TXT_COUNT").Text);
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
+        });
+
+        [Fact]
+        public void Excel_SavesEveryChartAndTheRowsAsSheetsOfOneWorkbook() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("TX");
+            var nbs = Analysis.Receipts(g, "P0002");
+            var page = OfficeTests.Open<AS_MAINTREAT_ANALYZE>(out var host);
+            try
+            {
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                Assert.True(Ui.PumpUntil(() => Shows(page, g, 2)));
+                var sheets = Analysis.Excel(() => Ui.Call(page, "BTN_EXCEL_Click", null, EventArgs.Empty));
+                Assert.Equal(new[] { "월간 현황", "유무상 현황", "제품군별 현황", "모델별 현황", "원인별 현황(중분류)", "사업자별 현황", "처리부서별 현황", "상세 데이터" }, sheets.Select(x => x.name));
+                Assert.Contains(g, sheets[2].texts);
+                Assert.Contains("전원불량", sheets[4].texts);
+                Assert.Equal(nbs, sheets[7].texts.Where(t => nbs.Contains(t)).OrderBy(t => t));
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
+        });
+
+        [Fact]
+        public void Clear_EmptiesTheFiltersAndReloadsEveryGroup() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("TC");
+            Analysis.Receipts(g, "P0002");
+            var page = OfficeTests.Open<AS_MAINTREAT_ANALYZE>(out var host);
+            try
+            {
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                Assert.True(Ui.PumpUntil(() => Shows(page, g, 2)));
+                Ui.Get<DateEdit>(page, "DTP_END_FROM").EditValue = new DateTime(2020, 1, 1);
+                Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
+                Assert.Equal("", $"{Ui.Get<CheckedComboBoxEdit>(page, "CK_ITEMGRP").EditValue}");
+                Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), Ui.Get<DateEdit>(page, "DTP_END_FROM").DateTime);
+                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Any(r => (string)r["ITEMGRP_CD"] != g)
+                    && t.AsEnumerable().Count(r => (string)r["ITEMGRP_CD"] == g) == 2), "the page did not reload every group");
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
+        });
+    }
+
+    /// <summary>Parts-usage analysis (AS_MPART_ANALYZE): part quantities by month, material group and product group, its workbook and
+    /// clear; the legend button is StandinFixTests'.</summary>
+    public class PartAnalysisTests
+    {
+        static string Part(string g)
+        {
+            string item = "PA" + g;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG, ITEMGRP_S_CD) VALUES ('{item}', '부품{g}', '', 'EA', '원자재', 'MG{g}')");
+            return item;
+        }
+
+        static bool Shows(XtraUserControl page, int n) => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.Rows.Count == n;
+
+
+        [Fact]
+        public void ProductGroupTicked_ChartsThePartQuantities() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("PQ");
+            var nbs = Analysis.Receipts(g, Part(g));
+            var page = OfficeTests.Open<AS_MPART_ANALYZE>(out var host);
+            try
+            {
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                var month = DateTime.Today.ToString("yyyy/MM");
+                var byGroup = Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CT_ITEMGRP");
+                Assert.True(Ui.PumpUntil(() => Shows(page, 2) && byGroup.Series[g] != null), "the page did not reload with the group");
+                var rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource;
+                Assert.Equal(nbs, rows.AsEnumerable().Select(r => (string)r["RCP_NB"]).OrderBy(x => x));
+                Assert.Equal("5 개", Ui.Get<TextEdit>(page, "LBL_COUNT").Text);
+                Assert.Equal(5, Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CT_MONTH").Series[0].Points.Single(p => p.Argument == month).Values[0]);
+                Assert.Equal(5, byGroup.Series[g].Points.Sum(p => p.Values[0]));
+                Assert.Equal(5, Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CT_MGRP").Series["MG" + g].Points.Sum(p => p.Values[0]));
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
+        });
+
+        [Fact]
+        public void Excel_SavesEveryChartAndTheRowsAsSheetsOfOneWorkbook() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("PX");
+            var nbs = Analysis.Receipts(g, Part(g));
+            var page = OfficeTests.Open<AS_MPART_ANALYZE>(out var host);
+            try
+            {
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                Assert.True(Ui.PumpUntil(() => Shows(page, 2)));
+                Ui.PumpUntil(() => false, 300);
+                var sheets = Analysis.Excel(() => Ui.Call(page, "TO_EXCEL"));
+                Assert.Equal(new[] { "월간 현황", "자재 품목군별 현황", "제품군별 현황", "모델별 현황", "유무상 현황", "사업자별 현황", "처리부서별 현황", "상세 데이터" }, sheets.Select(x => x.name));
+                Assert.Contains("MG" + g, sheets[1].texts);
+                Assert.Contains(g, sheets[2].texts);
+                Assert.Equal(nbs, sheets[7].texts.Where(t => nbs.Contains(t)).OrderBy(t => t));
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
+        });
+
+        [Fact]
+        public void ClearAndTheLookupsClearButtons_EmptyTheFilters() => Ui.Run(() =>
+        {
+            string g = Analysis.Group("PC");
+            Analysis.Receipts(g, Part(g));
+            var page = OfficeTests.Open<AS_MPART_ANALYZE>(out var host);
+            try
+            {
+                Analysis.PickAndClear(page, "CBO_MODEL", "MD" + g);
+                Analysis.PickAndClear(page, "CBO_ITEM", "PA" + g);
+                Analysis.Tick(page, "CK_ITEMGRP", g);
+                Assert.True(Ui.PumpUntil(() => Shows(page, 2)));
+                Ui.Get<LookUpEdit>(page, "CBO_ITEM").EditValue = "PA" + g;
+                Ui.Call(page, "DATA_RESET");
+                Assert.Equal("", $"{Ui.Get<CheckedComboBoxEdit>(page, "CK_ITEMGRP").EditValue}");
+                Assert.Null(Ui.Get<LookUpEdit>(page, "CBO_ITEM").EditValue);
+                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Count(r => (string)r["ITEMGRP_CD"] == g) == 2 && t.Rows.Count > 2));
+            }
+            finally { host.Dispose(); Analysis.Drop(g); }
         });
     }
 }
