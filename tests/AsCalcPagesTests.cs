@@ -1001,4 +1001,89 @@ namespace velveVia.Tests
             finally { host.Dispose(); Analysis.Drop(g); }
         });
     }
+
+    /// <summary>The receipt and treatment count pivots (AS_MAINTREATSUM, AS_MAINSTATUSSUM): treatment counts by code, the pivot's
+    /// workbook, and clear; AS_MAINSTATUSSUM's search is OfficeTests'.</summary>
+    public class CountPivotTests
+    {
+        /// <summary>Three receipts of today, treated 수리/A, 수리/A and 교환/B.</summary>
+        static string Receipts()
+        {
+            SettlementTests.Login();
+            string k = OfficeTests.Key();
+            var rcp = new Dictionary<string, string> { ["RCP_DT"] = $"'{DateTime.Today:yyyyMMdd}'", ["ITEMGRP_CD"] = $"'CP{k}'", ["ITEM_CD"] = $"'I{k}'", ["STATUS_CD"] = "'접수'" };
+            foreach (var (n, fg, cd) in new[] { (1, "수리", "A"), (2, "수리", "A"), (3, "교환", "B") })
+                SettlementTests.Receipt($"N{n}{k}", rcp, new Dictionary<string, string> { ["TREAT_FG1"] = $"'{fg}'", ["TREAT_S_CD"] = $"'{cd}'" });
+            return k;
+        }
+
+        static List<string[]> Shown(XtraUserControl page, string pivot) => Ui.Get<DataGridView>(Ui.Get<DevExpress.XtraPivotGrid.PivotGridControl>(page, pivot), "grid").Rows.Cast<DataGridViewRow>()
+            .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList();
+
+        [Fact]
+        public void TreatSum_CountsTheTreatmentsByCode() => Ui.Run(() =>
+        {
+            string k = Receipts();
+            var page = OfficeTests.Open<AS_MAINTREATSUM>(out var host);
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = k;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                var shown = Shown(page, "pivotGridControl1");
+                Assert.Equal(new[] { "교환", "수리", "총합계" }, shown[0].Skip(3));
+                Assert.Equal(new[] { "B", "A" }, shown[1].Skip(3).Take(2));
+                Assert.Equal(new[] { "CP" + k, "I" + k, "", "1", "2", "3" }, shown.Single(r => r[0] == "CP" + k));
+            }
+            finally { host.Dispose(); }
+        });
+
+        [Fact]
+        public void PivotExcel_WritesTheCrossTabToDownloads() => Ui.Run(() =>
+        {
+            string k = Receipts();
+            var page = OfficeTests.Open<AS_MAINTREATSUM>(out var host);
+            var dir = KnownFolders.GetPath(KnownFolder.Downloads);
+            var before = System.IO.Directory.GetFiles(dir, "조치 내역 집계_*.xlsx");
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = k;
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                var opened = Record.Exception(() => Ui.Call(page, "TO_EXCEL"));
+                Assert.True(opened == null || opened is System.ComponentModel.Win32Exception, opened?.ToString());
+                var file = System.IO.Directory.GetFiles(dir, "조치 내역 집계_*.xlsx").Except(before).Single();
+                using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+                {
+                    var ws = wb.Worksheet(1);
+                    Assert.Equal("조치 내역 집계 리스트", ws.Name);
+                    var row = ws.CellsUsed(c => c.GetString() == "CP" + k).Single().WorksheetRow();
+                    Assert.Equal(new[] { "CP" + k, "I" + k, "1", "2", "3" }, row.CellsUsed().Select(c => c.GetString()));
+                    Assert.Equal(3, ws.Row(row.RowNumber() + 1).CellsUsed().Last().GetDouble());
+                }
+                System.IO.File.Delete(file);
+            }
+            finally { host.Dispose(); }
+        });
+
+        [Theory]
+        [InlineData(typeof(AS_MAINTREATSUM), "pivotGridControl1")]
+        [InlineData(typeof(AS_MAINSTATUSSUM), "P_GRID")]
+        public void Clear_EmptiesTheSearchAndCountsTodaysReceipts(Type type, string pivot) => Ui.Run(() =>
+        {
+            string k = Receipts();
+            var page = ServerTests.OpenPage("UX_ASCOSTEL." + type.Name, out var host);
+            try
+            {
+                Ui.Get<DateEdit>(page, "DTP_FROM_DT").EditValue = new DateTime(2020, 1, 1);
+                Ui.Get<DateEdit>(page, "DTP_TO_DT").EditValue = new DateTime(2020, 1, 2);
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = "nothing";
+                Ui.Call(page, "BTN_SELECT_Click", null, EventArgs.Empty);
+                Assert.DoesNotContain(Shown(page, pivot), r => r[0] == "CP" + k);
+                Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
+                Assert.Equal("", Ui.Get<TextEdit>(page, "TX_SEARCH").Text);
+                Assert.Equal(DateTime.Today, Ui.Get<DateEdit>(page, "DTP_FROM_DT").DateTime);
+                Assert.Contains(Shown(page, pivot), r => r[0] == "CP" + k);
+            }
+            finally { host.Dispose(); }
+        });
+    }
 }
