@@ -867,7 +867,7 @@ namespace velveVia.Tests
     public class TreatAnalysisTests
     {
         static bool Shows(XtraUserControl page, string g, int n) => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t
-            && t.Rows.Count == n && t.AsEnumerable().All(r => (string)r["ITEMGRP_CD"] == g);
+            && t.Rows.Count == n && t.AsEnumerable().All(r => r["ITEMGRP_CD"] as string == g);
 
         [Fact]
         public void ProductGroupTicked_ReloadsWithThatGroupOnly() => Ui.Run(() =>
@@ -917,8 +917,8 @@ namespace velveVia.Tests
                 Ui.Call(page, "BTN_CLEAR_Click", null, EventArgs.Empty);
                 Assert.Equal("", $"{Ui.Get<CheckedComboBoxEdit>(page, "CK_ITEMGRP").EditValue}");
                 Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), Ui.Get<DateEdit>(page, "DTP_END_FROM").DateTime);
-                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Any(r => (string)r["ITEMGRP_CD"] != g)
-                    && t.AsEnumerable().Count(r => (string)r["ITEMGRP_CD"] == g) == 2), "the page did not reload every group");
+                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Any(r => r["ITEMGRP_CD"] as string != g)
+                    && t.AsEnumerable().Count(r => r["ITEMGRP_CD"] as string == g) == 2), "the page did not reload every group");
             }
             finally { host.Dispose(); Analysis.Drop(g); }
         });
@@ -996,7 +996,7 @@ namespace velveVia.Tests
                 Ui.Call(page, "DATA_RESET");
                 Assert.Equal("", $"{Ui.Get<CheckedComboBoxEdit>(page, "CK_ITEMGRP").EditValue}");
                 Assert.Null(Ui.Get<LookUpEdit>(page, "CBO_ITEM").EditValue);
-                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Count(r => (string)r["ITEMGRP_CD"] == g) == 2 && t.Rows.Count > 2));
+                Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID").DataSource is DataTable t && t.AsEnumerable().Count(r => r["ITEMGRP_CD"] as string == g) == 2 && t.Rows.Count > 2));
             }
             finally { host.Dispose(); Analysis.Drop(g); }
         });
