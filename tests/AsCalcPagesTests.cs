@@ -969,8 +969,7 @@ namespace velveVia.Tests
             try
             {
                 Analysis.Tick(page, "CK_ITEMGRP", g);
-                Assert.True(Ui.PumpUntil(() => Shows(page, 2)));
-                Ui.PumpUntil(() => false, 300);
+                Assert.True(Ui.PumpUntil(() => Shows(page, 2) && Ui.Get<DevExpress.XtraCharts.ChartControl>(page, "CT_ITEMGRP").Series[g] != null));
                 var sheets = Analysis.Excel(() => Ui.Call(page, "TO_EXCEL"));
                 Assert.Equal(new[] { "월간 현황", "자재 품목군별 현황", "제품군별 현황", "모델별 현황", "유무상 현황", "사업자별 현황", "처리부서별 현황", "상세 데이터" }, sheets.Select(x => x.name));
                 Assert.Contains("MG" + g, sheets[1].texts);
