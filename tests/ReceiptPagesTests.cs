@@ -1,0 +1,413 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using bririTro.UX_ASCOSTEL;
+using bririTro.UX_ZALTADOR;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace velveVia.Tests
+{
+    /// <summary>One login for a class of receipt page tests, and the rows those tests work on: a product group of the test's own
+    /// (its line, symptom and receipt method codes), a product of that group, a site with that product and a new address.</summary>
+    public class ReceiptData : IDisposable
+    {
+        public readonly string K = OfficeTests.Key();
+        public string Group => "군" + K;
+        public string Line => "선" + K;
+        public string Item => "I" + K;
+        public string Zip => "Z" + K;
+
+        public ReceiptData() => Ui.Run(() =>
+        {
+            Env.Login();
+            OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES "
+                + $"('ITEMGRPT', 1, N'{Line}', '', N'{Group}', '', '1', ''), ('ITEMGRPL', 1, N'{Line}', '', '', '', '1', ''), "
+                + $"('SYMP', 1, N'{Group}', '전원', '꺼짐', '', 'Y', ''), ('RCPMETHOD_T', 1, N'{Line}', '전화', '고객', '', '1', '')");
+            OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_BASE_ITEM (ITEM_CD, ITEM_NM, ITEM_DC, UNIT_DC, ACCT_FG, ITEMGRP_S_CD, PRICE_FG, PRICE_UM, SAFETY_STOCK_QT, ITEM_USE) "
+                + $"VALUES ('{Item}', N'모델{K}', N'규격{K}', 'EA', '제품', N'{Group}', '별도', 0, 0, 'Y')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_APTBOM (ZIP_CD, ADD_DC, CUST_NM, CUST_PHONE1, ITEM_CD, ITEM_NM, PUR_DT, RCP_DT, WARRANTY_DC) "
+                + $"VALUES ('{Zip}', N'현장{K} 101동', N'관리소{K}', '02-555-0101', '{Item}', N'모델{K}', '20240101', '', '2년')");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ADDRESS (ZIP_CD, DO_DC, SI_DC, ADD_DC) VALUES ('{Zip}', N'도{K}', N'시', N'중앙로 1 (가동, 나아파트)')");
+        });
+
+        public void Dispose() => Ui.Run(() => OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD IN (N'{Group}', N'{Line}'); "
+            + $"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD = '{Item}'; DELETE FROM iMCSINFDB.dbo.AS_BASE_APTBOM WHERE ZIP_CD = '{Zip}'; "
+            + $"DELETE FROM iMCSINFDB.dbo.AS_BASE_ADDRESS WHERE ZIP_CD = '{Zip}'"));
+
+        /// <summary>A receipt of today for <paramref name="cust"/> with every field the receipt forms require; <paramref name="treat"/>
+        /// adds its treatment row (AS_RCP_TREAT columns = values).</summary>
+        public string Receipt(string cust, string treat = null, string org = "")
+        {
+            string nb = "RC" + OfficeTests.Key();
+            OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_RCP (RCP_NB, RCP_DT, RCP_HHMM, CUST_NM, CUST_PHONE1, CUST_PHONE2, LONG_YN, ZIP_CD, ADDRESS_DC, ADDRESS_DETAIL_DC, "
+                + "ITEMGRP_CD, ITEM_CD, SYMPTOM_L_CD, SYMPTOM_M_CD, SYMPTOM_S_CD, SYMPTOM_SS_CD, DETAIL_DC, METHOD_L_CD, METHOD_M_CD, METHOD_S_CD, YUMUSANG_CD, STATUS_CD, "
+                + "TYPE_L_CD, TYPE_M_CD, TYPE_S_CD, CHARGE_DEPT_CD, CHARGE_RESNO, CHAGE_RESNO_CONTACT_DC, CHARGE_RESNO_DC, REMARK_DC, REMINDER_CNT, OPER_YUMUSANG, "
+                + "INSRT_RESNO, INSRT_DT, URGENT_YN, RCP_NB_ORG, PUR_DT_DC, PUR_LOC_DC, MUSANG_DC) VALUES "
+                + $"('{nb}', '{DateTime.Today:yyyyMMdd}', '09:00', N'{cust}', '010-2222-3333', '', 'N', '{Zip}', N'현장{K} 101동', N'1203호', "
+                + $"N'{Group}', '{Item}', N'{Group}', '전원', '꺼짐', '', N'전원이 꺼짐', N'{Line}', '전화', '고객', '무상', '접수', "
+                + $"N'{Line}', '', '', 'D001', 'admin', '010-0000-0000', '', '', 0, '', 'admin', localtimestamp, 0, '{org}', '', '', '')");
+            if (treat != null)
+            {
+                var parts = treat.Split(new[] { '=' }, 2);
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_RCP_TREAT (RCP_NB, TREAT_NB, TREAT_DT, TREAT_STATUS, {parts[0]}) VALUES ('{nb}', '{nb}', '{DateTime.Today:yyyyMMdd}', N'조치 완료', {parts[1]})");
+            }
+            return nb;
+        }
+
+        public static DataRow Row(string nb) => Env.Query($"SELECT * FROM iMCSINFDB.dbo.AS_RCP WHERE RCP_NB = '{nb}'").Rows.Cast<DataRow>().Single();
+    }
+
+    /// <summary>What the receipt page tests share: the page opened as the menu opens it with its messages collected, popups answered.</summary>
+    static class Rcp
+    {
+        /// <summary>Opens page T, collects every message box (answered with <paramref name="answer"/>, OK by default) and exceptions that
+        /// reach the message loop, runs the job and closes the page.</summary>
+        internal static void Run<T>(Action<T, List<string>> job, Func<string, DialogResult> answer = null) where T : XtraUserControl
+        {
+            var messages = new List<string>();
+            XtraMessageBox.Answer = (text, caption) => { messages.Add(text); return answer?.Invoke(text) ?? DialogResult.OK; };
+            System.Threading.ThreadExceptionEventHandler thrown = (s, e) => messages.Add("thrown: " + e.Exception.Message);
+            Application.ThreadException += thrown;
+            var page = OfficeTests.Open<T>(out var host);
+            try { job(page, messages); }
+            finally
+            {
+                Ui.OnDialog = f => false;
+                XtraMessageBox.Answer = null;
+                Application.ThreadException -= thrown;
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f != host && f.Owner == host).ToList()) f.Dispose();
+                host.Dispose();
+            }
+        }
+
+        /// <summary>Answers the next popup of type T (once it shows) with <paramref name="act"/>.</summary>
+        internal static void Answer<T>(Action<T> act) where T : Form
+        {
+            bool done = false;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is T pop)) return false;
+                if (done || !pop.Visible) return true;
+                done = true;
+                act(pop);
+                return true;
+            };
+        }
+
+        /// <summary>Focuses a cell of the page's list and clicks it, as a person does.</summary>
+        internal static void Click(XtraUserControl page, string handler, GridView view, int handle, string field)
+        {
+            view.FocusedRowHandle = handle;
+            view.FocusedColumn = view.Columns[field];
+            Ui.Call(page, handler, view, EventArgs.Empty);
+        }
+
+        /// <summary>Clicks a button of the page as a person does: only a button that shows and is enabled can be clicked.</summary>
+        internal static void Press(Control page, string button)
+        {
+            var b = Ui.Get<SimpleButton>(page, button);
+            Assert.True(b.CanSelect, button + " is not there to click");
+            b.PerformClick();
+        }
+
+        /// <summary>Types the file name into an open or save file dialog and presses its button.</summary>
+        internal static bool FileDialog(Form f, string path)
+        {
+            if (!(Ui.Get<CommonDialog>(f, "owner") is FileDialog)) return false;
+            Ui.Get<ComboBox>(f, "fileNameComboBox").Text = path;
+            Ui.Get<Button>(f, "openSaveButton").PerformClick();
+            return true;
+        }
+
+        internal static string Png(string name)
+        {
+            string file = Path.Combine(Path.GetTempPath(), name + ".png");
+            using (var bmp = new Bitmap(40, 30))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(Color.SteelBlue);
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return file;
+        }
+    }
+
+    /// <summary>AS_MAINSUM (call-centre receipt entry): search, edit, copy as new, history, 독촉, address and item popups, closed receipt
+    /// edit, the completion report, the panels.</summary>
+    public class MainsumTests : IClassFixture<ReceiptData>
+    {
+        readonly ReceiptData d;
+        public MainsumTests(ReceiptData d) { this.d = d; }
+
+        /// <summary>Opens the list panel (목록) and searches it for one receipt number.</summary>
+        static void Search(AS_MAINSUM page, string nb)
+        {
+            if (!Ui.Get<DevExpress.Utils.FlyoutPanel>(page, "FP_LIST").IsPopupOpen) Rcp.Press(page, "BTN_OPEN_LIST");
+            Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = nb;
+            Rcp.Press(page, "BTN_SELECT");
+        }
+
+        static void Open(AS_MAINSUM page, string nb)
+        {
+            Search(page, nb);
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "RCP_NB");
+            Assert.Equal(nb, Ui.Get<TextEdit>(page, "TX_RCP_NB").Text);
+        }
+
+        [Fact]
+        public void Search_ListsTheReceiptsTheFiltersMatchAndClearResetsThem() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string cust = "검색" + d.K, a = d.Receipt(cust + "가"), b = d.Receipt(cust + "나");
+            Rcp.Press(page, "BTN_OPEN_LIST");
+            Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
+            Rcp.Press(page, "BTN_SELECT");
+            Assert.Equal(new[] { b, a }, Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Select(r => (string)r["RCP_NB"]));
+            Assert.Equal("2 건", Ui.Get<TextEdit>(page, "TX_COUNT").Text);
+            Ui.Get<TextEdit>(page, "TX_SEARCH").Text = cust + "가";
+            Ui.Call(page, "LIST_SEARCH_CON_DOWN", null, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(new[] { a }, Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Select(r => (string)r["RCP_NB"]));
+
+            Rcp.Press(page, "BTN_CLEAR");
+            Assert.Equal("", Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text + Ui.Get<TextEdit>(page, "TX_SEARCH").Text);
+            Assert.Equal(DateTime.Today.AddDays(-5), Ui.Get<DateEdit>(page, "DTP_FROM_DT").EditValue);
+            Assert.Contains(Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable(), r => (string)r["RCP_NB"] == b);
+            Assert.Empty(messages);
+        }));
+
+        [Fact]
+        public void Edit_OpensTheReceiptFromTheListAndSavesItsChanges() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string nb = d.Receipt("수정" + d.K);
+            Open(page, nb);
+            Assert.Equal(("전원", "꺼짐", "고객", "1203호"), (Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_M_CD").EditValue, Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_S_CD").EditValue,
+                Ui.Get<LookUpEdit>(page, "CBO_METHOD_S_CD").EditValue, Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text));
+            Ui.Get<MemoEdit>(page, "TX_DETAIL_DC").Text = "화면이 꺼짐";
+            Ui.Get<TextEdit>(page, "TX_CUST_PHONE2").Text = "010-7777-8888";
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
+            var row = ReceiptData.Row(nb);
+            Assert.Equal(("화면이 꺼짐", "010-7777-8888", "admin"), ((string)row["DETAIL_DC"], (string)row["CUST_PHONE2"], (string)row["UPDT_RESNO"]));
+            Assert.Equal("", Ui.Get<TextEdit>(page, "TX_RCP_NB").Text);
+        }));
+
+        /// <summary>A receipt copied from a technical-support one: the label shows the original, and its double click puts the original's
+        /// number in the search box.</summary>
+        [Fact]
+        public void Edit_OfACopiedReceiptShowsItsOriginal() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string org = d.Receipt("원접수" + d.K), nb = d.Receipt("기술지원" + d.K, org: org);
+            Open(page, nb);
+            var label = Ui.Get<LabelControl>(page, "LBL_TECH");
+            Assert.True(label.Visible);
+            Assert.Equal($"기술지원({org})", label.Text);
+            Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = "";
+            Ui.Call(page, "LBL_TECH_DoubleClick", label, EventArgs.Empty);
+            Assert.Equal(org, Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text);
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>신규 empties the form; saving it then, printing it or saving a call-centre note for it is refused with the page's messages.</summary>
+        [Fact]
+        public void NewForm_IsRefusedWithoutACustomerAReceiptOrTheCallCentre() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            Open(page, d.Receipt("신규" + d.K));
+            Rcp.Press(page, "BTN_NEW");
+            Assert.Equal(("", "", "Add"), (Ui.Get<TextEdit>(page, "TX_RCP_NB").Text, Ui.Get<TextEdit>(page, "TX_CUST_NM").Text, (string)Ui.Get<DataRow>(page, "dtWorkSetAddRow")["MODE"]));
+            Rcp.Press(page, "BTN_SAVE");
+            Ui.Call(page, "BTN_PRINT_Click", null, EventArgs.Empty);
+            Ui.Call(page, "BTN_SAVE_TREAT_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "고객명을 입력하세요.", "해당 접수건은 완료보고서를 작성할 수 없습니다.", "콜센터 조치내역만 입력합니다." }, messages);
+        }));
+
+        /// <summary>다중 (copy as new) on a listed receipt starts a new one with its customer and address; saved, it is a second receipt.</summary>
+        [Fact]
+        public void CopyAsNew_StartsANewReceiptForTheSameCustomer() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string cust = "복사" + d.K, nb = d.Receipt(cust);
+            Search(page, nb);
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "COPY_NEW");
+            Assert.Equal(("", cust, d.Zip, "", ""), (Ui.Get<TextEdit>(page, "TX_RCP_NB").Text, Ui.Get<TextEdit>(page, "TX_CUST_NM").Text, Ui.Get<TextEdit>(page, "TX_ZIP_CD").Text,
+                Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text, Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text));
+            Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text = "305호";
+            Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text = d.Item;
+            foreach (var (combo, value) in new[] { ("CBO_ITEMGRP_CD", d.Group), ("CBO_SYMPTOM_M_CD", "전원"), ("CBO_SYMPTOM_S_CD", "꺼짐"), ("CBO_METHOD_M_CD", "전화"),
+                ("CBO_METHOD_S_CD", "고객"), ("CBO_CHARGE_DEPT_CD", "D001"), ("CBO_CHARGE_RESNO", "admin") })
+                Ui.Get<LookUpEdit>(page, combo).EditValue = value;
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
+            var rows = Env.Query($"SELECT RCP_NB, ZIP_CD, ADDRESS_DETAIL_DC, METHOD_L_CD FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}' ORDER BY IDID").Rows.Cast<DataRow>().ToList();
+            Assert.Equal(2, rows.Count);
+            Assert.NotEqual(nb, rows[1]["RCP_NB"]);
+            Assert.Equal((d.Zip, "305호", d.Line), ((string)rows[1]["ZIP_CD"], (string)rows[1]["ADDRESS_DETAIL_DC"], (string)rows[1]["METHOD_L_CD"]));
+        }));
+
+        /// <summary>The customer name (Enter) lists the customer's receipts; a click on a name shows its history card with the treatment; the
+        /// card folds, closes on 닫기, and 고객창 초기화 clears the cards.</summary>
+        [Fact]
+        public void History_ListsTheCustomersReceiptsAndShowsTheirCards() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string cust = "이력" + d.K, first = d.Receipt(cust), treated = d.Receipt(cust, "TREAT_DC=N'원격 재부팅'");
+            var name = Ui.Get<TextEdit>(page, "TX_CUST_NM");
+            name.Text = cust;
+            Ui.Call(page, "TX_CUST_NM_KeyDown", name, new KeyEventArgs(Keys.Enter));
+            Assert.True(Ui.Get<DevExpress.Utils.FlyoutPanel>(page, "FP_LIST").IsPopupOpen);
+            var list = Ui.Get<DataTable>(page, "dtWorkSet");
+            Assert.Equal(new[] { treated, first }, list.AsEnumerable().Select(r => (string)r["RCP_NB"]));
+
+            var panel = Ui.Get<XtraScrollableControl>(page, "PNL_HISTORY");
+            List<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY> Cards() => panel.Controls.OfType<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY>().OrderBy(c => c.Top).ToList();
+            var view = Ui.Get<GridView>(page, "masterView");
+            Rcp.Click(page, "masterView_Click", view, 0, "CUST_NM");
+            Rcp.Click(page, "masterView_Click", view, 1, "CUST_NM");
+            Rcp.Click(page, "masterView_Click", view, 0, "CUST_NM");
+            Assert.Equal(new[] { first, treated }, Cards().Select(c => c.OBJ_TAG));
+            var card = Cards()[1];
+            Assert.True(Ui.PumpUntil(() => Ui.Get<MemoEdit>(card, "TXT_TREAT_DC").Text.Contains("원격 재부팅"), 5000), "the card shows no treatment");
+            Assert.Equal(cust, Ui.Get<TextEdit>(card, "TXT_CUST_NM").Text);
+
+            Ui.Call(card, "BTN_HIDE_Click", null, EventArgs.Empty);
+            Assert.Equal(115, card.Height);
+            Ui.Call(Cards()[0], "BTN_TRASH_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { treated }, Cards().Select(c => c.OBJ_TAG));
+            Rcp.Press(page, "BTN_HISTORY_CLEAR");
+            Assert.Empty(Cards());
+            Assert.Equal(new[] { "이 이력을 닫으시겠습니까?" }, messages);
+        }, text => DialogResult.Yes));
+
+        /// <summary>독촉 saves the receipt and opens POP_URGENT: a saved reminder counts on the receipt; the popup lists it next time, and
+        /// 취소 adds none.</summary>
+        [Fact]
+        public void Reminder_IsRecordedAndCounted() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string nb = d.Receipt("독촉" + d.K);
+            Open(page, nb);
+            Rcp.Answer<POP_URGENT>(pop =>
+            {
+                Ui.Get<MemoEdit>(pop, "TX_DETAIL_DC").Text = "오늘 방문 요청";
+                Ui.Call(pop, "BTN_SAVE_Click", null, EventArgs.Empty);
+            });
+            Rcp.Press(page, "BTN_REMINDER_CNT");
+            Assert.Equal(1m, Ui.Get<SpinEdit>(page, "REMINDER_CNT").Value);
+            var sent = Env.Query($"SELECT URGENT_SQ, URGENT_DC, INSRT_RESNO FROM iMCSINFDB.dbo.AS_URGENT_MESSAGE WHERE RCP_NB = '{nb}'").Rows.Cast<DataRow>().Single();
+            Assert.Equal((1m, "오늘 방문 요청", "admin"), (Convert.ToDecimal(sent[0]), (string)sent[1], (string)sent[2]));
+            Assert.Equal(1m, Convert.ToDecimal(ReceiptData.Row(nb)["REMINDER_CNT"]));
+
+            Open(page, nb);
+            int listed = -1;
+            Rcp.Answer<POP_URGENT>(pop =>
+            {
+                listed = Ui.Get<GridView>(pop, "masterView").RowCount;
+                Ui.Call(pop, "BTN_CANCEL_Click", null, EventArgs.Empty);
+            });
+            Rcp.Press(page, "BTN_REMINDER_CNT");
+            Assert.Equal(1, listed);
+            Assert.Equal(1m, Convert.ToDecimal(ReceiptData.Row(nb)["REMINDER_CNT"]));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>The address (Enter) opens the site list: a site fills the address and its product; 신규 주소 opens the address search,
+        /// whose pick splits into address and detail.</summary>
+        [Fact]
+        public void Address_FromTheSiteListOrANewAddress() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            var address = Ui.Get<TextEdit>(page, "TX_ADDRESS_DC");
+            address.Text = "현장" + d.K;
+            int sites = -1;
+            Rcp.Answer<ZIPADDRESSITEMPOP>(pop =>
+            {
+                var v = Ui.Get<GridView>(pop, "masterView");
+                sites = v.RowCount;
+                v.FocusedRowHandle = 0;
+                Rcp.Press(pop, "BTN_OK");
+            });
+            Ui.Call(page, "TX_ADDRESS_DC_KeyDown", address, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(1, sites);
+            Assert.Equal((d.Zip, $"현장{d.K} 101동", d.Item, $"모델{d.K}", d.Group), (Ui.Get<TextEdit>(page, "TX_ZIP_CD").Text, address.Text, Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text,
+                Ui.Get<TextEdit>(page, "TX_ITEM_NM").Text, Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP_CD").EditValue));
+
+            address.Text = "도" + d.K;
+            Ui.OnDialog = f =>
+            {
+                if (f is ZIPADDRESSITEMPOP && f.Visible && f.DialogResult == DialogResult.None) Rcp.Press(f, "BTN_NEW_ADDRESS");
+                else if (f is ZIPADDRESSPOP && f.Visible && f.DialogResult == DialogResult.None && Ui.Get<GridView>(f, "masterView").RowCount == 1) Rcp.Press(f, "BTN_OK");
+                return f is ZIPADDRESSITEMPOP || f is ZIPADDRESSPOP;
+            };
+            Ui.Call(page, "TX_ADDRESS_DC_KeyDown", address, new KeyEventArgs(Keys.Enter));
+            Assert.Equal((d.Zip, $"도{d.K} 시 중앙로 1 (가동)", "나아파트"), (Ui.Get<TextEdit>(page, "TX_ZIP_CD").Text, address.Text, Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>The item code (Enter) opens the item list; the pick fills the product, its description and its product group.</summary>
+        [Fact]
+        public void Item_PickedFromTheItemList() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            var code = Ui.Get<TextEdit>(page, "TX_ITEM_CD");
+            code.Text = d.Item;
+            Rcp.Answer<ZIPITEMPOP>(pop =>
+            {
+                var v = (GridView)Ui.Get<DevExpress.XtraGrid.GridControl>(pop, "GRID_ITEM").MainView;
+                Assert.Equal(1, v.RowCount);
+                v.FocusedRowHandle = 0;
+                Rcp.Press(pop, "BTN_OK");
+            });
+            Ui.Call(page, "TX_ITEM_CD_KeyDown", code, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(($"모델{d.K}", $"규격{d.K}", d.Group, d.Group), (Ui.Get<TextEdit>(page, "TX_ITEM_NM").Text, Ui.Get<TextEdit>(page, "TX_ITEM_DC").Text,
+                Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP_CD").EditValue, Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_L_CD").EditValue));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>A closed receipt can't be saved (저장 hides; the ribbon save says why); 마감건 수정 edits its customer fields in
+        /// AS_MAINSUM_CLOSED_SAVE.</summary>
+        [Fact]
+        public void ClosedReceipt_IsEditedOnlyThroughItsPopup() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string nb = d.Receipt("마감" + d.K, "CLOSE_YN=1");
+            Open(page, nb);
+            Assert.False(Ui.Get<SimpleButton>(page, "BTN_SAVE").Visible);
+            Ui.Call(page, "DATA_SAVE");
+            Assert.Equal(new[] { "마감된 접수건은 수정할 수 없습니다." }, messages);
+            Rcp.Answer<AS_MAINSUM_CLOSED_SAVE>(pop =>
+            {
+                Assert.Equal(nb, Ui.Get<TextEdit>(pop, "TX_RCP_NB").Text);
+                Ui.Get<TextEdit>(pop, "TX_CUST_PHONE1").Text = "010-4444-5555";
+                Ui.Get<MemoEdit>(pop, "TX_REMARK_DC").Text = "마감 후 연락처 변경";
+                Rcp.Press(pop, "BTN_SAVE");
+            });
+            Rcp.Press(page, "BTN_CLOSE_EDIT");
+            Assert.Equal("저장을 완료했습니다.", messages.Last());
+            var row = ReceiptData.Row(nb);
+            Assert.Equal(("010-4444-5555", "마감 후 연락처 변경", "admin"), ((string)row["CUST_PHONE1"], (string)row["REMARK_DC"], (string)row["UPDT_RESNO"]));
+        }));
+
+        /// <summary>Ctrl+Q/W/E's buttons: the list and the treatment panels open and close, the customer panel folds and comes back.</summary>
+        [Fact]
+        public void Panels_OpenCloseAndFold() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            var list = Ui.Get<DevExpress.Utils.FlyoutPanel>(page, "FP_LIST");
+            var treat = Ui.Get<DevExpress.Utils.FlyoutPanel>(page, "FP_TREAT");
+            Rcp.Press(page, "BTN_OPEN_LIST");
+            Assert.True(list.IsPopupOpen);
+            Rcp.Press(page, "BTN_LIST_CLOSE");
+            Assert.False(list.IsPopupOpen);
+            Rcp.Press(page, "BTN_TREAT_OPEN");
+            Assert.True(treat.IsPopupOpen);
+            Rcp.Press(page, "BTN_CLOSE_TREAT");
+            Assert.False(treat.IsPopupOpen);
+
+            var split = Ui.Get<SplitContainerControl>(page, "splitContainerControl1");
+            int open = split.SplitterPosition;
+            Rcp.Press(page, "BTN_CUST_OPEN");
+            Assert.Equal("고객창 펼치기", Ui.Get<SimpleButton>(page, "BTN_CUST_OPEN").Text);
+            Assert.True(Ui.PumpUntil(() => split.SplitterPosition == split.Width - 5, 5000), "the customer panel did not fold");
+            Rcp.Press(page, "BTN_CUST_OPEN");
+            Assert.True(Ui.PumpUntil(() => split.SplitterPosition == open, 5000), "the customer panel did not come back");
+            Assert.Equal("고객창 접기", Ui.Get<SimpleButton>(page, "BTN_CUST_OPEN").Text);
+            Assert.Empty(messages);
+        }));
+    }
+}
