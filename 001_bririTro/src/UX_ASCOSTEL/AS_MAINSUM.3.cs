@@ -111,6 +111,8 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine(",ISNULL(B.HQHELP_YN,0) AS T_HQHELP_YN ");
             sbQuery.AppendLine(",ISNULL(B.CHUNG_AM1,0) AS T_CHUNG_AM1 ");
             sbQuery.AppendLine(",ISNULL(B.TREAT_AM_MAX,0) AS T_TREAT_AM_MAX ");
+            sbQuery.AppendLine(",ISNULL(B.RPT_YN,0) AS T_RPT_YN ");
+            sbQuery.AppendLine(",ISNULL(B.RPT_ID,'') AS T_RPT_ID ");
             sbQuery.AppendLine(",ISNULL(PHOTO.PHOTO_COUNT,0) AS PHOTO_COUNT ");
             sbQuery.AppendLine(",ISNULL(B.CHK_DISPLAY,'') AS T_CHK_DISPLAY ");
             sbQuery.AppendLine(",ISNULL(B.CHK_INSIDE,'')  AS T_CHK_INSIDE ");

@@ -137,6 +137,8 @@ namespace bririTro.UX_ASCOSTEL
             strSql.AppendLine(",ISNULL(B.HQHELP_YN,0) AS T_HQHELP_YN ");
             strSql.AppendLine(",ISNULL(B.CHUNG_AM1,0) AS T_CHUNG_AM1 ");
             strSql.AppendLine(",ISNULL(B.TREAT_AM_MAX,0) AS T_TREAT_AM_MAX ");
+            strSql.AppendLine(",ISNULL(B.RPT_YN,0) AS T_RPT_YN ");
+            strSql.AppendLine(",ISNULL(B.RPT_ID,'') AS T_RPT_ID ");
             strSql.AppendLine(",ISNULL(PHOTO.PHOTO_COUNT,0) AS PHOTO_COUNT ");
             strSql.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_RCP A (NOLOCK) ");
             strSql.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT B (NOLOCK) ON A.RCP_NB = B.RCP_NB ");
