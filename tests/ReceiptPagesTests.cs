@@ -384,6 +384,36 @@ namespace velveVia.Tests
             Assert.Equal(("010-4444-5555", "마감 후 연락처 변경", "admin"), ((string)row["CUST_PHONE1"], (string)row["REMARK_DC"], (string)row["UPDT_RESNO"]));
         }));
 
+        /// <summary>작업완료확인서 with a ticked receipt that has a cloud report: the report of the open receipt (general template) opens in
+        /// the viewer with the ticked row; 클라우드 저장 puts the sheet on the Drive stand-in and records it on the treatment.</summary>
+        [Fact]
+        public void CompletionReport_OpensInTheViewerAndIsSavedToTheCloud() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            string cust = "보고서" + d.K, nb = d.Receipt(cust, $"RPT_YN, RPT_ID, TREAT_DC, MNG_NM=1, 'old{d.K}', N'원격 재부팅', N'배석자'");
+            Search(page, nb);
+            Ui.Get<DataTable>(page, "dtWorkSet").Rows[0]["CHK"] = 1;
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "RCP_NB");
+            Rcp.Press(page, "BTN_PRINT");
+            Form viewer = null;
+            Assert.True(Ui.PumpUntil(() => (viewer = Application.OpenForms.OfType<POP_EXCELVIEWEREDIT>().FirstOrDefault()) != null, 30000), string.Join("\n", messages));
+            var sheet = Ui.Get<DevExpress.XtraSpreadsheet.SpreadsheetControl>(viewer, "SHEET_CONTROLLER").Document.Worksheets[0];
+            Assert.Equal(nb, sheet.Name);
+            Assert.Equal((nb, cust, $"모델{d.K}", "원격 재부팅", "배석자"), (sheet.Cells["C5"].Value.ToString(), sheet.Cells["C6"].Value.ToString(), sheet.Cells["C8"].Value.ToString(),
+                sheet.Cells["C13"].Value.ToString(), sheet.Cells["C17"].Value.ToString()));
+            Assert.Equal(new[] { nb }, Ui.Get<bririTro.UX_POP.PARAM_POP_COMMON>(viewer, "paramRtn").RTN_DATAROW_LIST.Select(r => (string)r["RCP_NB"]));
+
+            Ui.Call(viewer, "BTN_UPLOAD_Click", null, EventArgs.Empty);
+            Assert.True(Ui.PumpUntil(() => messages.Contains("클라우드에 업로드 했습니다."), 20000), string.Join("\n", messages));
+            var treat = Env.Query($"SELECT RPT_YN, RPT_ID FROM iMCSINFDB.dbo.AS_RCP_TREAT WHERE RCP_NB = '{nb}'").Rows[0];
+            Assert.Equal(1, Convert.ToInt32(treat[0]));
+            string id = (string)treat[1], root = Environment.GetEnvironmentVariable("GOOGLE_DRIVE_STANDIN_DIR");
+            root = string.IsNullOrEmpty(root) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GoogleDriveStandin") : root;
+            Assert.Contains("name=" + nb + ".xlsx", File.ReadAllLines(Path.Combine(root, id + ".meta")));
+            using (var bin = File.OpenRead(Path.Combine(root, id + ".bin")))
+            using (var wb = new ClosedXML.Excel.XLWorkbook(bin))
+                Assert.Equal(cust, wb.Worksheet(1).Cell("C6").GetString());
+        }, text => text.StartsWith("해당 Excel 파일을 클라우드에") ? DialogResult.Yes : DialogResult.OK));
+
         /// <summary>Ctrl+Q/W/E's buttons: the list and the treatment panels open and close, the customer panel folds and comes back.</summary>
         [Fact]
         public void Panels_OpenCloseAndFold() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
