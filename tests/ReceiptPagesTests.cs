@@ -440,4 +440,195 @@ namespace velveVia.Tests
             Assert.Empty(messages);
         }));
     }
+
+    /// <summary>AS_MAINSUM_NEW (redesigned receipt entry): search, edit with 긴급출동, copy as new, history, 독촉, closed receipt edit, the
+    /// completion report through REPORT_GENERATOR, the list export, the form layout.</summary>
+    public class MainsumNewTests : IClassFixture<ReceiptData>
+    {
+        readonly ReceiptData d;
+        public MainsumNewTests(ReceiptData d) { this.d = d; }
+
+        /// <summary>Waits while the page works (its loading, searches and saves run as one busy job at a time).</summary>
+        internal static void Idle(XtraUserControl page) => Assert.True(Ui.PumpUntil(() => !Ui.Get<bool>(page, "_isBusy") && Ui.Get<DataRow>(page, "dtWorkSetAddRow") != null, 30000), "the page stayed busy");
+
+        static List<string> Listed(XtraUserControl page) => Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Select(r => (string)r["RCP_NB"]).ToList();
+
+        internal static void Search(XtraUserControl page, string nb)
+        {
+            Idle(page);
+            Ui.Get<TextEdit>(page, "TX_RCP_NB_CON").Text = nb;
+            Rcp.Press(page, "BTN_SELECT");
+            Idle(page);
+        }
+
+        internal static void Open(XtraUserControl page, string nb)
+        {
+            Search(page, nb);
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "RCP_NB");
+            Assert.Equal(nb, Ui.Get<TextEdit>(page, "TX_RCP_NB").Text);
+        }
+
+        [Fact]
+        public void Search_ListsTheReceiptsTheFiltersMatchAndClearResetsThem() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string cust = "검색" + d.K, a = d.Receipt(cust + "가"), b = d.Receipt(cust + "나");
+            Idle(page);
+            Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
+            Rcp.Press(page, "BTN_SELECT");
+            Idle(page);
+            Assert.Equal(new[] { b, a }, Listed(page));
+            var search = Ui.Get<TextEdit>(page, "TX_SEARCH");
+            search.Text = cust + "나";
+            Ui.Call(page, "LIST_SEARCH", search, new KeyEventArgs(Keys.Enter));
+            Idle(page);
+            Assert.Equal(new[] { b }, Listed(page));
+
+            Rcp.Press(page, "BTN_CLEAR");
+            Idle(page);
+            Assert.Equal("", Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text + search.Text);
+            Assert.Equal(DateTime.Today.AddDays(-5), Ui.Get<DateEdit>(page, "DTP_FROM_DT").EditValue);
+            Assert.Contains(a, Listed(page));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>A listed receipt opens in the form; ticked 긴급출동 asks before saving and is saved with its date; the 기술지원 label of
+        /// a copied receipt lists its original.</summary>
+        [Fact]
+        public void Edit_SavesTheChangesWithTheUrgentFlag() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string org = d.Receipt("원접수" + d.K), nb = d.Receipt("수정" + d.K, org: org);
+            Open(page, nb);
+            Assert.Equal(("전원", "꺼짐", $"기술지원({org})"), (Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_M_CD").EditValue, Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_S_CD").EditValue, Ui.Get<LabelControl>(page, "LBL_TECH").Text));
+            Ui.Get<MemoEdit>(page, "TX_DETAIL_DC").Text = "충전 중 멈춤";
+            Ui.Get<CheckEdit>(page, "CHK_URGENT_YN").Checked = true;
+            Rcp.Press(page, "BTN_SAVE");
+            Idle(page);
+            Assert.Equal(new[] { "해당 접수건은 긴급출동요청 항목이 체크되었습니다. 저장을 진행합니까?", "저장을 완료했습니다." }, messages);
+            var row = ReceiptData.Row(nb);
+            Assert.Equal(("충전 중 멈춤", 1, "admin"), ((string)row["DETAIL_DC"], Convert.ToInt32(row["URGENT_YN"]), (string)row["UPDT_RESNO"]));
+            Assert.NotEqual(DBNull.Value, row["URGENT_DT"]);
+
+            Open(page, nb);
+            Ui.Call(page, "LBL_TECH_DoubleClick", null, EventArgs.Empty);
+            Idle(page);
+            Assert.Equal(new[] { org }, Listed(page));
+        }, text => text.StartsWith("해당 접수건은 긴급출동") ? DialogResult.Yes : DialogResult.OK));
+
+        /// <summary>신규 empties the form; saving, printing, a call-centre note and 접수 취소 are refused with the page's messages.</summary>
+        [Fact]
+        public void NewForm_IsRefusedWithoutACustomerAReceiptOrTheCallCentre() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            Open(page, d.Receipt("신규" + d.K));
+            Rcp.Press(page, "BTN_NEW");
+            Assert.Equal(("", ""), (Ui.Get<TextEdit>(page, "TX_RCP_NB").Text, Ui.Get<TextEdit>(page, "TX_CUST_NM").Text));
+            foreach (var b in new[] { "BTN_SAVE", "BTN_PRINT", "BTN_SAVE_TREAT", "BTN_CANCEL" })
+            {
+                Ui.Call(page, b + "_Click", null, EventArgs.Empty);
+                Idle(page);
+            }
+            Assert.Equal(new[] { "고객명을 입력하세요.", "해당 접수건은 완료보고서를 작성할 수 없습니다.", "콜센터 조치내역만 입력합니다.", "접수 취소는 콜센터 담당자만 가능합니다." }, messages);
+        }));
+
+        [Fact]
+        public void CopyAsNew_StartsANewReceiptForTheSameCustomer() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string cust = "복사" + d.K, nb = d.Receipt(cust);
+            Search(page, nb);
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "COPY_NEW");
+            Assert.Equal(("", cust, d.Zip, $"현장{d.K} 101동"), (Ui.Get<TextEdit>(page, "TX_RCP_NB").Text, Ui.Get<TextEdit>(page, "TX_CUST_NM").Text, Ui.Get<TextEdit>(page, "TX_ZIP_CD").Text,
+                Ui.Get<TextEdit>(page, "TX_ADDRESS_DC").Text));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>The customer name (Enter) lists the customer's receipts; a click on a name shows its history card; 고객창 초기화
+        /// clears the cards.</summary>
+        [Fact]
+        public void History_ListsTheCustomersReceiptsAndShowsTheirCards() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string cust = "이력" + d.K, first = d.Receipt(cust), treated = d.Receipt(cust, "TREAT_DC=N'원격 재부팅'");
+            Idle(page);
+            var name = Ui.Get<TextEdit>(page, "TX_CUST_NM");
+            name.Text = cust;
+            Ui.Call(page, "TX_CUST_NM_KeyDown", name, new KeyEventArgs(Keys.Enter));
+            Idle(page);
+            Assert.Equal(new[] { treated, first }, Listed(page));
+            var panel = Ui.Get<XtraScrollableControl>(page, "PNL_HISTORY");
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "CUST_NM");
+            var card = panel.Controls.OfType<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY>().Single();
+            Assert.Equal(treated, card.OBJ_TAG);
+            Assert.True(Ui.PumpUntil(() => Ui.Get<MemoEdit>(card, "TXT_TREAT_DC").Text.Contains("원격 재부팅"), 5000), "the card shows no treatment");
+            Rcp.Press(page, "BTN_HISTORY_CLEAR");
+            Assert.Empty(panel.Controls.OfType<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY>());
+            Assert.Empty(messages);
+        }));
+
+        [Fact]
+        public void Reminder_IsRecordedAndCounted() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("독촉" + d.K);
+            Open(page, nb);
+            Rcp.Answer<POP_URGENT>(pop =>
+            {
+                Ui.Get<MemoEdit>(pop, "TX_DETAIL_DC").Text = "내일 오전 방문";
+                Ui.Call(pop, "BTN_SAVE_Click", null, EventArgs.Empty);
+            });
+            Rcp.Press(page, "BTN_REMINDER_CNT");
+            Idle(page);
+            Assert.True(Ui.PumpUntil(() => Ui.Get<SpinEdit>(page, "REMINDER_CNT").Value == 1m, 5000), "the count did not go up");
+            Assert.Equal("내일 오전 방문", Env.Query($"SELECT URGENT_DC FROM iMCSINFDB.dbo.AS_URGENT_MESSAGE WHERE RCP_NB = '{nb}'").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(1m, Convert.ToDecimal(ReceiptData.Row(nb)["REMINDER_CNT"]));
+            Assert.Empty(messages);
+        }));
+
+        [Fact]
+        public void ClosedReceipt_IsEditedOnlyThroughItsPopup() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("마감" + d.K, "CX2_CLOSE_YN=1");
+            Open(page, nb);
+            Assert.False(Ui.Get<SimpleButton>(page, "BTN_SAVE").Visible);
+            Assert.True(Ui.Get<SimpleButton>(page, "BTN_CLOSE_EDIT").Visible);
+            Rcp.Answer<AS_MAINSUM_CLOSED_SAVE>(pop =>
+            {
+                Ui.Get<TextEdit>(pop, "TX_ADDRESS_DETAIL_DC").Text = "1204호";
+                Rcp.Press(pop, "BTN_SAVE");
+            });
+            Rcp.Press(page, "BTN_CLOSE_EDIT");
+            Idle(page);
+            Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
+            Assert.Equal("1204호", ReceiptData.Row(nb)["ADDRESS_DETAIL_DC"]);
+        }));
+
+        /// <summary>엑셀 writes the list as shown to Downloads (the open question answered 아니요).</summary>
+        [Fact]
+        public void Excel_WritesTheListToDownloads() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("엑셀" + d.K);
+            Search(page, nb);
+            var started = DateTime.Now.AddSeconds(-1);
+            Ui.Get<DevExpress.XtraLayout.LayoutControlGroup>(page, "layoutControlGroup1").Expanded = true;
+            Rcp.Press(page, "BTN_EXCEL");
+            Assert.Equal(new[] { "엑셀 파일이 생성되었습니다. 파일을 여시겠습니까?" }, messages);
+            var file = new DirectoryInfo(bririTro.KnownFolders.GetPath(bririTro.KnownFolder.Downloads)).GetFiles("AS 접수*.xlsx").Where(f => f.LastWriteTime >= started).Single();
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file.FullName))
+            {
+                var ws = wb.Worksheet(1);
+                Assert.Equal("AS 접수 리스트", ws.Name);
+                Assert.Contains(ws.RowsUsed(), r => r.CellsUsed().Any(c => c.GetString() == nb));
+            }
+            file.Delete();
+        }, text => DialogResult.No));
+
+        /// <summary>폼 저장 keeps the dock layout in DockSettingSaves; 폼 초기화 removes it and restores the default one.</summary>
+        [Fact]
+        public void FormLayout_IsSavedAndReset() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string file = Path.Combine(Application.StartupPath, "DockSettingSaves", "AS_MAINSUM_NEW.xml");
+            Idle(page);
+            Rcp.Press(page, "BTN_FORM_SAVE");
+            Assert.True(File.Exists(file));
+            Rcp.Press(page, "BTN_FORM_RESET");
+            Assert.False(File.Exists(file));
+            Assert.Equal(new[] { "레이아웃이 저장되었습니다.", "레이아웃이 초기화되었습니다." }, messages);
+        }));
+    }
 }
