@@ -100,6 +100,26 @@ namespace velveVia.Tests
             };
         }
 
+        /// <summary>Answers modal windows step by step, as a person works through them: each step names its window, when it is ready
+        /// for the step and what to do (done after the timer's turn, as a click is). Returns how many steps were done.</summary>
+        internal static Func<int> Steps(params (Func<Form, bool> window, Func<Form, bool> ready, Action<Form> act)[] steps)
+        {
+            int next = 0;
+            Ui.OnDialog = f =>
+            {
+                if (!steps.Any(x => x.window(f))) return false;
+                if (next < steps.Length && f.Visible && steps[next].window(f) && steps[next].ready(f))
+                {
+                    var act = steps[next++].act;
+                    f.BeginInvoke((Action)(() => act(f)));
+                }
+                return true;
+            };
+            return () => next;
+        }
+
+        internal static bool IsFileDialog(Form f) => f.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) is FileDialog;
+
         /// <summary>Focuses a cell of the page's list and clicks it, as a person does.</summary>
         internal static void Click(XtraUserControl page, string handler, GridView view, int handle, string field)
         {
@@ -116,12 +136,12 @@ namespace velveVia.Tests
             b.PerformClick();
         }
 
-        /// <summary>Types the file name into an open or save file dialog and presses its button.</summary>
+        /// <summary>Types the file name into an open or save file window (Mono's own) and presses its button.</summary>
         internal static bool FileDialog(Form f, string path)
         {
-            if (!(Ui.Get<CommonDialog>(f, "owner") is FileDialog)) return false;
-            Ui.Get<ComboBox>(f, "fileNameComboBox").Text = path;
-            Ui.Get<Button>(f, "openSaveButton").PerformClick();
+            if (!(f.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) is FileDialog owner)) return false;
+            Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+            Ui.Get<Button>(owner, "openSaveButton").PerformClick();
             return true;
         }
 
@@ -617,6 +637,66 @@ namespace velveVia.Tests
             }
             file.Delete();
         }, text => DialogResult.No));
+
+        static bool IsPhotos(Form f) => f is AS_MAINSUM_PHOTO;
+        static DevExpress.XtraBars.Ribbon.GalleryItemGroup Group(Form pop, string name) => Ui.Get<DevExpress.XtraBars.Ribbon.GalleryItemGroup>(pop, name);
+
+        /// <summary>Drags a photo of AS_MAINSUM_PHOTO's gallery onto the other group's caption, as a person does with the mouse.</summary>
+        static void Drag(Form pop, DevExpress.XtraBars.Ribbon.GalleryItem item, DevExpress.XtraBars.Ribbon.GalleryItemGroup to)
+        {
+            var gallery = Ui.Get<DevExpress.XtraBars.Ribbon.GalleryControl>(pop, "GALLERY");
+            var cells = Ui.Get<List<Tuple<Rectangle, DevExpress.XtraBars.Ribbon.GalleryItem, DevExpress.XtraBars.Ribbon.GalleryItemGroup>>>(gallery, "cells");
+            Rectangle from = cells.First(c => c.Item2 == item).Item1, target = cells.First(c => c.Item2 == null && c.Item3 == to).Item1;
+            Ui.Call(pop, "GALLERY_MouseDown", gallery, new MouseEventArgs(MouseButtons.Left, 1, from.X + from.Width / 2, from.Y + from.Height / 2, 0));
+            var at = gallery.PointToScreen(new Point(target.X + 4, target.Y + 4));
+            Ui.Call(pop, "GALLERY_InternalDragDrop", gallery, new DragEventArgs(new DataObject(item), 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
+        /// <summary>사진 첨부 on the open receipt: the photo is added from a file, dragged to the MESSAGE group and uploaded.</summary>
+        internal static void AttachPhoto(XtraUserControl page, string png)
+        {
+            var done = Rcp.Steps(
+                (IsPhotos, f => true, f => Rcp.Press(f, "BTN_ADD_PHOTO")),
+                (Rcp.IsFileDialog, f => true, f => Rcp.FileDialog(f, png)),
+                (IsPhotos, f => Group(f, "_groupGeneral").Items.Count == 1, f => { Drag(f, Group(f, "_groupGeneral").Items[0], Group(f, "_groupMessage")); Rcp.Press(f, "BTN_UPLOAD"); }),
+                (IsPhotos, f => !((PhotoTag)Group(f, "_groupMessage").Items[0].Tag).IsNew && Ui.Get<SimpleButton>(f, "BTN_UPLOAD").Enabled, f => Rcp.Press(f, "BTN_CANCEL")));
+            Rcp.Press(page, "BTN_ADD_PHOTO");
+            Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<AS_MAINSUM_PHOTO>().Any(), 30000), "the photo was not attached");
+            Ui.OnDialog = f => false;
+        }
+
+        static DataRow Photo(string nb) => Env.Query($"SELECT IDID, FILE_NM, FILE_ID, REMARK_DC, PHOTO_FG FROM iMCSINFDB.dbo.AS_RCP_TREAT_PHOTO WHERE RCP_NB = '{nb}'").Rows.Cast<DataRow>().SingleOrDefault();
+
+        /// <summary>사진 첨부: a photo added from a file and dragged to MESSAGE is uploaded to the Drive stand-in; opened again it comes back
+        /// from the Drive in MESSAGE, is dragged back (the mark is taken off in the database), shows enlarged on a double click and is
+        /// deleted.</summary>
+        [Fact]
+        public void Photos_AreAttachedMarkedViewedAndDeleted() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("사진" + d.K), png = Rcp.Png("사진" + d.K);
+            Open(page, nb);
+            AttachPhoto(page, png);
+            Assert.StartsWith("✓ 파일 업로드가 완료되었습니다!", messages.Single());
+            var photo = Photo(nb);
+            Assert.Equal(("사진" + d.K + ".png", "MESSAGE", "3"), ((string)photo["FILE_NM"], (string)photo["REMARK_DC"], (string)photo["PHOTO_FG"]));
+
+            string viewed = null;
+            var done = Rcp.Steps(
+                (IsPhotos, f => Group(f, "_groupMessage").Items.Count == 1, f =>
+                {
+                    Drag(f, Group(f, "_groupMessage").Items[0], Group(f, "_groupGeneral"));
+                    Ui.Call(Ui.Get<DevExpress.XtraBars.Ribbon.GalleryControl>(f, "GALLERY").Gallery, "RaiseDoubleClick", Group(f, "_groupGeneral").Items[0]);
+                }),
+                (f => f.GetType() == typeof(Form), f => true, f => { viewed = f.Text + f.Controls.OfType<PictureBox>().Single().Image.Width; f.Close(); }),
+                (IsPhotos, f => true, f => { Group(f, "_groupGeneral").Items[0].Checked = true; Rcp.Press(f, "BTN_DELETE_PHOTO"); }),
+                (IsPhotos, f => Group(f, "_groupGeneral").Items.Count == 0, f => Rcp.Press(f, "BTN_CANCEL")));
+            Rcp.Press(page, "BTN_ADD_PHOTO");
+            Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<AS_MAINSUM_PHOTO>().Any(), 30000), "the photo did not come back from the Drive");
+            Assert.Equal("사진" + d.K + ".png40", viewed);
+            Assert.Null(Photo(nb));
+            Assert.Equal("1개의 사진을 삭제하시겠습니까?", messages.Last());
+            File.Delete(png);
+        }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
 
         /// <summary>폼 저장 keeps the dock layout in DockSettingSaves; 폼 초기화 removes it and restores the default one.</summary>
         [Fact]
