@@ -698,6 +698,70 @@ namespace velveVia.Tests
             File.Delete(png);
         }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
 
+        /// <summary>The history card of a receipt with photos: 사진 보기 downloads them from the Drive stand-in into the card's tiles, and a
+        /// tile's double click shows the photo.</summary>
+        [Fact]
+        public void HistoryCard_ShowsTheReceiptsPhotos() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string cust = "카드" + d.K, nb = d.Receipt(cust), png = Rcp.Png("카드" + d.K);
+            Open(page, nb);
+            AttachPhoto(page, png);
+            var name = Ui.Get<TextEdit>(page, "TX_CUST_NM");
+            name.Text = cust;
+            Ui.Call(page, "TX_CUST_NM_KeyDown", name, new KeyEventArgs(Keys.Enter));
+            Idle(page);
+            Rcp.Click(page, "masterView_Click", Ui.Get<GridView>(page, "masterView"), 0, "CUST_NM");
+            var card = Ui.Get<XtraScrollableControl>(page, "PNL_HISTORY").Controls.OfType<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY>().Single();
+            Assert.True(Ui.Get<SimpleButton>(card, "BTN_SHOW_PHOTO").Visible);
+            Rcp.Press(card, "BTN_SHOW_PHOTO");
+            var tiles = Ui.Get<TileControl>(card, "FP_PHOTO_CONTROL");
+            Assert.True(Ui.PumpUntil(() => Ui.Get<DevExpress.Utils.FlyoutPanel>(card, "FP_PHOTO").IsPopupOpen, 20000), string.Join("\n", messages));
+            Assert.Equal("1개의 이미지를 다운로드했습니다.", messages.Last());
+            Assert.Single(tiles.Groups[0].Items);
+            string shown = null;
+            Rcp.Answer<XtraForm>(f => { shown = f.Text; f.Close(); });
+            Ui.Call(tiles, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, tiles.IndentBetweenItems + 2, tiles.IndentBetweenItems + 2, 0));
+            Assert.Equal("사진 보기 - " + Path.GetFileName(png), shown);
+            File.Delete(png);
+        }));
+
+        /// <summary>문자 from this page: POP_SMS applies a template on its double click; with a MESSAGE photo the send downloads it from the
+        /// Drive stand-in and posts it to MMS_CONTENT_SEND; the history lists the sent text and shows it on a double click.</summary>
+        [Fact]
+        public void Sms_WithAMessagePhotoSendsItAsMms() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("문자" + d.K), png = Rcp.Png("mms" + d.K);
+            Open(page, nb);
+            AttachPhoto(page, png);
+            string template = null, shown = null;
+            var done = Rcp.Steps(
+                (f => f is POP_SMS, f => ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "GRID_FORMAT").DataSource)?.Rows.Count == 3, f =>
+                {
+                    var formats = Ui.Get<GridView>(f, "formatView");
+                    formats.FocusedRowHandle = formats.LocateByValue("SQ", 3);
+                    Ui.Call(f, "formatView_DoubleClick", formats, EventArgs.Empty);
+                    template = Ui.Get<MemoEdit>(f, "TX_SMS_FORMAT1").Text;
+                    Ui.Get<CheckEdit>(f, "CHK_SMS_1").Checked = true;
+                    Rcp.Press(f, "BTN_SAVE");
+                }),
+                (f => f is POP_SMS, f => Ui.Get<GridView>(f, "gridViewResult").RowCount > 0, f =>
+                {
+                    var sent = Ui.Get<GridView>(f, "gridViewResult");
+                    sent.FocusedRowHandle = sent.LocateByValue("DEST_INFO", "^01022223333");
+                    Ui.Call(f, "gridViewResult_DoubleClick", sent, EventArgs.Empty);
+                }),
+                (f => f.Text == "메시지 내용", f => true, f => { shown = f.Controls.OfType<MemoEdit>().Single().Text; f.Close(); }),
+                (f => f is POP_SMS, f => shown != null, f => f.Close()));
+            Rcp.Press(page, "BTN_SMS");
+            Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<POP_SMS>().Any(), 30000), string.Join("\n", messages));
+            Assert.Equal($"모델{d.K} AS 접수가 완료되었습니다. 출장비와 수리비가 청구됩니다.", template);
+            Assert.Equal(template, shown);
+            Assert.Contains("SMS 메시지 정보를 서버에 등록되었습니다.", messages);
+            var posted = new DirectoryInfo("/tmp/velvevia-mms").GetFiles("*_" + Path.GetFileName(png)).Single();
+            Assert.Equal(new FileInfo(png).Length, posted.Length);
+            File.Delete(png);
+        }));
+
         /// <summary>폼 저장 keeps the dock layout in DockSettingSaves; 폼 초기화 removes it and restores the default one.</summary>
         [Fact]
         public void FormLayout_IsSavedAndReset() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
