@@ -23,9 +23,11 @@ namespace velveVia.Tests
         public string Item => "I" + K;
         public string Zip => "Z" + K;
 
-        public ReceiptData() => Ui.Run(() =>
+        public ReceiptData() : this(Env.UserId) { }
+
+        protected ReceiptData(string user) => Ui.Run(() =>
         {
-            Env.Login();
+            Env.Login(user);
             OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES "
                 + $"('ITEMGRPT', 1, N'{Line}', '', N'{Group}', '', '1', ''), ('ITEMGRPL', 1, N'{Line}', '', '', '', '1', ''), "
                 + $"('SYMP', 1, N'{Group}', '전원', '꺼짐', '', 'Y', ''), ('RCPMETHOD_T', 1, N'{Line}', '전화', '고객', '', '1', '')");
@@ -773,6 +775,55 @@ namespace velveVia.Tests
             Rcp.Press(page, "BTN_FORM_RESET");
             Assert.False(File.Exists(file));
             Assert.Equal(new[] { "레이아웃이 저장되었습니다.", "레이아웃이 초기화되었습니다." }, messages);
+        }));
+    }
+
+    /// <summary>The same rows for a call-centre user (user51, department 2040).</summary>
+    public class CallCentreData : ReceiptData
+    {
+        public CallCentreData() : base("user51") { }
+    }
+
+    /// <summary>AS_MAINSUM_NEW as the call centre uses it: 접수 취소 and the quick treatment note (조치내역).</summary>
+    public class MainsumNewCallCentreTests : IClassFixture<CallCentreData>
+    {
+        readonly ReceiptData d;
+        public MainsumNewCallCentreTests(CallCentreData d) { this.d = d; }
+
+        static DataRow Treat(string nb) => Env.Query($"SELECT TREAT_STATUS, TREAT_DC, REMARK_DC FROM iMCSINFDB.dbo.AS_RCP_TREAT WHERE RCP_NB = '{nb}'").Rows.Cast<DataRow>().Single();
+
+        /// <summary>접수 취소 asks first, then saves the receipt as cancelled, in the call centre's charge, with a cancelled treatment.</summary>
+        [Fact]
+        public void Cancel_SavesTheReceiptAsCancelledByTheCallCentre() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("취소" + d.K);
+            MainsumNewTests.Open(page, nb);
+            Rcp.Press(page, "BTN_CANCEL");
+            MainsumNewTests.Idle(page);
+            Assert.Equal(new[] { $"접수번호 [{nb}] 건을 접수 취소 처리하시겠습니까?\n담당자가 본인으로 변경됩니다.", "저장을 완료했습니다." }, messages);
+            var row = ReceiptData.Row(nb);
+            Assert.Equal(("접수취소", "2040", "user51"), ((string)row["STATUS_CD"], (string)row["CHARGE_DEPT_CD"], (string)row["CHARGE_RESNO"]));
+            Assert.Equal("접수 취소", Treat(nb)["TREAT_STATUS"]);
+        }, text => text.StartsWith("접수번호") ? DialogResult.Yes : DialogResult.OK));
+
+        /// <summary>Charged to the call centre, the receipt's 조치내역 is saved with it as its treatment.</summary>
+        [Fact]
+        public void TreatmentNote_IsSavedWithTheReceipt() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("콜조치" + d.K);
+            MainsumNewTests.Open(page, nb);
+            Ui.Get<SearchLookUpEdit>(page, "CBO_CHARGE_DEPT_CD").EditValue = "2040";
+            Assert.Equal("user51", Ui.Get<LookUpEdit>(page, "CBO_CHARGE_RESNO").EditValue);
+            Ui.Get<LookUpEdit>(page, "CBO_TREAT_STATUS_SIMPLE").EditValue = "조치 완료(전화상담)";
+            Ui.Get<MemoEdit>(page, "TX_TREAT_DC_SIMPLE").Text = "전원 재인가 안내";
+            Ui.Get<MemoEdit>(page, "TX_REMARK_DC_SIMPLE").Text = "통화 3분";
+            Ui.Get<DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView>(page, "tabbedView1").ActivateDocument(Ui.Get<DevExpress.XtraBars.Docking.DockPanel>(page, "DP_TREAT"));
+            Rcp.Press(page, "BTN_SAVE_TREAT");
+            MainsumNewTests.Idle(page);
+            Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
+            var treat = Treat(nb);
+            Assert.Equal(("조치 완료(전화상담)", "전원 재인가 안내", "통화 3분"), ((string)treat[0], (string)treat[1], (string)treat[2]));
+            Assert.Equal("2040", ReceiptData.Row(nb)["CHARGE_DEPT_CD"]);
         }));
     }
 }
