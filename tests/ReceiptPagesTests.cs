@@ -44,16 +44,16 @@ namespace velveVia.Tests
 
         /// <summary>A receipt of today for <paramref name="cust"/> with every field the receipt forms require; <paramref name="treat"/>
         /// adds its treatment row (AS_RCP_TREAT columns = values).</summary>
-        public string Receipt(string cust, string treat = null, string org = "")
+        public string Receipt(string cust, string treat = null, string org = "", string master = null)
         {
             string nb = "RC" + OfficeTests.Key();
             OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_RCP (RCP_NB, RCP_DT, RCP_HHMM, CUST_NM, CUST_PHONE1, CUST_PHONE2, LONG_YN, ZIP_CD, ADDRESS_DC, ADDRESS_DETAIL_DC, "
                 + "ITEMGRP_CD, ITEM_CD, SYMPTOM_L_CD, SYMPTOM_M_CD, SYMPTOM_S_CD, SYMPTOM_SS_CD, DETAIL_DC, METHOD_L_CD, METHOD_M_CD, METHOD_S_CD, YUMUSANG_CD, STATUS_CD, "
                 + "TYPE_L_CD, TYPE_M_CD, TYPE_S_CD, CHARGE_DEPT_CD, CHARGE_RESNO, CHAGE_RESNO_CONTACT_DC, CHARGE_RESNO_DC, REMARK_DC, REMINDER_CNT, OPER_YUMUSANG, "
-                + "INSRT_RESNO, INSRT_DT, URGENT_YN, RCP_NB_ORG, PUR_DT_DC, PUR_LOC_DC, MUSANG_DC) VALUES "
+                + "INSRT_RESNO, INSRT_DT, URGENT_YN, RCP_NB_ORG, PUR_DT_DC, PUR_LOC_DC, MUSANG_DC, RCP_NB_MASTER) VALUES "
                 + $"('{nb}', '{DateTime.Today:yyyyMMdd}', '09:00', N'{cust}', '010-2222-3333', '', 'N', '{Zip}', N'현장{K} 101동', N'1203호', "
                 + $"N'{Group}', '{Item}', N'{Group}', '전원', '꺼짐', '', N'전원이 꺼짐', N'{Line}', '전화', '고객', '무상', '접수', "
-                + $"N'{Line}', '', '', 'D001', 'admin', '010-0000-0000', '', '', 0, '', 'admin', localtimestamp, 0, '{org}', '', '', '')");
+                + $"N'{Line}', '', '', 'D001', 'admin', '010-0000-0000', '', '', 0, '', 'admin', localtimestamp, 0, '{org}', '', '', '', " + (master == null ? "NULL" : $"'{master}'") + ")");
             if (treat != null)
             {
                 var parts = treat.Split(new[] { '=' }, 2);
@@ -770,6 +770,208 @@ namespace velveVia.Tests
         {
             string file = Path.Combine(Application.StartupPath, "DockSettingSaves", "AS_MAINSUM_NEW.xml");
             Idle(page);
+            Rcp.Press(page, "BTN_FORM_SAVE");
+            Assert.True(File.Exists(file));
+            Rcp.Press(page, "BTN_FORM_RESET");
+            Assert.False(File.Exists(file));
+            Assert.Equal(new[] { "레이아웃이 저장되었습니다.", "레이아웃이 초기화되었습니다." }, messages);
+        }));
+    }
+
+    /// <summary>AS_MAINSUM_MULTIPLE (bulk receipts): the Excel form download and an upload of two rows, edits from the form and in the
+    /// list, a row copied into its batch, deletes, a new batch, the item popup, the form's checks and layout.</summary>
+    public class MainsumMultipleTests : IClassFixture<ReceiptData>
+    {
+        readonly ReceiptData d;
+        public MainsumMultipleTests(ReceiptData d) { this.d = d; }
+
+        /// <summary>A batch of saved receipts (the first one's number is the batch's) listed on the page, its rows shown.</summary>
+        string[] Batch(AS_MAINSUM_MULTIPLE page, string cust, int n)
+        {
+            string master = "RC" + OfficeTests.Key();
+            var nbs = Enumerable.Range(0, n).Select(i => d.Receipt(cust + i, master: master)).ToArray();
+            OfficeTests.Exec($"UPDATE iMCSINFDB.dbo.AS_RCP SET RCP_NB = '{master}' WHERE RCP_NB = '{nbs[0]}'");
+            nbs[0] = master;
+            Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
+            Rcp.Press(page, "BTN_SELECT");
+            Assert.Equal(master, Ui.Get<GridView>(page, "selectView").GetFocusedRowCellValue("RCP_NB_MASTER"));
+            return nbs;
+        }
+
+        static GridView List(AS_MAINSUM_MULTIPLE page) => Ui.Get<GridView>(page, "masterView");
+
+        [Fact]
+        public void FormDownload_SavesTheUploadForm() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            string file = Path.Combine(Path.GetTempPath(), "양식" + d.K + ".xlsx");
+            // The page reads ReportForm beside the program (Application.StartupPath); under the test runner that is the runner's folder.
+            string form = Path.Combine(Application.StartupPath, "ReportForm", "CALLETO_MULTIPLE.xlsx");
+            bool put = !File.Exists(form);
+            if (put)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(form));
+                File.Copy(Path.Combine("ReportForm", "CALLETO_MULTIPLE.xlsx"), form);
+            }
+            Rcp.Steps((Rcp.IsFileDialog, f => true, f => Rcp.FileDialog(f, file)));
+            try { Rcp.Press(page, "BTN_EXCEL_DOWNLOAD"); }
+            finally { if (put) File.Delete(form); }
+            Assert.Equal(new[] { "다운로드가 완료되었습니다. 파일을 여시겠습니까?" }, messages);
+            using (var wb = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var heads = wb.Worksheet(1).Row(1).CellsUsed().Select(c => c.GetString()).ToList();
+                Assert.Equal(27, heads.Count);
+                Assert.Equal(new[] { "담당부서", "고객명", "접수내역-2" }, new[] { heads[0], heads[3], heads[25] });
+            }
+            File.Delete(file);
+        }, text => DialogResult.No));
+
+        /// <summary>파일 불러오기 reads two filled rows of the form into a new batch (신규 대량접수 추가); saved, they are two receipts of one batch, names turned
+        /// into codes, phones formatted and the split fields joined.</summary>
+        [Fact]
+        public void ExcelUpload_TwoRowsAreSavedAsOneBatch() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            string cust = "업로드" + d.K, file = Path.Combine(Path.GetTempPath(), cust + ".xlsx");
+            using (var wb = new ClosedXML.Excel.XLWorkbook(Path.Combine("ReportForm", "CALLETO_MULTIPLE.xlsx")))
+            {
+                var ws = wb.Worksheet(1);
+                var col = ws.Row(1).CellsUsed().ToDictionary(c => c.GetString(), c => c.Address.ColumnNumber);
+                for (int r = 2; r <= 3; r++)
+                    foreach (var (head, value) in new[] { ("담당부서", "본사"), ("담당자명", "관리자"), ("유무상구분", "무상"), ("고객명", cust + r), ("대표번호", "010 1234 567" + r),
+                        ("우편번호", d.Zip), ("주소", "현장" + d.K), ("주소 상세-1", "101동"), ("주소 상세-2", r + "01호"), ("납품처(대)", d.Line), ("접수방법(대)", d.Line),
+                        ("접수방법(중)", "전화"), ("접수방법(소)", "고객"), ("제품군", d.Group), ("모델코드", d.Item), ("증상(중)", "전원"), ("증상(소)", "꺼짐"),
+                        ("접수내역-1", "전원"), ("접수내역-2", "안 켜짐"), ("특이사항", "일괄") })
+                        ws.Cell(r, col[head]).Value = value;
+                wb.SaveAs(file);
+            }
+            Rcp.Press(page, "BTN_ADD_MULTI");
+            Rcp.Steps((Rcp.IsFileDialog, f => true, f => Rcp.FileDialog(f, file)));
+            Rcp.Press(page, "BTN_EXCEL_LOAD");
+            Assert.Equal(new[] { "엑셀에서 2건을 불러왔습니다." }, messages);
+            Assert.Equal(2, List(page).RowCount);
+            Assert.StartsWith("NEW_", (string)Ui.Get<GridView>(page, "selectView").GetFocusedRowCellValue("RCP_NB_MASTER"));
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal("저장이 완료되었습니다.", messages.Last());
+            var rows = Env.Query($"SELECT RCP_NB, RCP_NB_MASTER, CHARGE_DEPT_CD, CHARGE_RESNO, CUST_PHONE1, ADDRESS_DETAIL_DC, DETAIL_DC, SYMPTOM_L_CD FROM iMCSINFDB.dbo.AS_RCP "
+                + $"WHERE CUST_NM LIKE N'{cust}%' ORDER BY CUST_NM").Rows.Cast<DataRow>().ToList();
+            Assert.True(2 == rows.Count, string.Join("\n", rows.Select(r => string.Join(" ", r.ItemArray))));
+            Assert.Single(rows.Select(r => r["RCP_NB_MASTER"]).Distinct());
+            Assert.Contains(rows, r => r["RCP_NB"].Equals(r["RCP_NB_MASTER"]));
+            Assert.Equal(("D001", "admin", "010-1234-5673", "101동 301호", "전원,안 켜짐", d.Group), ((string)rows[1]["CHARGE_DEPT_CD"], (string)rows[1]["CHARGE_RESNO"],
+                (string)rows[1]["CUST_PHONE1"], (string)rows[1]["ADDRESS_DETAIL_DC"], (string)rows[1]["DETAIL_DC"], (string)rows[1]["SYMPTOM_L_CD"]));
+            File.Delete(file);
+        }));
+
+        /// <summary>A double click on a row loads it into the form; 수정 저장 puts the form back into the row; a phone typed in the list is
+        /// formatted; 저장 saves both; 정보 초기화 empties the form.</summary>
+        [Fact]
+        public void Edit_FromTheFormAndInTheListIsSaved() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            var nbs = Batch(page, "묶음수정" + d.K, 2);
+            var view = List(page);
+            int h0 = view.LocateByValue("RCP_NB", nbs[0]), h1 = view.LocateByValue("RCP_NB", nbs[1]);
+            var dgv = Ui.Get<DataGridView>(view.GridControl, "dgv");
+            Assert.True(Ui.PumpUntil(() => dgv.RowCount >= view.RowCount + (view.OptionsView.ShowAutoFilterRow ? 1 : 0), 5000), $"the list shows {dgv.RowCount} of {view.RowCount} rows");
+            Admin.PointAt(view, h0, "CUST_NM");
+            Ui.Call(page, "masterView_DoubleClick", view, EventArgs.Empty);
+            Assert.Equal(("묶음수정" + d.K + "0", nbs[0]), (Ui.Get<TextEdit>(page, "TX_CUST_NM").Text, Ui.Get<TextEdit>(page, "TX_RCP_NB").Text));
+            Assert.True(Ui.Get<SimpleButton>(page, "BTN_EDIT").Visible);
+            Ui.Get<MemoEdit>(page, "TX_DETAIL_DC").Text = "폼에서 고침";
+            Rcp.Press(page, "BTN_EDIT");
+            Assert.Equal("Edit", view.GetRowCellValue(h0, "MODE"));
+            Assert.True(GridTests.TypeCell(view, h1, "CUST_PHONE1", "01099998888"));
+            Assert.Equal(("010-9999-8888", "Edit"), (view.GetRowCellValue(h1, "CUST_PHONE1"), view.GetRowCellValue(h1, "MODE")));
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal(new[] { "폼 내용을 선택한 행에 반영했습니다.", "저장이 완료되었습니다." }, messages);
+            Assert.Equal(("폼에서 고침", "010-9999-8888"), ((string)ReceiptData.Row(nbs[0])["DETAIL_DC"], (string)ReceiptData.Row(nbs[1])["CUST_PHONE1"]));
+
+            Admin.PointAt(view, view.LocateByValue("RCP_NB", nbs[1]), "CUST_NM");
+            Ui.Call(page, "masterView_DoubleClick", view, EventArgs.Empty);
+            Rcp.Press(page, "BTN_INFO_CLEAR");
+            Assert.Equal(("", false), (Ui.Get<TextEdit>(page, "TX_CUST_NM").Text, Ui.Get<SimpleButton>(page, "BTN_EDIT").Visible));
+        }));
+
+        /// <summary>삭제 needs a selected row, 저장 a change; a selected saved row is marked, confirmed and deleted on 저장; 초기화 resets the
+        /// search.</summary>
+        [Fact]
+        public void Delete_TheSelectedRowIsRemovedOnSave() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            var nbs = Batch(page, "묶음삭제" + d.K, 2);
+            var view = List(page);
+            view.ClearSelection();
+            Rcp.Press(page, "BTN_DELETE");
+            Rcp.Press(page, "BTN_SAVE");
+            view.FocusedRowHandle = view.LocateByValue("RCP_NB", nbs[1]);
+            view.SelectRow(view.FocusedRowHandle);
+            Rcp.Press(page, "BTN_DELETE");
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal(new[] { "삭제할 행을 선택하세요.", "변경된 내용이 없습니다.", "1건을 삭제하시겠습니까?", "저장이 완료되었습니다." }, messages);
+            Assert.Empty(Env.Query($"SELECT 1 FROM iMCSINFDB.dbo.AS_RCP WHERE RCP_NB = '{nbs[1]}'").Rows);
+            Assert.Single(Env.Query($"SELECT 1 FROM iMCSINFDB.dbo.AS_RCP WHERE RCP_NB = '{nbs[0]}'").Rows);
+
+            Rcp.Press(page, "BTN_CLEAR");
+            Assert.Equal(("", DateTime.Today.AddDays(-5)), (Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text, Ui.Get<DateEdit>(page, "DTP_FROM_DT").EditValue));
+        }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
+
+        /// <summary>추가 on a batch copies its first receipt into a new row (customer left blank); typed and saved it joins the batch.
+        /// 신규 대량접수 추가 starts an empty batch.</summary>
+        [Fact]
+        public void CopyRow_AddsAReceiptToTheBatch() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            string cust = "묶음추가" + d.K;
+            var nbs = Batch(page, cust, 1);
+            var heads = Ui.Get<GridView>(page, "selectView");
+            Rcp.Click(page, "selectView_DoubleClick", heads, heads.FocusedRowHandle, "COPY_NEW");
+            var view = List(page);
+            Assert.Equal(2, view.RowCount);
+            int h = view.LocateByValue("MODE", "Add");
+            Assert.Equal((d.Item, "", $"현장{d.K} 101동"), (view.GetRowCellValue(h, "ITEM_CD"), view.GetRowCellValue(h, "CUST_NM"), view.GetRowCellValue(h, "ADDRESS_DC")));
+            foreach (var (field, text) in new[] { ("CUST_NM", cust + "새"), ("CUST_PHONE1", "010-3333-4444"), ("ADDRESS_DETAIL_DC", "1502호") })
+                Assert.True(GridTests.TypeCell(view, h, field, text), field);
+            Rcp.Press(page, "BTN_SAVE");
+            Assert.Equal(new[] { "저장이 완료되었습니다." }, messages);
+            var added = Env.Query($"SELECT RCP_NB_MASTER, ITEM_CD, ADDRESS_DETAIL_DC FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}새'").Rows.Cast<DataRow>().Single();
+            Assert.Equal((nbs[0], d.Item, "1502호"), ((string)added[0], (string)added[1], (string)added[2]));
+
+            Rcp.Press(page, "BTN_ADD_MULTI");
+            Assert.Equal(("(신규)", 0), ((string)heads.GetFocusedRowCellValue("CUST_NM"), view.RowCount));
+        }));
+
+        /// <summary>The item code (Enter) opens the item list: the pick sets the product and its group, and clears the symptoms of the
+        /// group before.</summary>
+        [Fact]
+        public void Item_PickedFromTheItemList() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_M_CD").EditValue = "전원";
+            var code = Ui.Get<TextEdit>(page, "TX_ITEM_CD");
+            code.Text = d.Item;
+            Rcp.Answer<ZIPITEMPOP>(pop =>
+            {
+                var v = (GridView)Ui.Get<DevExpress.XtraGrid.GridControl>(pop, "GRID_ITEM").MainView;
+                v.FocusedRowHandle = 0;
+                Rcp.Press(pop, "BTN_OK");
+            });
+            Ui.Call(page, "TX_ITEM_CD_KeyDown", code, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(($"모델{d.K}", d.Group, d.Line, null), (Ui.Get<TextEdit>(page, "TX_ITEM_NM").Text, Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP_CD").EditValue,
+                Ui.Get<LookUpEdit>(page, "CBO_METHOD_L_CD").EditValue, Ui.Get<LookUpEdit>(page, "CBO_SYMPTOM_M_CD").EditValue));
+            Assert.Empty(messages);
+        }));
+
+        /// <summary>추가 (N rows from the form) needs a count and a filled form.</summary>
+        [Fact]
+        public void MultipleAdd_NeedsACountAndAFilledForm() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            var count = Ui.Get<SpinEdit>(page, "SE_COUNT");
+            count.EditValue = 0;
+            Rcp.Press(page, "BTN_MULTIPLE_ADD");
+            count.EditValue = 2;
+            Rcp.Press(page, "BTN_MULTIPLE_ADD");
+            Assert.Equal(new[] { "추가할 건수를 입력하세요.", "고객명을 입력하세요." }, messages);
+        }));
+
+        [Fact]
+        public void FormLayout_IsSavedAndReset() => Ui.Run(() => Rcp.Run<AS_MAINSUM_MULTIPLE>((page, messages) =>
+        {
+            string file = Path.Combine(Application.StartupPath, "DockSettingSaves", "AS_MAINSUM_MULTIPLE.xml");
             Rcp.Press(page, "BTN_FORM_SAVE");
             Assert.True(File.Exists(file));
             Rcp.Press(page, "BTN_FORM_RESET");
