@@ -25,8 +25,13 @@ namespace velveVia.Tests
 
         public ReceiptData() : this(Env.UserId) { }
 
+        /// <summary>The program keeps the logged-in user's department and stores for the whole process (one login a process); a class
+        /// that logs in as another user starts and ends with it forgotten.</summary>
+        static void ForgetUserMore() => typeof(bririTro._USER_INFO_MORE).GetField("_DataRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+
         protected ReceiptData(string user) => Ui.Run(() =>
         {
+            ForgetUserMore();
             Env.Login(user);
             OfficeTests.Exec("INSERT INTO iMCSINFDB.dbo.AS_BASE_CODE (G_CD, DISP_SQ, L_CD, M_CD, S_CD, SS_CD, KEY_CD, REMARK_DC) VALUES "
                 + $"('ITEMGRPT', 1, N'{Line}', '', N'{Group}', '', '1', ''), ('ITEMGRPL', 1, N'{Line}', '', '', '', '1', ''), "
@@ -38,9 +43,13 @@ namespace velveVia.Tests
             OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_ADDRESS (ZIP_CD, DO_DC, SI_DC, ADD_DC) VALUES ('{Zip}', N'도{K}', N'시', N'중앙로 1 (가동, 나아파트)')");
         });
 
-        public void Dispose() => Ui.Run(() => OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD IN (N'{Group}', N'{Line}'); "
+        public void Dispose() => Ui.Run(() =>
+        {
+            ForgetUserMore();
+            OfficeTests.Exec($"DELETE FROM iMCSINFDB.dbo.AS_BASE_CODE WHERE L_CD IN (N'{Group}', N'{Line}'); "
             + $"DELETE FROM iMCSINFDB.dbo.AS_BASE_ITEM WHERE ITEM_CD = '{Item}'; DELETE FROM iMCSINFDB.dbo.AS_BASE_APTBOM WHERE ZIP_CD = '{Zip}'; "
-            + $"DELETE FROM iMCSINFDB.dbo.AS_BASE_ADDRESS WHERE ZIP_CD = '{Zip}'"));
+            + $"DELETE FROM iMCSINFDB.dbo.AS_BASE_ADDRESS WHERE ZIP_CD = '{Zip}'");
+        });
 
         /// <summary>A receipt of today for <paramref name="cust"/> with every field the receipt forms require; <paramref name="treat"/>
         /// adds its treatment row (AS_RCP_TREAT columns = values).</summary>
