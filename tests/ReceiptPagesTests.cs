@@ -210,6 +210,7 @@ namespace velveVia.Tests
             Assert.Empty(messages);
         }));
 
+        /// <summary>A receipt opened from the list is saved with its changes.</summary>
         [Fact]
         public void Edit_OpensTheReceiptFromTheListAndSavesItsChanges() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
         {
@@ -255,7 +256,8 @@ namespace velveVia.Tests
             Assert.Equal(new[] { "고객명을 입력하세요.", "해당 접수건은 완료보고서를 작성할 수 없습니다.", "콜센터 조치내역만 입력합니다." }, messages);
         }));
 
-        /// <summary>다중 (copy as new) on a listed receipt starts a new one with its customer and address; saved, it is a second receipt.</summary>
+        /// <summary>다중 (copy as new) on a listed receipt starts a new one with its customer and address; its handler found by name (Enter)
+        /// brings the department; saved, it is a second receipt.</summary>
         [Fact]
         public void CopyAsNew_StartsANewReceiptForTheSameCustomer() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
         {
@@ -266,19 +268,23 @@ namespace velveVia.Tests
                 Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text, Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text));
             Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text = "305호";
             Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text = d.Item;
-            foreach (var (combo, value) in new[] { ("CBO_ITEMGRP_CD", d.Group), ("CBO_SYMPTOM_M_CD", "전원"), ("CBO_SYMPTOM_S_CD", "꺼짐"), ("CBO_METHOD_M_CD", "전화"),
-                ("CBO_METHOD_S_CD", "고객"), ("CBO_CHARGE_DEPT_CD", "D001"), ("CBO_CHARGE_RESNO", "admin") })
+            foreach (var (combo, value) in new[] { ("CBO_ITEMGRP_CD", d.Group), ("CBO_SYMPTOM_M_CD", "전원"), ("CBO_SYMPTOM_S_CD", "꺼짐"), ("CBO_METHOD_M_CD", "전화"), ("CBO_METHOD_S_CD", "고객") })
                 Ui.Get<LookUpEdit>(page, combo).EditValue = value;
+            var charge = Ui.Get<LookUpEdit>(page, "CBO_CHARGE_RESNO");
+            charge.Text = "센터담당";
+            Ui.Call(page, "CBO_CHARGE_RESNO_KeyDown", charge, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(("user30", "D002"), (charge.EditValue, Ui.Get<LookUpEdit>(page, "CBO_CHARGE_DEPT_CD").EditValue));
             Rcp.Press(page, "BTN_SAVE");
             Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
-            var rows = Env.Query($"SELECT RCP_NB, ZIP_CD, ADDRESS_DETAIL_DC, METHOD_L_CD FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}' ORDER BY IDID").Rows.Cast<DataRow>().ToList();
+            var rows = Env.Query($"SELECT RCP_NB, ZIP_CD, ADDRESS_DETAIL_DC, METHOD_L_CD, CHARGE_RESNO, CHARGE_DEPT_CD FROM iMCSINFDB.dbo.AS_RCP WHERE CUST_NM = N'{cust}' ORDER BY IDID").Rows.Cast<DataRow>().ToList();
             Assert.Equal(2, rows.Count);
             Assert.NotEqual(nb, rows[1]["RCP_NB"]);
-            Assert.Equal((d.Zip, "305호", d.Line), ((string)rows[1]["ZIP_CD"], (string)rows[1]["ADDRESS_DETAIL_DC"], (string)rows[1]["METHOD_L_CD"]));
+            Assert.Equal((d.Zip, "305호", d.Line, "user30", "D002"), ((string)rows[1]["ZIP_CD"], (string)rows[1]["ADDRESS_DETAIL_DC"], (string)rows[1]["METHOD_L_CD"],
+                (string)rows[1]["CHARGE_RESNO"], (string)rows[1]["CHARGE_DEPT_CD"]));
         }));
 
-        /// <summary>The customer name (Enter) lists the customer's receipts; a click on a name shows its history card with the treatment; the
-        /// card folds, closes on 닫기, and 고객창 초기화 clears the cards.</summary>
+        /// <summary>The customer name or phone (Enter) lists the customer's receipts; a click on a name shows its history card with the
+        /// treatment; the card folds, closes on 닫기, and 고객창 초기화 clears the cards.</summary>
         [Fact]
         public void History_ListsTheCustomersReceiptsAndShowsTheirCards() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
         {
@@ -289,6 +295,13 @@ namespace velveVia.Tests
             Assert.True(Ui.Get<DevExpress.Utils.FlyoutPanel>(page, "FP_LIST").IsPopupOpen);
             var list = Ui.Get<DataTable>(page, "dtWorkSet");
             Assert.Equal(new[] { treated, first }, list.AsEnumerable().Select(r => (string)r["RCP_NB"]));
+            var phone = Ui.Get<TextEdit>(page, "TX_CUST_PHONE1");
+            phone.Text = "01022223333";
+            Ui.Call(page, "TX_CUST_PHONE_KeyDown", phone, new KeyEventArgs(Keys.Enter));
+            Assert.Equal("010-2222-3333", phone.Text);
+            Assert.Contains(Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable(), r => (string)r["RCP_NB"] == first);
+            name.Text = cust;
+            Ui.Call(page, "TX_CUST_NM_KeyDown", name, new KeyEventArgs(Keys.Enter));
 
             var panel = Ui.Get<XtraScrollableControl>(page, "PNL_HISTORY");
             List<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY> Cards() => panel.Controls.OfType<galreNia.UX_ASCOSTEL.AS_MAINSUM_UC_HISTORY>().OrderBy(c => c.Top).ToList();
@@ -627,6 +640,37 @@ namespace velveVia.Tests
             Idle(page);
             Assert.Equal(new[] { "저장을 완료했습니다." }, messages);
             Assert.Equal("1204호", ReceiptData.Row(nb)["ADDRESS_DETAIL_DC"]);
+        }));
+
+        /// <summary>The address (Enter) with no site found: 신규 주소 opens the address search, whose pick splits into address and detail;
+        /// the item description (Enter) opens the item list, whose pick sets the product and its group.</summary>
+        [Fact]
+        public void AddressAndItem_FromTheirPopups() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            Idle(page);
+            var address = Ui.Get<TextEdit>(page, "TX_ADDRESS_DC");
+            address.Text = "도" + d.K;
+            Ui.OnDialog = f =>
+            {
+                if (f is ZIPADDRESSITEMPOP && f.Visible && f.DialogResult == DialogResult.None) Rcp.Press(f, "BTN_NEW_ADDRESS");
+                else if (f is ZIPADDRESSPOP && f.Visible && f.DialogResult == DialogResult.None && Ui.Get<GridView>(f, "masterView").RowCount == 1) Rcp.Press(f, "BTN_OK");
+                return f is ZIPADDRESSITEMPOP || f is ZIPADDRESSPOP;
+            };
+            Ui.Call(page, "TX_ADDRESS_DC_KeyDown", address, new KeyEventArgs(Keys.Enter));
+            Assert.Equal((d.Zip, $"도{d.K} 시 중앙로 1 (가동)", "나아파트"), (Ui.Get<TextEdit>(page, "TX_ZIP_CD").Text, address.Text, Ui.Get<TextEdit>(page, "TX_ADDRESS_DETAIL_DC").Text));
+
+            var desc = Ui.Get<TextEdit>(page, "TX_ITEM_DC");
+            desc.Text = "규격" + d.K;
+            Rcp.Answer<ZIPITEMPOP>(pop =>
+            {
+                var v = (GridView)Ui.Get<DevExpress.XtraGrid.GridControl>(pop, "GRID_ITEM").MainView;
+                v.FocusedRowHandle = 0;
+                Rcp.Press(pop, "BTN_OK");
+            });
+            Ui.Call(page, "TX_ITEM_DC_KeyDown", desc, new KeyEventArgs(Keys.Enter));
+            Assert.Equal((d.Item, $"모델{d.K}", d.Group, d.Line), (Ui.Get<TextEdit>(page, "TX_ITEM_CD").Text, Ui.Get<TextEdit>(page, "TX_ITEM_NM").Text,
+                Ui.Get<LookUpEdit>(page, "CBO_ITEMGRP_CD").EditValue, Ui.Get<LookUpEdit>(page, "CBO_METHOD_L_CD").EditValue));
+            Assert.Empty(messages);
         }));
 
         /// <summary>엑셀 writes the list as shown to Downloads (the open question answered 아니요).</summary>
