@@ -116,12 +116,15 @@ namespace velveVia.Tests
         internal static Func<int> Steps(params (Func<Form, bool> window, Func<Form, bool> ready, Action<Form> act)[] steps)
         {
             int next = 0;
+            var last = DateTime.Now;
             Ui.OnDialog = f =>
             {
-                if (!steps.Any(x => x.window(f))) return false;
+                // A window that waits longer than a step should take is left to be closed, so a failed step ends the test.
+                if (!steps.Any(x => x.window(f)) || DateTime.Now - last > TimeSpan.FromSeconds(20)) return false;
                 if (next < steps.Length && f.Visible && steps[next].window(f) && steps[next].ready(f))
                 {
                     var act = steps[next++].act;
+                    last = DateTime.Now;
                     f.BeginInvoke((Action)(() => act(f)));
                 }
                 return true;
