@@ -75,6 +75,9 @@ namespace DevExpress.XtraLayout
             return n;
         }
 
+        // A control designed one line high keeps that height; a grid fills its item however low it was designed.
+        bool OneLine(Control c) => !(c is XtraGrid.GridControl) && Natural(c) <= 26;
+
         void SetShown(Control c, bool show)
         {
             if (show) { if (hiddenByLayout.Remove(c)) c.Visible = true; }
@@ -106,7 +109,7 @@ namespace DevExpress.XtraLayout
             if (i.SizeConstraintsType == SizeConstraintsType.Custom && mx > 0 && mx <= mn) return true;
             switch (i)
             {
-                case LayoutControlItem ci: return !h && ci.Control != null && Natural(ci.Control) <= 26;
+                case LayoutControlItem ci: return !h && ci.Control != null && OneLine(ci.Control);
                 case SimpleLabelItem _: return !h;
                 case SplitterItem _: return Len(i, h) <= 10;
                 case LayoutGroup g: return !g.Expanded && g != root && !IsPage(g) ? !h : !Flexible(g.Items.Where(Shown).ToList(), h);
@@ -243,7 +246,7 @@ namespace DevExpress.XtraLayout
             {
                 if (ctl.Parent != this) Controls.Add(ctl);
                 int nh = Natural(ctl);
-                if (nh <= 26 && nh < c.Height)
+                if (OneLine(ctl) && nh < c.Height)
                 {
                     var va = ci.ContentVertAlignment;
                     c = new Rectangle(c.X, va == VertAlignment.Center ? c.Y + (c.Height - nh) / 2 : va == VertAlignment.Bottom ? c.Bottom - nh : c.Y, c.Width, nh);
