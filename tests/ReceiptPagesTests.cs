@@ -202,6 +202,7 @@ namespace velveVia.Tests
             Rcp.Press(page, "BTN_SELECT");
             Assert.Equal(new[] { b, a }, Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Select(r => (string)r["RCP_NB"]));
             Assert.Equal("2 건", Ui.Get<TextEdit>(page, "TX_COUNT").Text);
+            Assert.True(Ui.Get<DevExpress.XtraGrid.GridControl>(page, "GRID_LIST").Height > 200, "the list panel leaves its grid no room for rows");
             Ui.Get<TextEdit>(page, "TX_SEARCH").Text = cust + "가";
             Ui.Call(page, "LIST_SEARCH_CON_DOWN", null, new KeyEventArgs(Keys.Enter));
             Assert.Equal(new[] { a }, Ui.Get<DataTable>(page, "dtWorkSet").AsEnumerable().Select(r => (string)r["RCP_NB"]));
