@@ -5,12 +5,15 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build velveVia.slnx -c Release -nologo -v q -clp:NoSummary || { echo "BUILD FAILED"; echo "0 passed, 1 failed"; exit 1; }
-trap 'bash ./start.sh --stop >/dev/null 2>&1' EXIT
+# The tests run in a home of their own: Mono's file dialog remembers its last folder in ~/.mono, and a folder
+# removed since (an earlier checkout) leaves its Save doing nothing.
+home=$(mktemp -d)
+trap 'bash ./start.sh --stop >/dev/null 2>&1; rm -rf "$home"' EXIT
 bash ./start.sh --services || { echo "services did not start"; echo "0 passed, 1 failed"; exit 1; }
 runner=$(find "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')" -path '*xunit.runner.console/2.9.3/tools/net48/xunit.console.exe' | head -1)
 out=tests/bin/Release/net48
 rm -f "$out/results.xml"
-(cd "$out" && MONO_IOMAP=all timeout 2400 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" velveVia.Tests.dll -noshadow -parallel none -xml results.xml "$@")
+(cd "$out" && HOME="$home" MONO_IOMAP=all timeout 2400 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" velveVia.Tests.dll -noshadow -parallel none -xml results.xml "$@")
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
