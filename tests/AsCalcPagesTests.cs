@@ -46,8 +46,8 @@ namespace velveVia.Tests
         static readonly Dictionary<string, string> None = new Dictionary<string, string>();
 
         // Partner tab data: product group G with codes A (general price, VAT included) and B (a price for the test's department, VAT
-        // apart), an urgent fee and a long-distance area of that department. Receipt 1: code A, urgent attended in 3 hours, long
-        // distance to the area. Receipt 2: codes A and B, urgent attended in 6 hours.
+        // apart), an urgent fee and two long-distance areas of that department (먼마을 VAT included, 먼섬 VAT apart). Receipt 1: code A,
+        // urgent attended in 3 hours, long distance to 먼마을. Receipt 2: codes A and B, urgent attended in 6 hours.
         sealed class Partner
         {
             public string K = OfficeTests.Key(), G, Dept, R1, R2;
@@ -59,7 +59,7 @@ namespace velveVia.Tests
                 OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE (IDID_ORG, PRICE_FG, PRICE_UM1, PRICE_UM2) VALUES ({a}, '포함', 0, 11000), ({b}, '별도', 0, 20000)");
                 OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_REPAIR_PRICE_DEPT (DEPT_CD, IDID_ORG, PRICE_FG, PRICE_UM2) VALUES ('{Dept}', {b}, '별도', 30000)");
                 OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_URGENT (DEPT_CD, ITEMGRP_S_CD, PRICE_FG, URGENT_AM) VALUES ('{Dept}', '{G}', '별도', 5000)");
-                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_DIST (DEPT_CD, DIST_DC, DIST_AM, PRICE_FG, REMARK_DC, YUSANG_AM) VALUES ('{Dept}', '먼마을{K}', 55000, '포함', '', 0)");
+                OfficeTests.Exec($"INSERT INTO iMCSINFDB.dbo.AS_BASE_DIST (DEPT_CD, DIST_DC, DIST_AM, PRICE_FG, REMARK_DC, YUSANG_AM) VALUES ('{Dept}', '먼마을{K}', 55000, '포함', '', 0), ('{Dept}', '먼섬{K}', 30000, '별도', '', 0)");
                 string day = DateTime.Today.ToString("yyyy-MM-dd");
                 Receipt(R1, new Dictionary<string, string> { ["ITEMGRP_CD"] = $"'{G}'", ["YUMUSANG_CD"] = "'무상'", ["CHARGE_DEPT_CD"] = $"'{Dept}'", ["ADDRESS_DC"] = $"'강원 먼마을{K} 1'",
                     ["URGENT_YN"] = "1", ["URGENT_DT"] = $"'{day} 09:00:00'", ["URGENT_ATTEND_DT"] = $"'{day} 12:00:00'" },
@@ -113,6 +113,21 @@ namespace velveVia.Tests
                 Assert.Equal("Edit", Row(rows, d.R1)["MODE"]);
                 Assert.Equal(new[] { 0m, 0m }, Amounts(Row(rows, d.R2), "CX_LONGTRIPH", "LONG_DIST_CONFIRM_YN"));
                 Assert.Empty(messages);
+            }
+            finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
+        public void PartnerTab_LongDistanceAddsVatToAnAreaPricedVatApart() => Ui.Run(() =>
+        {
+            var d = new Partner();
+            OfficeTests.Exec($"UPDATE iMCSINFDB.dbo.AS_RCP SET ADDRESS_DC = '제주 먼섬{d.K} 1' WHERE RCP_NB = '{d.R1}'");
+            var page = Open(out var host, new List<string>());
+            try
+            {
+                var rows = Search(page, d.K, 1);
+                Click(page, "BTN_LONG_DIST_Click");
+                Assert.Equal(new[] { 30000m, 3000m, 33000m }, Amounts(Row(rows, d.R1), "CX_LONGTRIP", "CX_LONGTRIPV", "CX_LONGTRIPH"));
             }
             finally { XtraMessageBox.Answer = null; host.Dispose(); d.Drop(); }
         });

@@ -279,7 +279,7 @@ namespace bririTro.UX_ASCOSTEL
                             {
                                 loop["LONG_DIST_CONFIRM_YN"] = 1;
                             }
-                            if (ConvertX.ToString(tb1L.First()["DIST_AM"]) == "별도")
+                            if (ConvertX.ToString(tb1L.First()["PRICE_FG"]) == "별도")
                             {
                                 loop["CX_LONGTRIP"] = ConvertX.ToDecimal(tb1L.First()["DIST_AM"]);
                                 loop["CX_LONGTRIPV"] = Math.Round(ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) * 0.1M, 0, MidpointRounding.AwayFromZero);
@@ -287,7 +287,7 @@ namespace bririTro.UX_ASCOSTEL
                             }
                             else
                             {
-                                // Here DIST_AM is taken as the VAT-inclusive amount and split into
+                                // PRICE_FG is not "별도", so DIST_AM includes VAT and is split into
                                 // net and VAT. The VAT is the remainder, so net plus VAT always
                                 // equals DIST_AM. Example: 55,000 gives 50,000 + 5,000, and 10,000
                                 // gives 9,091 + 909.
