@@ -414,6 +414,37 @@ namespace velveVia.Tests
         });
 
         [Fact]
+        public void NewTreatment_DoesNotKeepTheLastReceiptsHeadOfficeSupportTick() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), cust = "지원고객" + k;
+            AsRows.Receipt("HA" + k, "GT" + k, cust);
+            AsRows.Receipt("HB" + k, "GT" + k, cust);
+            string reopen = AsRows.OpenMonth(k);
+            var page = Open(out var host);
+            var seen = AsRows.Boxes();
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_CUST_NM_CON").Text = cust;
+                Search(page, 2);
+                var view = Ui.Get<GridView>(page, "masterView");
+                var treat = Ui.Get<AS_GENERAL_TREAT>(page, "PL_TREAT");
+                view.FocusedRowHandle = 0;
+                Ui.Call(page, "masterView_DoubleClick", view, EventArgs.Empty);
+                Assert.True(Ui.PumpUntil(() => Ui.Get<TextEdit>(treat, "TTX_RCP_NB").Text == (string)view.GetRowCellValue(0, "RCP_NB") && !Ui.Get<bool>(treat, "isFirstCheck")), "the first treatment did not load");
+                Ui.Get<CheckEdit>(treat, "TCHK_HQHELP_YN").Checked = true;
+
+                string other = (string)view.GetRowCellValue(1, "RCP_NB");
+                view.FocusedRowHandle = 1;
+                Assert.True(Ui.PumpUntil(() => Ui.Get<TextEdit>(treat, "TTX_RCP_NB").Text == other && !Ui.Get<bool>(treat, "isFirstCheck")), "the second treatment did not load");
+                Assert.False(Ui.Get<CheckEdit>(treat, "TCHK_HQHELP_YN").Checked, "the new treatment kept the last receipt's 본사지원 tick");
+                Ui.Call(page, "BTN_SAVE_Click", null, EventArgs.Empty);
+                Assert.True(AsRows.Saw(seen, "저장을 완료했습니다."), string.Join("|", seen));
+                Assert.Equal(0m, Convert.ToDecimal(Rows($"SELECT HQHELP_YN FROM iMCSINFDB.dbo.AS_RCP_TREAT WHERE RCP_NB = '{other}'").Rows[0][0]));
+            }
+            finally { AsRows.Reset(); host.Dispose(); AsRows.Exec(reopen); }
+        });
+
+        [Fact]
         public void AttendTime_SavedOnAnUrgentReceipt() => Ui.Run(() =>
         {
             string k = OfficeTests.Key(), nb = "TU" + k;

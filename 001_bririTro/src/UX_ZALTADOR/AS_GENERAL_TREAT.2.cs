@@ -178,8 +178,8 @@ namespace bririTro.UX_ASCOSTEL
         }
 
         /// <summary>
-        /// Numeric boxes reset to "0", not to empty. Receipt number, treatment date, cost reason,
-        /// treatment status and head-office support are left as they are.
+        /// Numeric boxes reset to "0", not to empty. Receipt number, treatment date, cost reason and
+        /// treatment status are left as they are.
         /// </summary>
         private void ClearTreatControls()
         {
@@ -207,6 +207,7 @@ namespace bririTro.UX_ASCOSTEL
             // 체크박스 초기화
             TCHK_LONG_DIST_YN.Checked = false;
             TCHK_NIGHT_SURCHARGE_YN.Checked = false;
+            TCHK_HQHELP_YN.Checked = false;
 
             // 소비자 점검
             // 전압 측정
