@@ -290,11 +290,14 @@ namespace velveVia.Tests
     /// <summary>COM_SYS_MENU (the menu rows, grid and tree) and COM_GRP_MENU (menu rights per authority group).</summary>
     public class AdminMenuPagesTests : IClassFixture<AdminLogin>
     {
-        /// <summary>A menu id of the test's own: the main window shows only ids starting with M; letters keep clear of the seed's M01..</summary>
+        /// <summary>A menu id of the test's own: M (the main window shows only ids starting with M), a digit and a letter (an L1 id
+        /// has 3 characters; the letter keeps it out of the page's next free Mnn). No seeded menu row holds a digit followed by a
+        /// letter (seeded ids are M and digits, names and SRC hold no digit), so the pages' LIKE '%id%' over MENU_ID, MENU_NM_KR
+        /// and SRC (case-blind on the server) finds only the test's rows.</summary>
         static string NewL1()
         {
             var rnd = new Random();
-            string id = "M" + (char)('A' + rnd.Next(26)) + (char)('A' + rnd.Next(26));
+            string id = "M" + (char)('0' + rnd.Next(10)) + (char)('A' + rnd.Next(26));
             OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU WHERE MENU_ID LIKE '{id}%'; DELETE FROM iMCSINFDB..TB_IMCS_SYS_MENU_GRP WHERE MENU_ID LIKE '{id}%'");
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_SYS_MENU (LEVEL, MENU_ID, SEQ, MENU_NM_KR, ACTION_TYPE, EXECUTE_CD, SRC) VALUES ('L1', '{id}', 9, '시험메뉴{id}', 'MENU', 'No', '')");
             return id;
@@ -553,7 +556,8 @@ namespace velveVia.Tests
     /// <summary>COM_IP_BASE, COM_NOTICE_READ, NUMBERING_RULE and NUMBERING_RULE_SIMPLE.</summary>
     public class AdminListPagesTests : IClassFixture<AdminLogin>
     {
-        static string Letters(int n) { var rnd = new Random(); return new string(Enumerable.Range(0, n).Select(i => (char)('A' + rnd.Next(26))).ToArray()); }
+        /// <summary>A digit and n - 1 capitals: no seeded numbering rule holds a digit, so a prefix made with it finds only the test's rows.</summary>
+        static string Code(int n) { var rnd = new Random(); return rnd.Next(10) + new string(Enumerable.Range(1, n - 1).Select(i => (char)('A' + rnd.Next(26))).ToArray()); }
 
         static DataTable Ips(string k) => Env.Query($"SELECT IP_ADDRESS FROM iMCSINFDB..TB_IMCS_ACCESS_BASE WHERE IP_ADDRESS LIKE '%{k}%' ORDER BY IP_ADDRESS");
 
@@ -672,7 +676,7 @@ namespace velveVia.Tests
         [Fact]
         public void NumberingRule_SavedRulesAreUsedByTheServersNumbering() => Ui.Run(() =>
         {
-            string p1 = "Q" + Letters(5), p2 = "Q" + Letters(5);
+            string p1 = "Q" + Code(5), p2 = "Q" + Code(5);
             var page = OfficeTests.Open<NUMBERING_RULE>(out var host);
             try
             {
@@ -724,7 +728,7 @@ namespace velveVia.Tests
         [Fact]
         public void NumberingRuleSimple_SavedRuleIsUsedByTheServersNumbering() => Ui.Run(() =>
         {
-            string p = "S" + Letters(6);
+            string p = "S" + Code(6);
             var page = OfficeTests.Open<NUMBERING_RULE_SIMPLE>(out var host);
             try
             {
@@ -769,7 +773,7 @@ namespace velveVia.Tests
         [Fact]
         public void NumberingRuleSimple_ExcelHoldsTheListedRules() => Ui.Run(() =>
         {
-            string p = "S" + Letters(6);
+            string p = "S" + Code(6);
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_NUMBERING_SIMPLE (PRE_FIX, PRE_FIX_NM, PRE_FIX_SHOW, DELI, SERIAL_COUNT, LAST_COUNT) VALUES ('{p}', '엑셀규칙', 'XL', '-', 5, 7)");
             var page = OfficeTests.Open<NUMBERING_RULE_SIMPLE>(out var host);
             var dir = KnownFolders.GetPath(KnownFolder.Downloads);
