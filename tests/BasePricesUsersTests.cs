@@ -570,6 +570,28 @@ namespace velveVia.Tests
             finally { BaseUi.Close(host); BaseUi.Login(); BaseUserMgmTests.Drop(id); }
         });
 
+        /// <summary>An approved user's phone changed and saved: the approver stays.</summary>
+        [Fact]
+        public void ComUserMgm_KeepsTheApproverWhenAnApprovedUserIsEdited() => Ui.Run(() =>
+        {
+            BaseUi.Login();
+            string id = "c" + OfficeTests.Key();
+            OfficeTests.Exec("INSERT INTO iMCSINFDB..TB_IMCS_USER (RESNO, PASSWD, USER_NM, USER_LANGUAGE, AUTH_CD, SIGN_DT, SIGN_RESNO, SIGN_YN, VALID_YN) " +
+                             $"VALUES ('{id}', PWDENCRYPT('1234'), '승인사용자', 'KR', 'AU40', GETDATE(), 'admin', 'Y', 'Y')");
+            var page = BaseUi.Open<bririTro.UX_ZALTADOR.COM_USER_MGM>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<TextEdit>(page, "_CON_USER_NM").Text = id;
+                BaseUi.Click(page, "BTN_SELECT");
+                BaseUi.Type(view, 0, ("TEL_HP", "010-2222-3333"));
+                BaseUi.Click(page, "BTN_SAVE");
+                Assert.Equal("저장을 완료했습니다.", BaseUi.Last);
+                Assert.Equal(new object[] { "010-2222-3333", "Y", "admin" }, BaseUi.Q($"SELECT TEL_HP, SIGN_YN, SIGN_RESNO FROM iMCSINFDB..TB_IMCS_USER WHERE RESNO = '{id}'").Rows[0].ItemArray);
+            }
+            finally { BaseUi.Close(host); BaseUserMgmTests.Drop(id); }
+        });
+
         /// <summary>암호초기화 asks first: No leaves the password, Yes sets it to 0000; then the user is deleted.</summary>
         [Fact]
         public void ComUserMgm_ResetsPasswordOnYesAndDeletes() => Ui.Run(() =>

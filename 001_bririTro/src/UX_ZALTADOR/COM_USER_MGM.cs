@@ -174,6 +174,7 @@ namespace bririTro.UX_ZALTADOR
                     sb.AppendLine($"              END ");
                     sb.AppendLine($" , SIGN_RESNO  = CASE WHEN SIGN_YN = 'N' AND N'Y' = N'{SqlText(dr["SIGN_YN"])}' THEN N'{SqlText(this.userInfo.RESNO)}'  ");
                     sb.AppendLine($"                   WHEN SIGN_YN = 'Y' AND N'N' = N'{SqlText(dr["SIGN_YN"])}' THEN N'' ");
+                    sb.AppendLine($"                   ELSE SIGN_RESNO ");
                     sb.AppendLine($"              END ");
                     sb.AppendLine(" , USER_LANGUAGE = N'KR'");
                     sb.AppendLine($" , USER_NM = N'{SqlText(dr["USER_NM"])}'");
