@@ -74,6 +74,20 @@ namespace velveVia.Tests
                 Stock.Press(page, "BTN_ISU");
                 Assert.Single(seen);
                 Assert.Equal(2, Moves(nb).Length);
+
+                // 출고여부 on the confirm page reads the lines' issued quantity (AS_REQ_PART_L.MV_QT)
+                var confirm = OfficeTests.Open<bririTro.UX_ZALTADOR.M_PART_REQCONFIRM>(out var confirmHost);
+                using (confirmHost)
+                {
+                    var lines = Ui.Get<GridView>(confirm, "masterView");
+                    Ui.Get<SearchLookUpEdit>(confirm, "CBO_WH_CD_TO").EditValue = to;
+                    foreach (var (isu, items) in new[] { ("Y", new object[] { a, b }), ("N", new object[] { c }) })
+                    {
+                        Ui.Get<LookUpEdit>(confirm, "CBO_ISU_YN").EditValue = isu;
+                        Stock.Press(confirm, "BTN_SELECT");
+                        Assert.Equal(items, Enumerable.Range(0, lines.RowCount).Select(h => lines.GetRowCellValue(h, "ITEM_CD")));
+                    }
+                }
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
