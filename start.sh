@@ -7,7 +7,7 @@ set -uo pipefail
 cd "$(dirname "$0")"
 root=$(pwd)
 server="$root/stubs/server/bin/Release/net48/velveViaServer.exe"
-app="$root/002_velveVia/bin/Release/net48"
+app="$root/velveVia/bin/Release/net48"
 
 stop() {
   bash "$root/stubs/server/run.sh" stop
