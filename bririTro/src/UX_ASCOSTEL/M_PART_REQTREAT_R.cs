@@ -1,308 +1,391 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Threading.Tasks;
 using System.Text;
-using System.Linq;
-
+using Google.Apis.Util;
+using Google.Apis.Services;
+using Google.Apis.Drive.v3;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.Utils;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
-using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using System.IO;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors.Controls;
 using System.ServiceModel;
+using bririTro.iMCSINFToolkitWEBAPI_SOAP;
 using DevExpress.XtraPrinting;
-using System.ServiceModel.Channels;
+using DevExpress.Utils;
+using RestSharp;
+using DevExpress.XtraGrid.Views.Grid;
+
 
 namespace bririTro.UX_ASCOSTEL
 {
     public partial class M_PART_REQTREAT_R : DevExpress.XtraEditors.XtraUserControl
     {
-        /// <summary>
-        /// Returns the full path of the saved workbook, or an empty string if the copy or anything
-        /// later fails; the error is shown in a message box, not thrown. The method expects at
-        /// least one header row because it reads dtHeaders[0].
-        /// </summary>
-        private async Task<string> PrintBatchMakeHeadOnly(DataRow[] dtHeaders)
+        //참조용 WEBAPI
+        public bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient proxyService;
+
+        public System.Data.DataTable dtWorkSet;
+        public System.Data.DataTable dtWorkSetDetail;
+        string xcomREQ_NB;
+
+        public bririTro.iMCSINFToolkitWEBAPI_SOAP.TB_COM_USER userInfo;
+
+        private DevExpress.XtraEditors.SimpleButton BTN_SELECT;
+        private DevExpress.XtraEditors.TextEdit TXT_SEARCH;
+        private DevExpress.XtraEditors.SimpleButton BTN_ISU;
+        private DevExpress.XtraEditors.SimpleButton BTN_ISU_CANCEL;
+        private DevExpress.XtraGrid.GridControl GRIDDETAIL;
+        private DevExpress.XtraGrid.Views.Grid.GridView detailView;
+        private DevExpress.XtraGrid.GridControl GRID;
+        private DevExpress.XtraGrid.Views.Grid.GridView masterView;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_FG;
+        private DevExpress.XtraGrid.Columns.GridColumn colMODE_CONFIRM;
+        private DevExpress.XtraGrid.Columns.GridColumn colMODE;
+        private DevExpress.XtraGrid.Columns.GridColumn colCONFIRM_YN;
+        private DevExpress.XtraGrid.Columns.GridColumn colCHK_CONFIRM;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_NB;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_DT;
+        private DevExpress.XtraGrid.Columns.GridColumn colDEPT_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn colDEPT_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colRESNO;
+        private DevExpress.XtraGrid.Columns.GridColumn colUSER_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colHWH_FROM;
+        private DevExpress.XtraGrid.Columns.GridColumn colHWH_FROM_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colHWH_TO;
+        private DevExpress.XtraGrid.Columns.GridColumn colHWH_TO_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colCNT_TOTAL;
+        private DevExpress.XtraGrid.Columns.GridColumn colCNT_CONFIRM;
+        private DevExpress.XtraGrid.Columns.GridColumn colCNT_ISU;
+        private DevExpress.XtraGrid.Columns.GridColumn colCNT_NOT_CONFIRM;
+        private DevExpress.XtraGrid.Columns.GridColumn colCNT_CONFIRM_NOT_ISU;
+        private DevExpress.XtraGrid.Columns.GridColumn colHREMARK_DC;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_FG_DETAIL;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_NB_DETAIL;
+        private DevExpress.XtraGrid.Columns.GridColumn colREQ_SQ;
+        private DevExpress.XtraGrid.Columns.GridColumn colITEM_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn colITEM_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colITEM_DC;
+        private DevExpress.XtraGrid.Columns.GridColumn colRCP_NB;
+        private DevExpress.XtraGrid.Columns.GridColumn colCONFIRM_YN_DETAIL;
+        private DevExpress.XtraGrid.Columns.GridColumn colCONFIRM_QT;
+        private DevExpress.XtraGrid.Columns.GridColumn colLMV_QT;
+        private DevExpress.XtraGrid.Columns.GridColumn colLREMARK_DC;
+        private DevExpress.XtraGrid.Columns.GridColumn colMV_NB;
+        private DevExpress.XtraGrid.Columns.GridColumn colMV_SQ;
+        private DevExpress.XtraGrid.Columns.GridColumn colXITEM_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn colMV_DT;
+        private DevExpress.XtraGrid.Columns.GridColumn colMV_QT;
+        private DevExpress.XtraGrid.Columns.GridColumn colXWH_FROM;
+        private DevExpress.XtraGrid.Columns.GridColumn colXWH_FROM_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colXWH_TO;
+        private DevExpress.XtraGrid.Columns.GridColumn colXWH_TO_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colXREMARK_DC;
+        private DevExpress.XtraEditors.LookUpEdit CBO_ISU_YN;
+        private DevExpress.XtraEditors.SearchLookUpEdit CBO_DEPT_CD;
+        private DevExpress.XtraGrid.Views.Grid.GridView CBO_DEPT_CD_VIEW;
+        private DevExpress.XtraGrid.Columns.GridColumn DEPT_NM_COMBO;
+        private DevExpress.XtraEditors.SearchLookUpEdit CBO_WH_CD_FROM;
+        private DevExpress.XtraGrid.Views.Grid.GridView CBO_WH_CD_FROM_VIEW;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraEditors.SearchLookUpEdit CBO_WH_CD_TO;
+        private DevExpress.XtraGrid.Views.Grid.GridView CBO_WH_CD_TO_VIEW;
+        private DevExpress.XtraGrid.Columns.GridColumn WH_CD_COMBO;
+        private DevExpress.XtraGrid.Columns.GridColumn WH_NM_COMBO;
+        private DevExpress.XtraLayout.LayoutControl M_PART_REQTREAT_RlayoutControl1ConvertedLayout;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlItem CBO_ISU_YNitem;
+        private DevExpress.XtraLayout.LayoutControlItem CBO_DEPT_CDitem;
+        private DevExpress.XtraLayout.LayoutControlItem CBO_WH_CD_FROMitem;
+        private DevExpress.XtraLayout.LayoutControlItem CBO_WH_CD_TOitem;
+        private DevExpress.XtraLayout.LayoutControlItem TXT_SEARCHitem;
+        private DevExpress.XtraLayout.LayoutControlItem GRIDDETAILitem;
+        private DevExpress.XtraLayout.LayoutControlItem GRIDitem;
+        private DevExpress.XtraLayout.LayoutControlItem BTN_SELECTitem;
+        private DevExpress.XtraLayout.LayoutControlItem BTN_ISUitem;
+        private DevExpress.XtraLayout.LayoutControlItem BTN_ISU_CANCELitem;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
+        private DevExpress.XtraEditors.SimpleButton BTN_EXCEL;
+        private DevExpress.XtraEditors.SimpleButton BTN_PRINT;
+        private DevExpress.XtraLayout.LayoutControlItem BTN_EXCELitem;
+        private DevExpress.XtraLayout.LayoutControlItem BTN_EXCELitem1;
+        private DevExpress.XtraEditors.DateEdit DTP_MON_FROM;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraEditors.DateEdit DTP_MON_TO;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraEditors.DateEdit DTP_ISU_DTD;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
+        private DevExpress.XtraEditors.TextEdit TXREMARK_DC;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraGrid.Columns.GridColumn ROW_NUM;
+        private System.ComponentModel.IContainer components = null;
+
+        public M_PART_REQTREAT_R(bririTro.iMCSINFToolkitWEBAPI_SOAP.TB_COM_USER paramUserInfo)
         {
-            string rtn = "";
-            try
-            {
-                //파일복사 후 오픈
-                string mTempRESULT_REPORT = "CALLETO_REQ_PART_R.xlsx";
-                DateTime mdtNow = DateTime.Now;
-
-                FileInfo mFi = new FileInfo(Environment.CurrentDirectory + "\\ReportForm\\" + mTempRESULT_REPORT);
-                string mTargetPath = KnownFolders.GetPath(KnownFolder.Downloads);
-
-                // The file name carries the time to the second, so two exports in the same second
-                // overwrite each other, since the copy below allows overwrite.
-                string sPureFileName = string.Format("반품신청서_입고내역_{0:yyMMdd_HHmmss}", DateTime.Now);
-                string invalidChars = new string(Path.GetInvalidFileNameChars());
-                foreach (char c in invalidChars)
-                {
-                    sPureFileName = sPureFileName.Replace(c.ToString(), "");
-                }
-                string mTargetExcelFull = Path.Combine(mTargetPath, sPureFileName + mFi.Extension);
-
-                try
-                {
-                    // The template is copied first and then loaded from the copy, so the template
-                    // file itself is never changed.
-                    File.Copy(mFi.FullName, mTargetExcelFull, true);
-                }
-                catch (Exception ex)
-                {
-                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "파일 복사 오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return rtn;
-                }
-
-                //엑셀오픈
-                DevExpress.XtraSpreadsheet.SpreadsheetControl SHEET_CONTROLLER = new DevExpress.XtraSpreadsheet.SpreadsheetControl();
-                SHEET_CONTROLLER.CreateNewDocument();
-                SHEET_CONTROLLER.LoadDocument(mTargetExcelFull);
-
-                // 첫 번째 시트 설정
-                Worksheet firstSheet = SHEET_CONTROLLER.Document.Worksheets[0];
-                // Each sheet is named by its REQ_NB, and the extra sheets are copies of the first
-                // sheet taken before any data is written, so every sheet starts from the clean
-                // template.
-                firstSheet.Name = dtHeaders[0].Field<string>("REQ_NB") ?? "";
-                firstSheet.ActiveView.ShowGridlines = true;
-
-                // 추가 시트들 생성
-                for (int i = 1; i < dtHeaders.Length; i++)
-                {
-                    Worksheet newSheet = SHEET_CONTROLLER.Document.Worksheets.Add();
-                    newSheet.CopyFrom(firstSheet);
-                    newSheet.Name = dtHeaders[i].Field<string>("REQ_NB") ?? "";
-                }
-
-                DataTable dtWorkSetDetailPrint = new DataTable();
-                StringBuilder SQL = new StringBuilder();
-                RTNSQL rtnSQL = new RTNSQL();
-
-                //문서별 헤더
-                for (int sheetIndex = 0; sheetIndex < dtHeaders.Length; sheetIndex++)
-                {
-
-                    //현재 시트
-                    DevExpress.Spreadsheet.Worksheet currentSheet = SHEET_CONTROLLER.Document.Worksheets[sheetIndex];
-                    DataRow dtHeader = dtHeaders[sheetIndex];
-
-                    dtWorkSetDetailPrint.Clear();
-                    SQL.Clear();
-                    SQL.AppendLine("SELECT H.REQ_NB ");
-                    SQL.AppendLine(",L.ITEM_CD ");
-                    // The detail query groups by REQ_NB and ITEM_CD, so each sheet gets one row
-                    // per item code with REQ_QT and MV_QT summed across request lines and moves;
-                    // the MAX columns pick a single value when several moves exist.
-                    SQL.AppendLine(",MAX(I.ITEM_NM) AS ITEM_NM ");
-                    SQL.AppendLine(",MAX(I.ITEM_DC) AS ITEM_DC ");
-                    SQL.AppendLine(",SUM(ISNULL(L.REQ_QT,0)) AS REQ_QT ");
-                    SQL.AppendLine(",SUM(ISNULL(X.MV_QT, 0)) AS MV_QT ");
-                    SQL.AppendLine(",MAX(ISNULL(X.MV_NB,'')) AS MV_NB ");
-                    SQL.AppendLine(",MAX(CONVERT(DATETIME,X.MV_DT,112)) AS MV_DT ");
-                    SQL.AppendLine(",MAX(ISNULL(X.REMARK_DC,'')) AS XREMARK_DC ");
-                    SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
-                    SQL.AppendLine(" INNER JOIN  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
-                    SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
-                    SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
-                    SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE_HEADER XH (NOLOCK) ON X.MV_NB = XH.MV_NB AND L.REQ_SQ = X.REQ_SQ ");
-                    // The request number is embedded as a literal, so single quotes are doubled
-                    // here; removing the Replace would let a quote in REQ_NB end the string early.
-                    SQL.AppendLine($"WHERE H.REQ_NB  = '{Convert.ToString(dtHeader["REQ_NB"]).Replace("'", "''")}' ");
-                    SQL.AppendLine("GROUP BY H.REQ_NB , L.ITEM_CD ");
-                    SQL.AppendLine("ORDER BY H.REQ_NB , L.ITEM_CD ");
-
-                    //쿼리 실행
-                    rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
-                    // Only a positive RTN_CODE counts as success. On failure or on an empty result
-                    // the sheet is skipped but stays in the workbook with only its template
-                    // content and name.
-                    if (rtnSQL.RTN_CODE > 0)
-                    {
-                        dtWorkSetDetailPrint = rtnSQL.RTN_DATATABLE;
-                    }
-                    else
-                    {
-                        DevExpress.XtraEditors.XtraMessageBox.Show($"{rtnSQL.RTN_CODE}\n{rtnSQL.RTN_MESSAGE}\n{rtnSQL.RTN_DETAIL}", "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        continue;
-                    }
-
-                    if (dtWorkSetDetailPrint == null || dtWorkSetDetailPrint.Rows.Count < 1)
-                    {
-                        XtraMessageBox.Show("출력할 입고 내역이 없습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        continue;
-                    }
-
-                    
-                    //행 헤더 셀 작성
-
-                    currentSheet.Cells["D5"].Value = $"{dtHeader["HWH_FROM_NM"]}"; //창고
-                    currentSheet.Cells["I5"].Value = $"{dtHeader["HWH_TO_NM"]}"; //창고
-                    currentSheet.Cells["D6"].Value = $"{Convert.ToDateTime(dtHeader["REQ_DT"]):yyyy년MM월dd일}"; //작업일자
-                    // The move date and move number come only from the first detail row, which is
-                    // the lowest ITEM_CD in the sorted result.
-                    currentSheet.Cells["I6"].Value = $"{Convert.ToDateTime(dtWorkSetDetailPrint.Rows[0]["MV_DT"]):yyyy년MM월dd일}"; //작업일
-                    currentSheet.Cells["D7"].Value = $"{dtHeader["DEPT_NM"]}";
-                    currentSheet.Cells["I7"].Value = $"{dtHeader["USER_NM"]}";
-                    currentSheet.Cells["D8"].Value = $"{dtWorkSetDetailPrint.Rows[0]["MV_NB"]}"; //작업번호
-                    currentSheet.Cells["I8"].Value = $"{dtHeader["REQ_NB"]}"; //관리번호
-
-                    //행추가전 건수
-                    int detailRowsStart = 12;
-                    int iOrg = detailRowsStart;
-
-                    int irowCount = 0;
-                    int iSeq = 1;
-
-                    // 표 양식 세팅
-                    foreach (DataRow dr in dtWorkSetDetailPrint.Rows)
-                    {
-                        // Every sheet starts its detail rows at the same template row, zero-based
-                        // 12, which is row 13 in Excel terms; the first item writes into that
-                        // template row directly and only later items insert a new row.
-                        int currentRow = detailRowsStart + irowCount;
-
-                        if (irowCount > 0)
-                        {
-                            // Later items shift the rest of the sheet down one row before filling
-                            // it, so the template content below the table moves with it. The new
-                            // row's height, its first 12 columns' formatting and the two merges
-                            // are copied from the template row, because an inserted row carries
-                            // none of them.
-                            currentSheet.InsertCells(
-                                    currentSheet.Range.FromLTRB(0, currentRow, currentSheet.Columns.LastUsedIndex, currentRow),
-                                     InsertCellsMode.ShiftCellsDown);
-                            currentSheet.Rows[currentRow].Height = currentSheet.Rows[iOrg].Height;
-
-                            for (int col = 0; col < 12; col++)
-                            {
-                                Cell sourceCell = currentSheet.Cells[iOrg, col]; // 기준행
-                                Cell targetCell = currentSheet.Cells[currentRow, col]; // 새로추가행
-
-                                targetCell.CopyFrom(sourceCell);
-                            }
-
-                            // 병합 처리
-                            currentSheet.MergeCells(currentSheet.Range.FromLTRB(3, currentRow, 4, currentRow));
-                            currentSheet.MergeCells(currentSheet.Range.FromLTRB(5, currentRow, 7, currentRow));
-                        }
-
-                        currentSheet.Cells[currentRow, 1].Value = iSeq; // 순번
-                        currentSheet.Cells[currentRow, 2].Value = $"{dr["ITEM_CD"]}"; //부품코드
-                        currentSheet.Cells[currentRow, 3].Value = $"{dr["ITEM_NM"]}"; //부품명
-                        currentSheet.Cells[currentRow, 5].Value = $"{dr["ITEM_DC"]}"; //규격
-                        currentSheet.Cells[currentRow, 8].Value = Convert.ToDecimal(dr["REQ_QT"]);//입고요청
-                        currentSheet.Cells[currentRow, 9].Value = Convert.ToDecimal(dr["MV_QT"]);  //입고수량
-                        currentSheet.Cells[currentRow, 10].Value = $"{dr["XREMARK_DC"]}";
-
-                        irowCount++;
-                        iSeq++;
-                    }
-
-                    // The total goes in the row just below the last item. With 3 items the items
-                    // use rows 12, 13 and 14 and the total uses row 15, which is the row pushed
-                    // down by the inserts.
-                    int totalRow = detailRowsStart + irowCount;
-
-                    // The total row takes the template row's height and formatting as well, so it
-                    // matches the detail rows whatever the template had there.
-                    currentSheet.Rows[totalRow].Height = currentSheet.Rows[iOrg].Height;
-
-                    for (int col = 0; col < 12; col++)
-                    {
-                        Cell sourceCell = currentSheet.Cells[iOrg, col]; // 기준행
-                        Cell targetCell = currentSheet.Cells[totalRow, col]; // 새로추가행
-
-                        targetCell.CopyFrom(sourceCell);
-
-
-                    }
-
-                    // 병합 처리 합계
-                    currentSheet.MergeCells(currentSheet.Range.FromLTRB(1, totalRow, 7, totalRow));
-
-                    currentSheet.Cells[totalRow, 1].Value = "합  계";
-                    // The totals are computed from the same DataTable that filled the rows rather
-                    // than written as sheet formulas, so they stay fixed values in the saved file.
-                    currentSheet.Cells[totalRow, 8].Value = dtWorkSetDetailPrint.AsEnumerable().Sum(s =>ConvertX.ToDecimal(s["REQ_QT"]));
-                    currentSheet.Cells[totalRow, 9].Value = dtWorkSetDetailPrint.AsEnumerable().Sum(s => ConvertX.ToDecimal(s["MV_QT"]));
-                    currentSheet.Cells[totalRow, 10].Value = "";
-                }
-
-                SHEET_CONTROLLER.SaveDocument(mTargetExcelFull);
-                rtn = mTargetExcelFull;
-            }
-            catch (Exception ex)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Excel ==> " + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-            return rtn;
+            InitializeComponent();
+            this.userInfo = paramUserInfo;
         }
 
-        private void masterView_KeyDown(object sender, KeyEventArgs e)
+        private async void M_PART_REQTREAT_R_Load(object sender, EventArgs e)
         {
-            // Ctrl+C 감지
-            if (e.Control && e.KeyCode == Keys.C)
-            {
-                var view = sender as GridView;
-                if (view == null) return;
 
-                var focusedRowHandle = view.FocusedRowHandle;
-                var focusedColumn = view.FocusedColumn;
+            proxyService = new bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient();
+            proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo.SERVICE_URL_SOAP);
 
-                int visibleIndex = focusedColumn.VisibleIndex;
-                // A negative row handle means a group or other special row, and it is not copied.
-                // Otherwise only the display text goes to the clipboard, as the grid shows it.
-                if (focusedRowHandle >= 0 && visibleIndex >= 0)
-                {
-                    try
-                    {
-                        var value = view.GetRowCellDisplayText(focusedRowHandle, focusedColumn);
-                        Clipboard.SetText(value);
-                    }
-                    catch
-                    {
-                        // If the clipboard write fails, the clipboard is cleared so an older value
-                        // is not pasted by mistake.
-                        Clipboard.Clear();
-                    }
+            DTP_MON_FROM.EditValue = DateTime.ParseExact(String.Format("{0:yyyyMM}01", System.DateTime.Now), "yyyyMMdd", null);
+            DTP_MON_TO.EditValue = DateTime.ParseExact(String.Format("{0:yyyyMMdd}", System.DateTime.Now), "yyyyMMdd", null);
+            DTP_ISU_DTD.EditValue = DateTime.ParseExact(String.Format("{0:yyyyMMdd}", System.DateTime.Now), "yyyyMMdd", null);
 
-                    // The key press is marked handled only when a cell was copied, so the grid's
-                    // own multi-cell copy does not overwrite the clipboard.
-                    e.Handled = true; // 기본 복사 방지(그리드 기본 복사 끄기)
-                }
-            }
+            dtWorkSet = new System.Data.DataTable();
+            dtWorkSetDetail = new System.Data.DataTable();
+            xcomREQ_NB = "";
+
+            COMBO_DATA_INIT();
         }
 
-        private async void BTN_EXCEL_Click(object sender, EventArgs e)
+        private void COMBO_DATA_INIT()
         {
-            this.Cursor = Cursors.WaitCursor;
-            // The wait cursor is restored only after the await finishes; if DATA_REFLASH_MERGE
-            // throws, it stays as the wait cursor.
-            await DATA_REFLASH_MERGE();
+            System.Text.StringBuilder SQL = new StringBuilder();
+
+            //입고확정상태
+            var Filter = new[]
+                      {
+                new{Text="미확정", Value="0"},
+                new{Text="미입고", Value="1"},
+                new{Text="완료", Value="9"}
+            };
+            CBO_ISU_YN.Properties.DataSource = Filter;
+
+            SQL.Clear();
+            SQL.AppendLine("SELECT A.WH_CD ");
+            SQL.AppendLine(", A.WH_NM ");
+            SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH A (NOLOCK) ");
+            SQL.AppendLine("ORDER BY A.WH_CD");
+
+            CBO_WH_CD_TO.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
+            CBO_WH_CD_FROM.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
+
+            SQL.Clear();
+            SQL.AppendLine("SELECT DEPT_CD ");
+            SQL.AppendLine(", ISNULL(DEPT_NM,'') AS DEPT_NM ");
+            SQL.AppendLine(", ISNULL(CONTACT_DC,'') AS CONTACT_DC ");
+            SQL.AppendLine(", ISNULL(WH_CD,'') AS WH_CD ");
+            SQL.AppendLine(", ISNULL(WH_CD_BAD,'') AS WH_CD_BAD ");
+            SQL.AppendLine(", ISNULL(BASIC_YN,0) AS BASIC_YN ");
+            SQL.AppendLine("FROM " + userInfo.INFDB_NAME + "..AS_BASE_DEPT  (NOLOCK) ");
+            SQL.AppendLine("WHERE DEPT_CD != '0000' ");
+            SQL.AppendLine("ORDER BY DEPT_CD ");
+
+            CBO_DEPT_CD.Properties.DataSource = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), SQL.ToString());
+
+            DATA_REFLASH();
+        }
+
+        private async void DATA_REFLASH()
+        {
+
+            dtWorkSet.Clear();
+
+            System.Text.StringBuilder SQL = new StringBuilder();
+
+            SQL.AppendLine("SELECT '' AS MODE ");
+            SQL.AppendLine(",'' AS MODE_CONFIRM ");
+            SQL.AppendLine(",0  AS CHK ");
+            SQL.AppendLine(", ROW_NUMBER() OVER (ORDER BY (SELECT NULL)) AS ROW_NUM ");
+            SQL.AppendLine(",H.REQ_NB ");
+            SQL.AppendLine(",CONVERT(DATETIME,H.REQ_DT,112) AS REQ_DT" );
+            SQL.AppendLine(",H.REQ_FG ");
+            SQL.AppendLine(",H.DEPT_CD ");
+            SQL.AppendLine(",D.DEPT_NM ");
+            SQL.AppendLine(",H.RESNO ");
+            SQL.AppendLine(",U.USER_NM ");
+            SQL.AppendLine(",H.NEED_DT ");
+            SQL.AppendLine(",H.REMARK_DC AS HREMARK_DC ");
+            SQL.AppendLine(",H.TRANS_YN ");
+            SQL.AppendLine(",H.WH_FROM AS HWH_FROM");
+            SQL.AppendLine(",WF.WH_NM AS HWH_FROM_NM");
+            SQL.AppendLine(",H.WH_TO AS HWH_TO");
+            SQL.AppendLine(",WT.WH_NM AS HWH_TO_NM");
+            SQL.AppendLine(", ISNULL(XX.CNT_TOTAL,0)            AS CNT_TOTAL ");
+            SQL.AppendLine(", ISNULL(XX.CNT_CONFIRM,0)          AS CNT_CONFIRM ");
+            SQL.AppendLine(", ISNULL(XX.CNT_ISU,0)              AS CNT_ISU ");
+            SQL.AppendLine(", ISNULL(XX.CNT_NOT_CONFIRM,0)      AS CNT_NOT_CONFIRM ");
+            SQL.AppendLine(", ISNULL(XX.CNT_CONFIRM_NOT_ISU,0)  AS CNT_CONFIRM_NOT_ISU ");
+            SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.UFT_REQ_LINE_STATUS() XX ON H.REQ_NB = XX.REQ_NB " +  "   ");
+            SQL.AppendLine("WHERE H.REQ_DT >= '" + String.Format("{0:yyyyMMdd}", DTP_MON_FROM.EditValue) + "' AND H.REQ_DT <= '" + String.Format("{0:yyyyMMdd}", DTP_MON_TO.EditValue) + "' ");
+            SQL.AppendLine("  AND H.REQ_FG = 'R' ");
+            SQL.AppendLine("  AND EXISTS(SELECT REQ_NB FROM " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L (NOLOCK) WHERE REQ_NB = H.REQ_NB )  ");
+            if (!string.IsNullOrEmpty(string.Format("{0}", CBO_DEPT_CD.EditValue)))
+            {
+                SQL.AppendLine("               AND H.DEPT_CD = '" + string.Format("{0}", CBO_DEPT_CD.EditValue).Replace("'", "''") + "' ");
+            }
+
+            if (!string.IsNullOrEmpty(string.Format("{0}", CBO_WH_CD_FROM.EditValue)))
+            {
+                SQL.AppendLine("               AND H.WH_FROM = '" + string.Format("{0}", CBO_WH_CD_FROM.EditValue).Replace("'", "''") + "' ");
+            }
+
+            if (!string.IsNullOrEmpty(string.Format("{0}", CBO_WH_CD_TO.EditValue)))
+            {
+                SQL.AppendLine("               AND H.WH_TO = '" + string.Format("{0}", CBO_WH_CD_TO.EditValue).Replace("'", "''") + "' ");
+            }
+            if(CBO_ISU_YN.ItemIndex >= 0) {
+                if (CBO_ISU_YN.EditValue.ToString() == "0")
+                {
+                    SQL.AppendLine("AND ISNULL(XX.CNT_NOT_CONFIRM,0) > 0 ");
+                }
+                else if (CBO_ISU_YN.EditValue.ToString() == "1")
+                {
+                    SQL.AppendLine("AND ISNULL(XX.CNT_CONFIRM_NOT_ISU,0) > 0 ");
+                }
+                else if (CBO_ISU_YN.EditValue.ToString() == "9")
+                {
+                    SQL.AppendLine("AND ISNULL(XX.CNT_NOT_CONFIRM,0) = 0 ");
+                    SQL.AppendLine("AND ISNULL(XX.CNT_CONFIRM_NOT_ISU,0) = 0 ");
+
+                }
+
+            }
+
+
+            if (TXT_SEARCH.Text.Length > 0)
+            {
+                SQL.AppendLine("  AND ( ISNULL(H.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(H.REQ_NB,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(D.DEPT_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(U.USER_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(H.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(WF.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(WT.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("  )");
+            }
+
+            SQL.AppendLine("ORDER BY  H.REQ_DT ,  H.REQ_NB  ");
+
+            bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString() );
+            if (rtnSQL.RTN_CODE > 0)
+            {
+                dtWorkSet.Clear();
+                dtWorkSet = rtnSQL.RTN_DATATABLE;
+                GRID.DataSource = dtWorkSet;
+                xcomREQ_NB = "";
+            }
+            else
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(rtnSQL.RTN_CODE + rtnSQL.RTN_MESSAGE + rtnSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            SQL.Clear();
+
+        }
+
+        private async void DATA_REFLASH_SUB(string pREQ_NB)
+        {
+
+            dtWorkSetDetail.Clear();
+
+            if (pREQ_NB == "") return;
+
+            System.Text.StringBuilder SQL = new StringBuilder();
+
+            SQL.AppendLine("SELECT '' AS MODE ");
+            SQL.AppendLine(", '' AS MODE_CONFIRM ");
+            SQL.AppendLine(",L.CONFIRM_YN ");
+            SQL.AppendLine(",CASE WHEN L.CONFIRM_YN = 'Y' THEN 1 ELSE 0 END AS CHK_CONFIRM");
+            SQL.AppendLine(",CASE WHEN L.MV_QT <> 0 THEN 1 ELSE 0 END AS CHK_ISU");
+            SQL.AppendLine(",H.REQ_NB ");
+            SQL.AppendLine(",CONVERT(DATETIME,H.REQ_DT,112) AS REQ_DT"   );
+            SQL.AppendLine(",H.REQ_FG ");
+            SQL.AppendLine(",H.DEPT_CD ");
+            SQL.AppendLine(",D.DEPT_NM ");
+            SQL.AppendLine(",H.RESNO ");
+            SQL.AppendLine(",U.USER_NM ");
+            SQL.AppendLine(",H.NEED_DT ");
+            SQL.AppendLine(",H.REMARK_DC AS HREMARK_DC ");
+            SQL.AppendLine(",H.TRANS_YN ");
+            SQL.AppendLine(",H.WH_FROM AS HWH_FROM");
+            SQL.AppendLine(",WF.WH_NM AS HWH_FROM_NM");
+            SQL.AppendLine(",H.WH_TO AS HWH_TO");
+            SQL.AppendLine(",WT.WH_NM AS HWH_TO_NM");
+            SQL.AppendLine(",L.REQ_SQ ");
+            SQL.AppendLine(",L.ITEM_CD ");
+            SQL.AppendLine(",I.ITEM_NM ");
+            SQL.AppendLine(",I.ITEM_DC ");
+            SQL.AppendLine(",I.UNIT_DC ");
+            SQL.AppendLine(",ISNULL(L.RCP_NB,'') AS RCP_NB ");
+            SQL.AppendLine(",L.REQ_QT ");
+            SQL.AppendLine(",L.CONFIRM_QT ");
+            SQL.AppendLine(",L.REMARK_DC  AS LREMARK_DC ");
+            SQL.AppendLine(",L.MV_QT AS LMV_QT");
+            SQL.AppendLine(" , (L.CONFIRM_QT  - ISNULL(X.MV_QT, 0)) AS ISU_QT ");
+            SQL.AppendLine(" , ISNULL(X.MV_QT, 0) AS MV_QT ");
+            SQL.AppendLine(" , ISNULL(X.MV_NB, '') AS MV_NB ");
+            SQL.AppendLine(" , ISNULL(X.MV_SQ, 0) AS MV_SQ ");
+            SQL.AppendLine(" , ISNULL(XH.MV_NB,'') AS MV_NBXH ");
+            SQL.AppendLine(" , ISNULL(X.IDID, 0) AS MV_IDID ");
+            SQL.AppendLine(",CONVERT(DATETIME,X.MV_DT,112) AS MV_DT " );
+            SQL.AppendLine(",X.ITEM_CD AS XITEM_CD ");
+            SQL.AppendLine(",X.WH_FROM AS XWH_FROM ");
+            SQL.AppendLine(",XWF.WH_NM AS XWH_FROM_NM ");
+            SQL.AppendLine(",X.WH_TO AS XWH_TO");
+            SQL.AppendLine(",XWT.WH_NM AS XWH_TO_NM");
+            SQL.AppendLine(",ISNULL(X.REMARK_DC,'') AS XREMARK_DC ");
+            SQL.AppendLine("FROM  iMCSINFDB.dbo.AS_REQ_PART_H H (NOLOCK) ");
+            SQL.AppendLine(" INNER JOIN  iMCSINFDB.dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO " );
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD " );
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ " );
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE_HEADER XH (NOLOCK) ON X.MV_NB = XH.MV_NB AND L.REQ_SQ = X.REQ_SQ " );
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
+            SQL.AppendLine("WHERE H.REQ_NB  = '" + (pREQ_NB ?? "").Replace("'", "''")  + "' " );
+
+            if (TXT_SEARCH.Text.Length > 0)
+            {
+                SQL.AppendLine("  AND ( ISNULL(L.ITEM_CD,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(I.ITEM_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(I.ITEM_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(L.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(X.ITEM_CD,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(X.WH_FROM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(XWF.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(X.WH_TO,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(XWT.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(X.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     ) ");
+            }
+            SQL.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
+
+            bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
+            if (rtnSQL.RTN_CODE > 0)
+            {
+                dtWorkSetDetail.Clear();
+                dtWorkSetDetail = rtnSQL.RTN_DATATABLE;
+                GRIDDETAIL.DataSource = dtWorkSetDetail;
+                xcomREQ_NB = pREQ_NB;
+            }
+            else
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(rtnSQL.RTN_CODE + rtnSQL.RTN_MESSAGE + rtnSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
             this.Cursor = Cursors.Default;
-        }
+            SQL.Clear();
 
-        private void BTN_PRINT_Click(object sender, EventArgs e)
-        {
-            TO_PRINT();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
