@@ -23,7 +23,7 @@ namespace bririTro.UX_ASCOSTEL
         #region Main Logic
 
         //데이터 조회
-        private async Task DATA_REFLASH_FORM(string oxRCP_NB)
+        private async Task DATA_REFLASH_FORM(string pRCP_NB)
         {
             isLoading = true;
             masterView.ShowLoadingPanel();
@@ -202,7 +202,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("GROUP BY RCP_NB ");
                 SQL.AppendLine(") PHOTO ON A.RCP_NB = PHOTO.RCP_NB ");
 
-                if (oxRCP_NB == "")
+                if (pRCP_NB == "")
                 {
                     SQL.AppendLine("WHERE ( ");
                     SQL.AppendLine(String.Format("    ( A.RCP_DT >= '{0:yyyyMMdd}' ", DTP_FROM_DT.EditValue));
@@ -326,7 +326,7 @@ namespace bririTro.UX_ASCOSTEL
                 }
                 else
                 {
-                    SQL.AppendLine("WHERE A.RCP_NB = '" + (oxRCP_NB ?? "").Replace("'", "''") + "' ");
+                    SQL.AppendLine("WHERE A.RCP_NB = '" + (pRCP_NB ?? "").Replace("'", "''") + "' ");
                 }
 
                 SQL.AppendLine("ORDER BY A.RCP_DT , A.INSRT_DT , A.RCP_NB ");
