@@ -233,7 +233,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 // Clearing the cached REQ_NB makes the focused-row handler treat the current row
                 // as new, so the detail reloads after the refresh.
-                xcomREQ_NB = ""; // 마스터 선택 이벤트 발생을 위해!!!
+                loadedREQ_NB = ""; // 마스터 선택 이벤트 발생을 위해!!!
                 
                 DATA_REFLASH();
             }
@@ -374,7 +374,7 @@ namespace bririTro.UX_ASCOSTEL
             if (rtnResult.RTN_CODE > 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("저장을 완료했습니다.", "알림", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);                        
-                xcomREQ_NB = ""; // 마스터 선택 이벤트 발생을 위해!!!              
+                loadedREQ_NB = ""; // 마스터 선택 이벤트 발생을 위해!!!              
                 DATA_REFLASH();
             }
             else
@@ -392,19 +392,19 @@ namespace bririTro.UX_ASCOSTEL
         {
             if (e.FocusedRowHandle < 0)
             {
-                xcomREQ_NB = "";
-                DATA_REFLASH_SUB(xcomREQ_NB);
+                loadedREQ_NB = "";
+                DATA_REFLASH_SUB(loadedREQ_NB);
             }
             else
             {
                 try
                 {
-                    // A null cell becomes "" so the comparison with xcomREQ_NB never meets null.
+                    // A null cell becomes "" so the comparison with loadedREQ_NB never meets null.
                     string currentReqNb = masterView.GetRowCellValue(e.FocusedRowHandle, "REQ_NB")?.ToString() ?? "";
 
                     // 최근 조회 정보(REQ_NB)와 현재 포커스된 정보(REQ_NB)가 다르거나
                     // 조회된 detail 정보가 없으면 다시 조회
-                    if (currentReqNb != xcomREQ_NB || 
+                    if (currentReqNb != loadedREQ_NB || 
                         dtWorkSet.AsEnumerable().Where(w => w.Field<string>("REQ_NB") == currentReqNb).Count() < 1)
                     {
                         DATA_REFLASH_SUB(currentReqNb);

@@ -25,7 +25,7 @@ namespace bririTro.UX_ASCOSTEL
 
         public System.Data.DataTable dtWorkSet;
         public System.Data.DataTable dtWorkSetDetail;
-        string xcomREQ_NB;
+        string loadedREQ_NB;
 
         public bririTro.iMCSINFToolkitWEBAPI_SOAP.TB_COM_USER userInfo;
 
@@ -142,7 +142,7 @@ namespace bririTro.UX_ASCOSTEL
 
             dtWorkSet = new System.Data.DataTable();
             dtWorkSetDetail = new System.Data.DataTable();
-            xcomREQ_NB = "";
+            loadedREQ_NB = "";
 
             COMBO_DATA_INIT();
         }
@@ -278,7 +278,7 @@ namespace bririTro.UX_ASCOSTEL
                 dtWorkSet.Clear();
                 dtWorkSet = rtnSQL.RTN_DATATABLE;
                 GRID.DataSource = dtWorkSet;
-                xcomREQ_NB = "";
+                loadedREQ_NB = "";
             }
             else
             {
@@ -376,7 +376,7 @@ namespace bririTro.UX_ASCOSTEL
                 dtWorkSetDetail.Clear();
                 dtWorkSetDetail = rtnSQL.RTN_DATATABLE;
                 GRIDDETAIL.DataSource = dtWorkSetDetail;
-                xcomREQ_NB = pREQ_NB;
+                loadedREQ_NB = pREQ_NB;
             }
             else
             {
