@@ -530,10 +530,10 @@ namespace bririTro.UX_ASCOSTEL
             | System.Windows.Forms.AnchorStyles.Left)));
             this.TX_DETAIL_DC.EditValue = "";
             this.TX_DETAIL_DC.Location = new System.Drawing.Point(86, 202);
-            this.TX_DETAIL_DC.MinimumSize = new System.Drawing.Size(0, MAX_HISTORY_COUNT);
+            this.TX_DETAIL_DC.MinimumSize = new System.Drawing.Size(0, 45);
             this.TX_DETAIL_DC.Name = "TX_DETAIL_DC";
             this.TX_DETAIL_DC.Properties.TextPadding = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.TX_DETAIL_DC.Size = new System.Drawing.Size(927, MAX_HISTORY_COUNT);
+            this.TX_DETAIL_DC.Size = new System.Drawing.Size(927, 45);
             this.TX_DETAIL_DC.StyleController = this.AS_MAIN_LAYOUT;
             this.TX_DETAIL_DC.TabIndex = 666;
             // 
