@@ -252,7 +252,7 @@ namespace bririTro.UX_ZALTADOR
             var selectedOUT_NB = new List<string>();
             foreach (var value in dtWorkSet.AsEnumerable().Select(x => ConvertX.ToString(x["OUT_NB"])))
             {
-                string OUT_NB = (string)value;
+                string OUT_NB = value;
                 selectedOUT_NB.Add(OUT_NB);
             }
 

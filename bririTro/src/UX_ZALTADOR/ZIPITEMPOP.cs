@@ -51,7 +51,7 @@ namespace bririTro.UX_ZALTADOR
             }
             else
             {
-                DataType = (string)paramRtn.QUERY_DUMMY2;
+                DataType = paramRtn.QUERY_DUMMY2;
             }
 
             dtPOP.Clear();
