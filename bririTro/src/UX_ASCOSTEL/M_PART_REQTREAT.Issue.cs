@@ -226,7 +226,7 @@ namespace bririTro.UX_ASCOSTEL
             if (SooRTNSQL.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                xcomREQ_NB = "";
+                loadedREQ_NB = "";
                 DATA_REFLASH();
 
             }
@@ -393,7 +393,7 @@ namespace bririTro.UX_ASCOSTEL
             if (SooRTNSQL.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                xcomREQ_NB = "";
+                loadedREQ_NB = "";
                 DATA_REFLASH();
 
             }
@@ -417,8 +417,8 @@ namespace bririTro.UX_ASCOSTEL
             // 유효한 행인 경우에만 실행
             if (e.FocusedRowHandle < 0)
             {
-                xcomREQ_NB = "";
-                DATA_REFLASH_SUB(xcomREQ_NB);
+                loadedREQ_NB = "";
+                DATA_REFLASH_SUB(loadedREQ_NB);
                 return;
             }
 
@@ -428,7 +428,7 @@ namespace bririTro.UX_ASCOSTEL
                 string currentReqNb = masterView.GetRowCellValue(e.FocusedRowHandle, "REQ_NB")?.ToString() ?? "";
 
                 // 조건에 따라 실행
-                if (currentReqNb != xcomREQ_NB || (from w in dtWorkSet.AsEnumerable()
+                if (currentReqNb != loadedREQ_NB || (from w in dtWorkSet.AsEnumerable()
                                                    where w.Field<string>("REQ_NB") == currentReqNb
                                                    select w).Count() < 1)
                 {

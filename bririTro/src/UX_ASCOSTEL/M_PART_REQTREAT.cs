@@ -33,7 +33,7 @@ namespace bririTro.UX_ASCOSTEL
         public iMCSINFToolkitWEBAPI_SOAPINFClient proxyService;
         public DataTable dtWorkSet;
         public DataTable dtWorkSetDetail;
-        string xcomREQ_NB;
+        string loadedREQ_NB;
         public TB_COM_USER userInfo;
         private GridLayoutManager layoutManager; // Declare layout manager  
         private GridLayoutManager layoutManagerDetail; // Declare layout manager  
@@ -157,7 +157,7 @@ namespace bririTro.UX_ASCOSTEL
             dtWorkSet = new DataTable();
             dtWorkSetDetail = new DataTable();
          
-            xcomREQ_NB = "" ;
+            loadedREQ_NB = "" ;
 
             layoutManager.LoadLayout();
             layoutManagerDetail.LoadLayout();
@@ -319,7 +319,7 @@ namespace bririTro.UX_ASCOSTEL
                 dtWorkSet = rtnSQL.RTN_DATATABLE;
 
                 GRID.DataSource = dtWorkSet;
-                xcomREQ_NB = "";
+                loadedREQ_NB = "";
             }
             else
             {
@@ -440,7 +440,7 @@ namespace bririTro.UX_ASCOSTEL
                 dtWorkSetDetail = rtnSQL.RTN_DATATABLE;
 
                 GRIDDETAIL.DataSource = dtWorkSetDetail;
-                xcomREQ_NB = pREQ_NB;
+                loadedREQ_NB = pREQ_NB;
             }
             else
             {
