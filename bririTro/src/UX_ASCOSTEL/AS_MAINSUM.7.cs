@@ -229,11 +229,11 @@ namespace bririTro.UX_ASCOSTEL
             }
         }
 
-        private void DATA_FIND_ADDRESS_POP(string parmaSearch)
+        private void DATA_FIND_ADDRESS_POP(string paramSearch)
         {
             PARAM_POP_COMMON param = new PARAM_POP_COMMON();
 
-            ZIPADDRESSPOP ZipPop = new ZIPADDRESSPOP(userInfo, param, parmaSearch);
+            ZIPADDRESSPOP ZipPop = new ZIPADDRESSPOP(userInfo, param, paramSearch);
             Point globalLoc = this.PointToScreen(TX_ADDRESS_DC.Location);
 
             // PopupForm은 Owner 기준으로 다시 좌표를 계산하려 하므로,

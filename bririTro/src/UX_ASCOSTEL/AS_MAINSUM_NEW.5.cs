@@ -235,13 +235,13 @@ namespace bririTro.UX_ASCOSTEL
         }
 
         // (v2) 팝업으로 주소찾는 기능(오출력 팝업)
-        private void DATA_FIND_ADDRESS_POP(string parmaSearch)
+        private void DATA_FIND_ADDRESS_POP(string paramSearch)
         {
             // 팝업 파라미터 설정
             PARAM_POP_COMMON pSearch = new PARAM_POP_COMMON();
 
             // 팝업 오픈
-            ZIPADDRESSPOP f = new ZIPADDRESSPOP(userInfo, pSearch, parmaSearch);
+            ZIPADDRESSPOP f = new ZIPADDRESSPOP(userInfo, pSearch, paramSearch);
 
             // 주소를 기준으로 좌표 설정
             Point locationPoint = this.PointToScreen(TX_ADDRESS_DC.Location);

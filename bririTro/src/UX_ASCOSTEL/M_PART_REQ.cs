@@ -207,7 +207,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.Clear();
         }
 
-        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string parmaREQ_NB)
+        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string paramREQ_NB)
         {
             dtWorkSetDetail.Clear();
 
@@ -229,7 +229,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L  A (NOLOCK) ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE M (NOLOCK) ON A.REQ_NB = M.REQ_NB AND A.REQ_SQ = M.REQ_SQ ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine("WHERE A.REQ_NB = '" + (parmaREQ_NB ?? "").Replace("'", "''") + "' ");
+            SQL.AppendLine("WHERE A.REQ_NB = '" + (paramREQ_NB ?? "").Replace("'", "''") + "' ");
             SQL.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();

@@ -191,7 +191,7 @@ namespace bririTro.UX_ASCOSTEL
         /// <summary>
         /// 하단 쿼리
         /// </summary>
-        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string parmaMV_NB)
+        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string paramMV_NB)
         {
             dtWorkSetDetail.Clear();
             StringBuilder SQL = new StringBuilder();
@@ -213,7 +213,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("LEFT OUTER JOIN "+ userInfo.INFDB_NAME +".dbo.AS_REQ_PART_L RL (NOLOCK) ON A.REQ_NB = RL.REQ_NB AND A.REQ_SQ = RL.REQ_SQ ");
             SQL.AppendLine("LEFT OUTER JOIN "+ userInfo.INFDB_NAME +".dbo.AS_REQ_PART_H RH (NOLOCK) ON RL.REQ_NB = RH.REQ_NB ");
             SQL.AppendLine("LEFT OUTER JOIN "+ userInfo.INFDB_NAME +".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine("WHERE A.MV_NB = '" + $"{parmaMV_NB}".Replace("'", "''") + "' "  ); 
+            SQL.AppendLine("WHERE A.MV_NB = '" + $"{paramMV_NB}".Replace("'", "''") + "' "  ); 
             SQL.AppendLine("ORDER BY A.MV_NB , A.MV_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();

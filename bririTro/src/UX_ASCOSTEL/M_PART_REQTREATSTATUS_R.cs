@@ -172,7 +172,7 @@ namespace bririTro.UX_ASCOSTEL
         }
 
 
-        private async Task DATA_REFLASH_DETAIL( string parmaMV_NB )
+        private async Task DATA_REFLASH_DETAIL( string paramMV_NB )
         {
             this.dtWorkSetDetail.Clear();
 
@@ -197,7 +197,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L RL (NOLOCK) ON A.REQ_NB = RL.REQ_NB AND A.REQ_SQ = RL.REQ_SQ ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H RH (NOLOCK) ON RL.REQ_NB = RH.REQ_NB ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine("WHERE A.MV_NB = '" + (parmaMV_NB ?? "").Replace("'", "''") + "' ");
+            SQL.AppendLine("WHERE A.MV_NB = '" + (paramMV_NB ?? "").Replace("'", "''") + "' ");
             SQL.AppendLine("ORDER BY A.MV_NB , A.MV_SQ ");
 
             var rtnSQL = new IMCS.RTNSQL();
