@@ -38,7 +38,7 @@ namespace bririTro.UX_ASCOSTEL
         /// </summary>
         private void CHECK_URGENT_CONFIRM()
         {
-            DataTable tb1R = new DataTable();
+            DataTable dtBaseDist = new DataTable();
             StringBuilder sb1 = new StringBuilder();
 
             sb1.AppendLine("SELECT DEPT_CD ");
@@ -50,11 +50,11 @@ namespace bririTro.UX_ASCOSTEL
             sb1.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DIST (NOLOCK) ");
             sb1.AppendLine("ORDER BY  DEPT_CD , DIST_DC  ");
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL res1 = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            res1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
-            if (res1.RTN_CODE > 0)
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
+            if (rtnSQL.RTN_CODE > 0)
             {
-                tb1R = res1.RTN_DATATABLE;
+                dtBaseDist = rtnSQL.RTN_DATATABLE;
             }
             foreach (DataRow? loop in dtWorkSet1.Rows)
             {
@@ -225,7 +225,7 @@ namespace bririTro.UX_ASCOSTEL
         /// </summary>
         private void BTN_LONG_DIST_Click(object sender, EventArgs e)
         {
-            DataTable tb1R = new DataTable();
+            DataTable dtBaseDist = new DataTable();
             StringBuilder sb1 = new StringBuilder();
 
             // 장거리출동비 계산
@@ -238,11 +238,11 @@ namespace bririTro.UX_ASCOSTEL
             sb1.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DIST (NOLOCK) ");
             sb1.AppendLine("ORDER BY  DEPT_CD , DIST_DC  ");
 
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL res1 = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
-            res1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
-            if (res1.RTN_CODE > 0)
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
+            if (rtnSQL.RTN_CODE > 0)
             {
-                tb1R = res1.RTN_DATATABLE;
+                dtBaseDist = rtnSQL.RTN_DATATABLE;
             }
             foreach (DataRow? loop in dtWorkSet1.Rows)
             {
@@ -251,12 +251,12 @@ namespace bririTro.UX_ASCOSTEL
                     if (Convert.ToInt32(loop["LONG_DIST_YN"]) == 1)
                     {
                         // 담당부서가 같고 주소에 DIST_DC 지역이 포함된 장거리출동 기준 조회
-                        IEnumerable<DataRow> tb1L =
-                            from DataRow w in tb1R.AsEnumerable()
+                        IEnumerable<DataRow> distRows =
+                            from DataRow w in dtBaseDist.AsEnumerable()
                             where w.Field<string>("DEPT_CD") == $"{loop["CHARGE_DEPT_CD"]}" && loop["ADDRESS_DC"].ToString().Contains(w.Field<string>("DIST_DC"))
                             select w;
 
-                        if (tb1L == null || tb1L.Count() < 1)
+                        if (distRows == null || distRows.Count() < 1)
                         {
                             if (Convert.ToInt32(loop["LONG_DIST_CONFIRM_YN"]) == 1)
                             {
@@ -279,11 +279,11 @@ namespace bririTro.UX_ASCOSTEL
                             {
                                 loop["LONG_DIST_CONFIRM_YN"] = 1;
                             }
-                            if (ConvertX.ToString(tb1L.First()["PRICE_FG"]) == "별도")
+                            if (ConvertX.ToString(distRows.First()["PRICE_FG"]) == "별도")
                             {
-                                loop["CX_LONGTRIP"] = ConvertX.ToDecimal(tb1L.First()["DIST_AM"]);
-                                loop["CX_LONGTRIPV"] = Math.Round(ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) * 0.1M, 0, MidpointRounding.AwayFromZero);
-                                loop["CX_LONGTRIPH"] = ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) + Math.Round(ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) * 0.1M, 0, MidpointRounding.AwayFromZero);
+                                loop["CX_LONGTRIP"] = ConvertX.ToDecimal(distRows.First()["DIST_AM"]);
+                                loop["CX_LONGTRIPV"] = Math.Round(ConvertX.ToDecimal(distRows.First()["DIST_AM"]) * 0.1M, 0, MidpointRounding.AwayFromZero);
+                                loop["CX_LONGTRIPH"] = ConvertX.ToDecimal(distRows.First()["DIST_AM"]) + Math.Round(ConvertX.ToDecimal(distRows.First()["DIST_AM"]) * 0.1M, 0, MidpointRounding.AwayFromZero);
                             }
                             else
                             {
@@ -291,9 +291,9 @@ namespace bririTro.UX_ASCOSTEL
                                 // net and VAT. The VAT is the remainder, so net plus VAT always
                                 // equals DIST_AM. Example: 55,000 gives 50,000 + 5,000, and 10,000
                                 // gives 9,091 + 909.
-                                loop["CX_LONGTRIPH"] = ConvertX.ToDecimal(tb1L.First()["DIST_AM"]);
-                                loop["CX_LONGTRIP"] = Math.Round(ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) / 1.1M, 0, MidpointRounding.AwayFromZero);
-                                loop["CX_LONGTRIPV"] = ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) - Math.Round(ConvertX.ToDecimal(tb1L.First()["DIST_AM"]) / 1.1M, 0, MidpointRounding.AwayFromZero);
+                                loop["CX_LONGTRIPH"] = ConvertX.ToDecimal(distRows.First()["DIST_AM"]);
+                                loop["CX_LONGTRIP"] = Math.Round(ConvertX.ToDecimal(distRows.First()["DIST_AM"]) / 1.1M, 0, MidpointRounding.AwayFromZero);
+                                loop["CX_LONGTRIPV"] = ConvertX.ToDecimal(distRows.First()["DIST_AM"]) - Math.Round(ConvertX.ToDecimal(distRows.First()["DIST_AM"]) / 1.1M, 0, MidpointRounding.AwayFromZero);
                             }
                             if (loop["MODE"].ToString() == "")
                             {
@@ -375,7 +375,7 @@ namespace bririTro.UX_ASCOSTEL
         {
             GridView gv = GRID2.MainView as GridView;
             int currentRow = gv.FocusedRowHandle;
-            DataTable tb1R = new DataTable();
+            DataTable dtTreatItem = new DataTable();
             StringBuilder sb1 = new StringBuilder();
 
             sb1.AppendLine("SELECT '' AS MODE ");
@@ -405,13 +405,13 @@ namespace bririTro.UX_ASCOSTEL
             iMCSITK.RTNSQL resultSet = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb1.ToString());
             if (resultSet.RTN_CODE > 0)
             {
-                tb1R.Clear();
-                tb1R = resultSet.RTN_DATATABLE;
+                dtTreatItem.Clear();
+                dtTreatItem = resultSet.RTN_DATATABLE;
             }
             else
             {
-                // 오류 발생시 tb1R 초기화
-                tb1R.Clear();
+                // 오류 발생시 dtTreatItem 초기화
+                dtTreatItem.Clear();
             }
 
             sb1.Clear();
