@@ -234,7 +234,7 @@ namespace bririTro.UX_ASCOSTEL
                 long iIDID_ORG1 = 0;
                 long iIDID_ORG2 = 0;
                 long iIDID_ORG3 = 0;
-                string stemp = "";
+                string rcpNb = "";
                 DataTable dtWorkPart = new DataTable("WorkPart");
                 int iSeq = 0;
                 List<string> lstParts = new List<string>();
@@ -244,7 +244,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 foreach (DataRow dr in dtcheck)
                 {
-                    stemp = ConvertX.ToString(dr["RCP_NB"]);
+                    rcpNb = ConvertX.ToString(dr["RCP_NB"]);
 
                     // 운영사업자 유상이 아닌 경우 수리비/출장비/부품비 공급가 계산 제외
                     if (ConvertX.ToString(dr["OPER_YUMUSANG"]) != "운영사업자 유상")
@@ -284,7 +284,7 @@ namespace bririTro.UX_ASCOSTEL
 
                         // The receipt number is queued for the batch clear. A receipt appearing
                         // twice is listed twice in the IN list, which is harmless.
-                        lstParts.Add(stemp);
+                        lstParts.Add(rcpNb);
                     }
                     else
                     {
@@ -623,7 +623,7 @@ namespace bririTro.UX_ASCOSTEL
                         sbQuery.AppendLine(" INNER JOIN iMCSINFDB.dbo.AS_BASE_ITEM X (NOLOCK) ON I.ITEM_CD = X.ITEM_CD ");
                         // The receipt number is a quoted literal, so its single quotes are doubled
                         // first.
-                        sbQuery.AppendLine("WHERE I.RCP_NB = '" + EscapeSqlLiteral(stemp) + "' ");
+                        sbQuery.AppendLine("WHERE I.RCP_NB = '" + EscapeSqlLiteral(rcpNb) + "' ");
                         // Items are sorted by unit price, highest first, so display slots 1 to 5
                         // show the five most expensive items. Items beyond the fifth are still
                         // written back and still counted in the part totals.
@@ -716,7 +716,7 @@ namespace bririTro.UX_ASCOSTEL
 
                             // The batch result is not inspected. The grid totals below are set
                             // whether or not the write succeeded.
-                            var rtnSequel = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
+                            proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                             dtWorkPart.AcceptChanges();
 
@@ -770,7 +770,7 @@ namespace bririTro.UX_ASCOSTEL
                         // Each receipt number is quoted and has its quotes doubled before joining.
                         sbQuery.AppendLine("WHERE RCP_NB IN (" + string.Join(",", GPart.Select(x => "'" + EscapeSqlLiteral(x) + "'")) + ") ");
 
-                        var rtnSequel2 = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
+                        proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
                     }
                 }
             }

@@ -408,7 +408,7 @@ namespace bririTro.UX_ASCOSTEL
                         if (ConvertX.ToInt32(drWork["URGENT_YN"]) == 1 && ConvertX.ToInt32(drWork["URGENT_CONFIRM_YN"]) == 1)
                         {
                             //부서별로 긴급조치비를 따로 계산한다(2018-11-02)
-                            var xAddUrgetLine = (from t in dtUrgentPrice.AsEnumerable()
+                            var urgentPriceRows = (from t in dtUrgentPrice.AsEnumerable()
                                                  where ConvertX.ToString(t["DEPT_CD"]) == string.Format("{0}", drWork["CHARGE_DEPT_CD"])
                                                        && ConvertX.ToString(t["ITEMGRP_S_CD"]) == string.Format("{0}", drWork["ITEMGRP_CD"])
                                                  select t);
@@ -416,15 +416,15 @@ namespace bririTro.UX_ASCOSTEL
                             // The fallback query repeats the same department and item-group
                             // filter, so it can never find rows the first query missed. An
                             // unmatched department still ends with a zero urgent fee.
-                            if (xAddUrgetLine.Count() < 1)
+                            if (urgentPriceRows.Count() < 1)
                             {
-                                xAddUrgetLine = from t in dtUrgentPrice.AsEnumerable()
+                                urgentPriceRows = from t in dtUrgentPrice.AsEnumerable()
                                                 where ConvertX.ToString(t["DEPT_CD"]) == string.Format("{0}", drWork["CHARGE_DEPT_CD"])
                                                       && ConvertX.ToString(t["ITEMGRP_S_CD"]) == string.Format("{0}", drWork["ITEMGRP_CD"])
                                                 select t;
                             }
 
-                            if (xAddUrgetLine == null || xAddUrgetLine.Count() < 1)
+                            if (urgentPriceRows == null || urgentPriceRows.Count() < 1)
                             {
                                 iUrgentAM = 0; iUrgentV = 0; iUrgentH = 0;
                             }
@@ -433,15 +433,15 @@ namespace bririTro.UX_ASCOSTEL
                                 // Same VAT-inclusive or VAT-exclusive split as the repair prices,
                                 // using URGENT_AM. A null URGENT_AM was already turned into 0 by
                                 // the query.
-                                if (xAddUrgetLine.First().Field<string>("PRICE_FG") == "포함")
+                                if (urgentPriceRows.First().Field<string>("PRICE_FG") == "포함")
                                 {
-                                    iUrgentH = decimal.Round(xAddUrgetLine.First().Field<decimal>("PRICE_UM2"), 0, MidpointRounding.AwayFromZero);
+                                    iUrgentH = decimal.Round(urgentPriceRows.First().Field<decimal>("PRICE_UM2"), 0, MidpointRounding.AwayFromZero);
                                     iUrgentAM = decimal.Round(iUrgentH / (decimal)1.1, 0, MidpointRounding.AwayFromZero);
                                     iUrgentV = iUrgentH - iUrgentAM;
                                 }
                                 else
                                 {
-                                    iUrgentAM = decimal.Round(xAddUrgetLine.First().Field<decimal>("PRICE_UM2"), 0, MidpointRounding.AwayFromZero);
+                                    iUrgentAM = decimal.Round(urgentPriceRows.First().Field<decimal>("PRICE_UM2"), 0, MidpointRounding.AwayFromZero);
                                     iUrgentV = decimal.Round(iUrgentAM * (decimal)0.1, 0, MidpointRounding.AwayFromZero);
                                     iUrgentH = iUrgentAM + iUrgentV;
                                 }
