@@ -251,30 +251,30 @@ namespace bririTro.UX_ASCOSTEL
             }
             RichTextString dummyStr12 = new RichTextString();
             
-                string tambok;
+                string treatOptionsText;
                 // With no treatment recorded, every option is left hollow. Once any treatment
                 // exists, exactly one of the used/not-used parts pair is marked.
                 if (!b점검)
                 {
-                    tambok = $"{"○"}부품사용   {"○"}부품미사용    {"○"}사용설명    {"○"}설치   {"○"}기타";
+                    treatOptionsText = $"{"○"}부품사용   {"○"}부품미사용    {"○"}사용설명    {"○"}설치   {"○"}기타";
                 }
                 else
                 {
-                    tambok = $"{(b부품교체 ? "●" : "○")}부품사용   {(b부품교체 ? "○" : "●")}부품미사용    {(b사용설명 ? "●" : "○")}사용설명    {(b기타_설치 ? "●" : "○")}설치   {(b미수리 ? "●" : "○")}기타";
+                    treatOptionsText = $"{(b부품교체 ? "●" : "○")}부품사용   {(b부품교체 ? "○" : "●")}부품미사용    {(b사용설명 ? "●" : "○")}사용설명    {(b기타_설치 ? "●" : "○")}설치   {(b미수리 ? "●" : "○")}기타";
                 }
             
-            dummyStr12.Text = tambok;
-            dummyStr12.Characters(0, tambok.Length).SetFont(new RichTextRunFont("굴림", 11));
+            dummyStr12.Text = treatOptionsText;
+            dummyStr12.Characters(0, treatOptionsText.Length).SetFont(new RichTextRunFont("굴림", 11));
 
             int start = 0;
             
             // Each filled marker is colored red together with its label, up to the next space.
             // This relies on the labels containing no spaces. The last item runs to the end of the
             // string.
-            while ((start = tambok.IndexOf('●', start)) != -1)
+            while ((start = treatOptionsText.IndexOf('●', start)) != -1)
             {
-                int end = tambok.IndexOf(' ', start);
-                if (end == -1) end = tambok.Length;
+                int end = treatOptionsText.IndexOf(' ', start);
+                if (end == -1) end = treatOptionsText.Length;
                 int length = end - start;
                 
                 dummyStr12.Characters(start, length).SetFont(new RichTextRunFont("굴림", 11, Color.Red));
@@ -376,14 +376,14 @@ namespace bririTro.UX_ASCOSTEL
                 dummyStr11.Text = $"{(b부품교체 ? "●" : "○")}부품사용   {(b부품교체 ? "○" : "●")}부품미사용    {(b설치 ? "●" : "○")}설치    {(b기본점검 ? "●" : "○")}기타(기본점검)   {(b미수리 ? "●" : "○")}타사";
             }
             dummyStr11.Characters(0, dummyStr11.Text.Length).SetFont(new RichTextRunFont("굴림", 11));
-            string mytext = dummyStr11.Text;
+            string treatOptionsText = dummyStr11.Text;
             int start = 0;
             // Same red-highlight rule as the private-customer sheet: from each filled marker up to
             // the next space, so the labels here must also be single words.
-            while ((start = mytext.IndexOf('●', start)) != -1)
+            while ((start = treatOptionsText.IndexOf('●', start)) != -1)
             {
-                int end = mytext.IndexOf(' ', start);
-                if (end == -1) end = mytext.Length;  // 공백이 없으면 문자열 끝까지
+                int end = treatOptionsText.IndexOf(' ', start);
+                if (end == -1) end = treatOptionsText.Length;  // 공백이 없으면 문자열 끝까지
                 int length = end - start;
 
                 dummyStr11.Characters(start, length).SetFont(new RichTextRunFont("굴림", 11, Color.Red));
@@ -420,26 +420,26 @@ namespace bririTro.UX_ASCOSTEL
             }
 
             RichTextString dummyStr13 = new RichTextString();
-            string tambok = "";
+            string faultOptionsText = "";
             if (!bRFID)
             {
-                tambok = $" {"○"} 충전기 H/W 관련   {"○"} 충전기 S/W 관련   {"○"} 통신 관련   ○ C/D 단말기관련   {"○"} 기타";
+                faultOptionsText = $" {"○"} 충전기 H/W 관련   {"○"} 충전기 S/W 관련   {"○"} 통신 관련   ○ C/D 단말기관련   {"○"} 기타";
             }
             else
             {
-                tambok = $" {(b충전기H_W관련 ? "●" : "○")} 충전기 H/W 관련   {(b충전기S_W관련 ? "●" : "○")} 충전기 S/W 관련   {(b통신관련 ? "●" : "○")} 통신 관련   ○ C/D 단말기관련   {(b기타 ? "●" : "○")} 기타";
+                faultOptionsText = $" {(b충전기H_W관련 ? "●" : "○")} 충전기 H/W 관련   {(b충전기S_W관련 ? "●" : "○")} 충전기 S/W 관련   {(b통신관련 ? "●" : "○")} 통신 관련   ○ C/D 단말기관련   {(b기타 ? "●" : "○")} 기타";
             }
-            dummyStr13.Text = tambok;
-            dummyStr13.Characters(0, tambok.Length).SetFont(new RichTextRunFont("굴림", 10));
+            dummyStr13.Text = faultOptionsText;
+            dummyStr13.Characters(0, faultOptionsText.Length).SetFont(new RichTextRunFont("굴림", 10));
 
             start = 0;
             
             // These labels contain spaces, so the red run ends at the next hollow marker instead.
             // For example, "● 통신 관련   ○" colors "● 통신 관련   " and leaves the trailing "○" black.
-            while ((start = tambok.IndexOf('●', start)) != -1)
+            while ((start = faultOptionsText.IndexOf('●', start)) != -1)
             {
-                int end = tambok.IndexOf('○', start + 1);
-                if (end == -1) end = tambok.Length;
+                int end = faultOptionsText.IndexOf('○', start + 1);
+                if (end == -1) end = faultOptionsText.Length;
                 int length = end - start;
                 
                 dummyStr13.Characters(start, length).SetFont(new RichTextRunFont("굴림", 10, Color.Red));

@@ -296,7 +296,7 @@ namespace bririTro.UX_ASCOSTEL
 
                 // This query is deferred. It runs against dtUserDept each time it is enumerated,
                 // at Count() and again in the foreach.
-                var dt2040 = (from w in dtUserDept.AsEnumerable()
+                var deptUsers = (from w in dtUserDept.AsEnumerable()
                               where w.Field<string>("DEPT_CD") == dtWorkSetAddRow["CHARGE_DEPT_CD"].ToString()
                               select w).AsEnumerable().Select(s => s);
 
@@ -323,13 +323,13 @@ namespace bririTro.UX_ASCOSTEL
 
                 List<CBO_TYPE> _userList = new List<CBO_TYPE>();
 
-                if (dt2040 == null || dt2040.Count() < 1)
+                if (deptUsers == null || deptUsers.Count() < 1)
                 {
                     
                 }
                 else
                 {
-                    foreach (DataRow _dr in dt2040)
+                    foreach (DataRow _dr in deptUsers)
                     {
                         _userList.Add(new CBO_TYPE() { Value = _dr["RESNO"].ToString(), Text = _dr["USER_NM"].ToString(), Remaks = _dr["TEL_HP"].ToString(), ParentCd = _dr["DEPT_CD"].ToString() });
                     }

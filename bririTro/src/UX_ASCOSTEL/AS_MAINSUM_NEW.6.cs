@@ -35,7 +35,7 @@ namespace bririTro.UX_ASCOSTEL
 
 
             // 2. 필터링 작업
-            var q1 = from r in dtAllCode.AsEnumerable()
+            var methodCodes = from r in dtAllCode.AsEnumerable()
                      where r.Field<string>("G_CD") == G_CD &&
                            r.Field<string>("L_CD") == L_CD
                      group r by r.Field<string>("M_CD") into grouped
@@ -52,7 +52,7 @@ namespace bririTro.UX_ASCOSTEL
                 Text = ""
             });
 
-            foreach (var item in q1)
+            foreach (var item in methodCodes)
             {
                 cbolist.Add(new CBO_TYPE()
                 {
@@ -71,7 +71,7 @@ namespace bririTro.UX_ASCOSTEL
                 // Picks the first code, in grouping order, that starts with the typed text. The
                 // match is case-sensitive and needs the full prefix, so "A" matches "AB" but "b"
                 // does not match "B".
-                var matchingItem = q1.Where(w => w.StartsWith(paramSearch))
+                var matchingItem = methodCodes.Where(w => w.StartsWith(paramSearch))
                                      .Select(s => s)
                                      .FirstOrDefault();
 
@@ -104,7 +104,7 @@ namespace bririTro.UX_ASCOSTEL
 
 
             // 2. 필터링 작업
-            var q1 = from r in dtAllCode.AsEnumerable()
+            var methodCodes = from r in dtAllCode.AsEnumerable()
                      where r.Field<string>("G_CD") == G_CD &&
                            r.Field<string>("L_CD") == L_CD && r.Field<string>("M_CD") == M_CD
                      group r by r.Field<string>("S_CD") into grouped
@@ -121,7 +121,7 @@ namespace bririTro.UX_ASCOSTEL
                 Text = ""
             });
 
-            foreach (var item in q1)
+            foreach (var item in methodCodes)
             {
                 cbolist.Add(new CBO_TYPE()
                 {
@@ -135,9 +135,9 @@ namespace bririTro.UX_ASCOSTEL
 
             if (paramSearch != "")
             {
-                // q1 is re-run here against dtAllCode. The grouping is evaluated again rather than
+                // methodCodes is re-run here against dtAllCode. The grouping is evaluated again rather than
                 // read from cbolist.
-                var matchingItem = q1.Where(w => w.StartsWith(paramSearch))
+                var matchingItem = methodCodes.Where(w => w.StartsWith(paramSearch))
                                      .Select(s => s)
                                      .FirstOrDefault();
 
@@ -598,18 +598,18 @@ namespace bririTro.UX_ASCOSTEL
                             TX_TREAT_DC_SIMPLE.ReadOnly = false;
                             TX_REMARK_DC_SIMPLE.ReadOnly = false;
 
-                            long parse1 = ConvertX.ToInt64(gridView.GetRowCellValue(focusedRowHandle, "IDID"));
-                            DATA_ADD_COPY_NEW(parse1);
+                            long idid = ConvertX.ToInt64(gridView.GetRowCellValue(focusedRowHandle, "IDID"));
+                            DATA_ADD_COPY_NEW(idid);
 
                             break;
                         }
 
                     case "RCP_NB":
                         {
-                            long parse1 = ConvertX.ToInt64(gridView.GetRowCellValue(focusedRowHandle, "IDID"));
+                            long idid = ConvertX.ToInt64(gridView.GetRowCellValue(focusedRowHandle, "IDID"));
 
 
-                            DATA_EDIT_FROM_LIST(parse1);
+                            DATA_EDIT_FROM_LIST(idid);
                             break;
                         }
 

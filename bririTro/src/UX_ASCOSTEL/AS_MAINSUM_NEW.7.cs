@@ -297,13 +297,13 @@ namespace bririTro.UX_ASCOSTEL
 
                 // Looks up the repair status paired with the chosen request status. Its S_CD is a
                 // TREAT_STATUS value, and when no row matches, the repair status is left as it is.
-                var dtrR = dtAllCode.AsEnumerable()
+                var treatStatusCodes = dtAllCode.AsEnumerable()
                       .Where(w => w.Field<string>("G_CD") == "R_STATUS" && w.Field<string>("L_CD") == CBO_RCP_STATUS_SIMPLE.EditValue.ToString())
                       .Select(s => s.Field<string>("S_CD"));
 
-                if (dtrR != null && dtrR.Count() > 0)
+                if (treatStatusCodes != null && treatStatusCodes.Count() > 0)
                 {
-                    CBO_TREAT_STATUS_SIMPLE.EditValue = dtrR.First();
+                    CBO_TREAT_STATUS_SIMPLE.EditValue = treatStatusCodes.First();
                 }
 
                 // Unless the charge department is 2040, the phone-only status is refused. Both
@@ -344,13 +344,13 @@ namespace bririTro.UX_ASCOSTEL
 
                 // Reverse mapping: the repair status gives the request status through the
                 // TREAT_STATUS rows.
-                var dtrR = dtAllCode.AsEnumerable()
+                var treatStatusCodes = dtAllCode.AsEnumerable()
                       .Where(w => w.Field<string>("G_CD") == "TREAT_STATUS" && w.Field<string>("L_CD") == CBO_TREAT_STATUS_SIMPLE.EditValue.ToString())
                       .Select(s => s.Field<string>("S_CD"));
 
-                if (dtrR != null && dtrR.Count() > 0)
+                if (treatStatusCodes != null && treatStatusCodes.Count() > 0)
                 {
-                    CBO_RCP_STATUS_SIMPLE.EditValue = dtrR.First();
+                    CBO_RCP_STATUS_SIMPLE.EditValue = treatStatusCodes.First();
                 }
 
                 // Same rule as the request-status handler, checked here against the phone-only
