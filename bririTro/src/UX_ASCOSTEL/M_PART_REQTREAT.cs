@@ -47,7 +47,7 @@ namespace bririTro.UX_ASCOSTEL
 
             StringBuilder strSQL = new StringBuilder();
             StringBuilder strMessage = new StringBuilder();
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL SooRTNSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
 
             string xMV_NB = "";
@@ -136,12 +136,12 @@ namespace bririTro.UX_ASCOSTEL
 
                 strQuery.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
-                SooRTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
+                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
 
-                if (SooRTNSQL.RTN_CODE > 0)
+                if (rtnSQL.RTN_CODE > 0)
                 {
                     dtSour.Clear();
-                    dtSour = SooRTNSQL.RTN_DATATABLE;
+                    dtSour = rtnSQL.RTN_DATATABLE;
                     if (dtSour != null && dtSour.Rows.Count >= 1)
                     {
                         xMV_NB = proxyService.CommonNumbering("MM");
@@ -221,9 +221,9 @@ namespace bririTro.UX_ASCOSTEL
 
 
 
-            SooRTNSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
+            rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
 
-            if (SooRTNSQL.RTN_CODE > 0)
+            if (rtnSQL.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 xcomREQ_NB = "";
@@ -232,7 +232,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             else
             {
-                XtraMessageBox.Show(SooRTNSQL.RTN_CODE.ToString() + " " + SooRTNSQL.RTN_MESSAGE + " " + System.Environment.NewLine + " " + SooRTNSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(rtnSQL.RTN_CODE.ToString() + " " + rtnSQL.RTN_MESSAGE + " " + System.Environment.NewLine + " " + rtnSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -265,7 +265,7 @@ namespace bririTro.UX_ASCOSTEL
 
             StringBuilder strSQL = new StringBuilder();
             StringBuilder strMessage = new StringBuilder();
-            iMCSINFToolkitWEBAPI_SOAP.RTNSQL SooRTNSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
+            iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
 
 
             string xMV_NB = "";
@@ -354,12 +354,12 @@ namespace bririTro.UX_ASCOSTEL
 
                 strQuery.AppendLine("ORDER BY H.REQ_NB , L.REQ_SQ ");
 
-                SooRTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
+                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), strQuery.ToString());
 
-                if (SooRTNSQL.RTN_CODE > 0)
+                if (rtnSQL.RTN_CODE > 0)
                 {
                     dtSour.Clear();
-                    dtSour = SooRTNSQL.RTN_DATATABLE;
+                    dtSour = rtnSQL.RTN_DATATABLE;
                     if (dtSour != null && dtSour.Rows.Count >= 1)
                     {
                         foreach (DataRow row in dtSour.Rows)
@@ -388,9 +388,9 @@ namespace bririTro.UX_ASCOSTEL
 
 
 
-            SooRTNSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
+            rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), strSQL.ToString());
 
-            if (SooRTNSQL.RTN_CODE > 0)
+            if (rtnSQL.RTN_CODE > 0)
             {
                 XtraMessageBox.Show("저장을 완료했습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 xcomREQ_NB = "";
@@ -399,7 +399,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             else
             {
-                XtraMessageBox.Show(SooRTNSQL.RTN_CODE.ToString() + " " + SooRTNSQL.RTN_MESSAGE + " " + System.Environment.NewLine + " " + SooRTNSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(rtnSQL.RTN_CODE.ToString() + " " + rtnSQL.RTN_MESSAGE + " " + System.Environment.NewLine + " " + rtnSQL.RTN_DETAIL, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

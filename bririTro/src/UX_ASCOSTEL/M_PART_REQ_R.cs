@@ -725,11 +725,11 @@ namespace bririTro.UX_ASCOSTEL
             IWorkbook workbook = SHEET_CONTROLLER.Document;
             DevExpress.Spreadsheet.Worksheet worksheetOrg = workbook.Worksheets[0];
 
-            int loopMinus = 0;
+            int headerIndex = 0;
 
             foreach (DataRow loop in dtHeaders)
             {
-                if (loopMinus == 0)
+                if (headerIndex == 0)
                 {
                     worksheetOrg.Name = loop.Field<string>("REQ_NB") ?? "";
                 }
@@ -748,7 +748,7 @@ namespace bririTro.UX_ASCOSTEL
                     }
                 }
 
-                loopMinus++;
+                headerIndex++;
             }
 
             int intSheetSQ = 0;

@@ -380,13 +380,13 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("SELECT RCP_NB FROM " + userInfo.INFDB_NAME + ".dbo.AS_RCP (NOLOCK) WHERE RCP_NB = '" + (ConvertX.ToString(pSheetName) ?? "").Replace("'", "''") + "' ");
 
 
-            RTNSQL f1 = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
-            if (f1.RTN_CODE > 0)
+            if (rtnSQL.RTN_CODE > 0)
             {
-                if (f1.RTN_DATATABLE != null)
+                if (rtnSQL.RTN_DATATABLE != null)
                 {
-                    if (f1.RTN_DATATABLE.Rows.Count > 0)
+                    if (rtnSQL.RTN_DATATABLE.Rows.Count > 0)
                     {
                         rtn_val = 1;
                     }
