@@ -74,8 +74,7 @@ namespace bririTro.UX_ASCOSTEL
                                 FixImageOrientation(temp);
 
                                 // 화면 표시용 안전 사본 생성
-                                var safeImage = new System.Drawing.Bitmap(temp);
-                                return safeImage;
+                                return new System.Drawing.Bitmap(temp);
                             }
                         }
                         // A download that ends in any status other than Completed gives null

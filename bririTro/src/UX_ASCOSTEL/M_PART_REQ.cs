@@ -549,7 +549,7 @@ namespace bririTro.UX_ASCOSTEL
         private async System.Threading.Tasks.Task TO_PRINT()
         {
             // Only rows checked in the grid's CHK field are printed, each on its own sheet.
-            if(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == (int)1).Select(s => s).Count() < 1)
+            if(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == 1).Select(s => s).Count() < 1)
             {
                 XtraMessageBox.Show("선택한 데이터가 없습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -557,7 +557,7 @@ namespace bririTro.UX_ASCOSTEL
 
             this.Cursor = Cursors.WaitCursor;
 
-            string filename = await PrintBatchMakeHeadOnly(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == (int)1).Select(s => s).ToArray());
+            string filename = await PrintBatchMakeHeadOnly(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == 1).Select(s => s).ToArray());
             if (filename != "")
             {
                 // The control only shows the saved file for preview and is disposed when the
