@@ -207,7 +207,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.Clear();
         }
 
-        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string parmaREQ_NB)
+        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string paramREQ_NB)
         {
             dtWorkSetDetail.Clear();
 
@@ -229,7 +229,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L  A (NOLOCK) ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE M (NOLOCK) ON A.REQ_NB = M.REQ_NB AND A.REQ_SQ = M.REQ_SQ ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine("WHERE A.REQ_NB = '" + (parmaREQ_NB ?? "").Replace("'", "''") + "' ");
+            SQL.AppendLine("WHERE A.REQ_NB = '" + (paramREQ_NB ?? "").Replace("'", "''") + "' ");
             SQL.AppendLine("ORDER BY A.REQ_NB , A.REQ_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();
@@ -549,7 +549,7 @@ namespace bririTro.UX_ASCOSTEL
         private async System.Threading.Tasks.Task TO_PRINT()
         {
             // Only rows checked in the grid's CHK field are printed, each on its own sheet.
-            if(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == (int)1).Select(s => s).Count() < 1)
+            if(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == 1).Select(s => s).Count() < 1)
             {
                 XtraMessageBox.Show("선택한 데이터가 없습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -557,7 +557,7 @@ namespace bririTro.UX_ASCOSTEL
 
             this.Cursor = Cursors.WaitCursor;
 
-            string filename = await PrintBatchMakeHeadOnly(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == (int)1).Select(s => s).ToArray());
+            string filename = await PrintBatchMakeHeadOnly(dtWorkSet.AsEnumerable().Where(w => w.Field<int>("CHK") == 1).Select(s => s).ToArray());
             if (filename != "")
             {
                 // The control only shows the saved file for preview and is disposed when the
