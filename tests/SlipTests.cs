@@ -12,7 +12,7 @@ using Xunit;
 
 namespace velveVia.Tests
 {
-    /// <summary>Jobs that ended wrong through a slip in the project's own files (issue 15).</summary>
+    /// <summary>Jobs that ended wrong through a slip in the project's own files: SMS from a receipt, a treatment photo upload, a request line's issued state, the multi-table schema report.</summary>
     public class SlipTests
     {
         static void Exec(string sql) => OfficeTests.Exec(sql);

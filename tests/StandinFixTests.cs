@@ -11,7 +11,7 @@ using Xunit;
 
 namespace velveVia.Tests
 {
-    /// <summary>Jobs that ran into the DevExpress stand-in (issue 13): grid double-click, in-place editor, viewer save, chart legend.</summary>
+    /// <summary>Jobs that ran into the DevExpress stand-in: grid double-click, in-place editor, viewer save, chart legend.</summary>
     public class StandinFixTests
     {
         [Fact]
