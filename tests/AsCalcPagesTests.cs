@@ -15,7 +15,7 @@ namespace velveVia.Tests
     /// repair, trip and part amounts, computed from prices the test makes and saved on the treatments.</summary>
     public class SettlementTests
     {
-        internal static void Login() { if (Program._USER_INFO?.RESNO != "admin") Env.Login(); }
+        internal static void Login() { if (Program._USER_INFO?.RESNO != Env.UserId) Env.Login(); }
         internal static object One(string sql) => Env.Query(sql).Rows[0][0];
         internal static string Month => DateTime.Today.ToString("yyyyMM");
 

@@ -19,7 +19,7 @@ namespace velveVia.Tests
         /// <summary>Logs in as admin once; later tests reuse the login.</summary>
         internal static void Admin()
         {
-            if (Program._USER_INFO?.RESNO != "admin" || string.IsNullOrEmpty(Program._USER_INFO.INFDB_NAME)) Env.Login();
+            if (Program._USER_INFO?.RESNO != Env.UserId || string.IsNullOrEmpty(Program._USER_INFO.INFDB_NAME)) Env.Login();
         }
 
         internal static void Exec(string sql) => OfficeTests.Exec(sql);

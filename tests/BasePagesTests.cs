@@ -20,7 +20,7 @@ namespace velveVia.Tests
         /// <summary>The answer to every message box (OK / Yes unless a test sets No).</summary>
         internal static DialogResult Reply = DialogResult.OK;
 
-        internal static void Login(string id = "admin", string password = "1234")
+        internal static void Login(string id = Env.UserId, string password = Env.Password)
         {
             if (Program._USER_INFO?.RESNO == id) return;
             Env.Login(id, password);
@@ -28,7 +28,7 @@ namespace velveVia.Tests
         }
 
         /// <summary>Logs in (when another user is logged in) and opens the page as the menu does; its message boxes are answered by <see cref="Reply"/>.</summary>
-        internal static T Open<T>(out Form host, string id = "admin") where T : XtraUserControl
+        internal static T Open<T>(out Form host, string id = Env.UserId) where T : XtraUserControl
         {
             Login(id);
             Said.Clear();
