@@ -47,7 +47,7 @@ namespace velveViaServer
         void Exec(string sql)
         {
             var toks = TSql.Lex(sql);
-            foreach (var t in toks.Where(x => x.Kind == K.Word || x.Kind == K.Quoted))
+            foreach (var t in toks.Where(x => x.Kind == TokKind.Word || x.Kind == TokKind.Quoted))
             {
                 string k = t.Text.ToLowerInvariant();
                 if (!names.ContainsKey(k) || t.Text.ToUpperInvariant() == t.Text) names[k] = t.Text;
@@ -56,7 +56,7 @@ namespace velveViaServer
             for (int i = 0; i < st.Count;) Do(Parse(st, ref i));
         }
 
-        static string W(List<Tok> s, int n = 0) => s.Where(x => x.Kind != K.Space).Skip(n).FirstOrDefault()?.Text.ToUpperInvariant() ?? "";
+        static string W(List<Tok> s, int n = 0) => s.Where(x => x.Kind != TokKind.Space).Skip(n).FirstOrDefault()?.Text.ToUpperInvariant() ?? "";
 
         Node Parse(List<List<Tok>> st, ref int i)
         {
@@ -102,19 +102,19 @@ namespace velveViaServer
 
         string E(List<Tok> s) => TSql.Emit(s, 0, s.Count, Lit);
 
-        List<Tok> Sig(List<Tok> s) => s.Where(x => x.Kind != K.Space).ToList();
+        List<Tok> Sig(List<Tok> s) => s.Where(x => x.Kind != TokKind.Space).ToList();
 
         void Simple(List<Tok> s)
         {
             var g = Sig(s); string w = W(s);
-            if (w == "USE" || (w == "SET" && g.Count > 1 && g[1].Kind != K.Var)) return;
+            if (w == "USE" || (w == "SET" && g.Count > 1 && g[1].Kind != TokKind.Var)) return;
             if (w == "DECLARE")
             {
                 int eq = g.FindIndex(x => x.Sym("="));
                 vars[g[1].Text] = eq < 0 ? null : Scalar("SELECT " + E(s.Skip(s.IndexOf(g[eq]) + 1).ToList()));
                 return;
             }
-            if ((w == "SET" || w == "SELECT") && g.Count > 2 && g[1].Kind == K.Var && g[2].Sym("="))
+            if ((w == "SET" || w == "SELECT") && g.Count > 2 && g[1].Kind == TokKind.Var && g[2].Sym("="))
             {
                 vars[g[1].Text] = Scalar("SELECT " + E(s.Skip(s.IndexOf(g[2]) + 1).ToList()));
                 return;
@@ -122,7 +122,7 @@ namespace velveViaServer
             if (w == "EXEC" || w == "EXECUTE")
             {
                 int p = 1; var name = new StringBuilder();
-                while (p < g.Count && (g[p].Kind == K.Word || g[p].Kind == K.Raw || g[p].Sym("."))) name.Append(g[p++].Text);
+                while (p < g.Count && (g[p].Kind == TokKind.Word || g[p].Kind == TokKind.Raw || g[p].Sym("."))) name.Append(g[p++].Text);
                 string nm = name.ToString();
                 if (nm.EndsWith("sp_executesql", StringComparison.OrdinalIgnoreCase)) { Exec(vars.TryGetValue(g[p].Text, out var v) ? Convert.ToString(v) : ""); return; }
                 var rest = s.Skip(s.IndexOf(g[p - 1]) + 1).ToList();
@@ -149,28 +149,28 @@ namespace velveViaServer
             var clean = new List<Tok>(); int dd = 0; bool start = true;
             for (int j = 0; j < sets.Count; j++)
             {
-                var x = sets[j]; if (x.Kind == K.Space) { clean.Add(x); continue; }
+                var x = sets[j]; if (x.Kind == TokKind.Space) { clean.Add(x); continue; }
                 if (x.Sym("(")) dd++; else if (x.Sym(")")) dd--;
-                if (start && x.Kind == K.Word && j + 2 < sets.Count && sets[j + 1].Sym(".") && sets[j + 2].Kind == K.Word) { j++; start = false; continue; }
+                if (start && x.Kind == TokKind.Word && j + 2 < sets.Count && sets[j + 1].Sym(".") && sets[j + 2].Kind == TokKind.Word) { j++; start = false; continue; }
                 start = dd == 0 && x.Sym(",");
                 clean.Add(x);
             }
             var head = t.GetRange(0, set);
-            if (from < 0) { r.AddRange(head); r.Add(new Tok(K.Raw, " SET ")); r.AddRange(clean); return r; }
+            if (from < 0) { r.AddRange(head); r.Add(new Tok(TokKind.Raw, " SET ")); r.AddRange(clean); return r; }
             var alias = Sig(head)[1];
             int where = Find(from, x => x.Is("WHERE")), end = where < 0 ? t.Count : where;
-            int ai = Find(from + 1, x => x.Kind == K.Word && x.Text.Equals(alias.Text, StringComparison.OrdinalIgnoreCase));
+            int ai = Find(from + 1, x => x.Kind == TokKind.Word && x.Text.Equals(alias.Text, StringComparison.OrdinalIgnoreCase));
             if (ai < 0 || ai > end) { r.AddRange(t); return r; }
             int join = Find(ai, x => x.Is("JOIN")), on = join < 0 ? -1 : Find(join, x => x.Is("ON"));
-            r.Add(new Tok(K.Raw, "UPDATE ")); r.AddRange(t.GetRange(from + 1, ai - from)); r.Add(new Tok(K.Raw, " SET ")); r.AddRange(clean);
+            r.Add(new Tok(TokKind.Raw, "UPDATE ")); r.AddRange(t.GetRange(from + 1, ai - from)); r.Add(new Tok(TokKind.Raw, " SET ")); r.AddRange(clean);
             var cond = new List<Tok>();
             if (join >= 0 && join < end && on > 0)
             {
-                r.Add(new Tok(K.Raw, " FROM ")); r.AddRange(t.GetRange(join + 1, on - join - 1));
-                cond.Add(new Tok(K.Raw, "(")); cond.AddRange(t.GetRange(on + 1, end - on - 1)); cond.Add(new Tok(K.Raw, ")"));
+                r.Add(new Tok(TokKind.Raw, " FROM ")); r.AddRange(t.GetRange(join + 1, on - join - 1));
+                cond.Add(new Tok(TokKind.Raw, "(")); cond.AddRange(t.GetRange(on + 1, end - on - 1)); cond.Add(new Tok(TokKind.Raw, ")"));
             }
-            if (where >= 0) { if (cond.Count > 0) cond.Add(new Tok(K.Raw, " AND ")); cond.Add(new Tok(K.Raw, "(")); cond.AddRange(t.GetRange(where + 1, t.Count - where - 1)); cond.Add(new Tok(K.Raw, ")")); }
-            if (cond.Count > 0) { r.Add(new Tok(K.Raw, " WHERE ")); r.AddRange(cond); }
+            if (where >= 0) { if (cond.Count > 0) cond.Add(new Tok(TokKind.Raw, " AND ")); cond.Add(new Tok(TokKind.Raw, "(")); cond.AddRange(t.GetRange(where + 1, t.Count - where - 1)); cond.Add(new Tok(TokKind.Raw, ")")); }
+            if (cond.Count > 0) { r.Add(new Tok(TokKind.Raw, " WHERE ")); r.AddRange(cond); }
             return r;
         }
 

@@ -6,14 +6,14 @@ using System.Text;
 
 namespace velveViaServer
 {
-    enum K { Word, Quoted, Str, Num, Sym, Space, Var, Temp, Raw }
+    enum TokKind { Word, Quoted, Str, Num, Sym, Space, Var, Temp, Raw }
 
     class Tok
     {
-        public K Kind; public string Text;
-        public Tok(K k, string t) { Kind = k; Text = t; }
-        public bool Is(params string[] w) => Kind == K.Word && w.Any(x => string.Equals(Text, x, StringComparison.OrdinalIgnoreCase));
-        public bool Sym(string s) => Kind == K.Sym && Text == s;
+        public TokKind Kind; public string Text;
+        public Tok(TokKind k, string t) { Kind = k; Text = t; }
+        public bool Is(params string[] w) => Kind == TokKind.Word && w.Any(x => string.Equals(Text, x, StringComparison.OrdinalIgnoreCase));
+        public bool Sym(string s) => Kind == TokKind.Sym && Text == s;
         public override string ToString() => Text;
     }
 
@@ -29,26 +29,26 @@ namespace velveViaServer
             while (i < n)
             {
                 char c = s[i]; int st = i;
-                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Tok(K.Space, s.Substring(st, i - st))); }
-                else if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; r.Add(new Tok(K.Space, " ")); }
-                else if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; r.Add(new Tok(K.Space, " ")); }
+                if (char.IsWhiteSpace(c)) { while (i < n && char.IsWhiteSpace(s[i])) i++; r.Add(new Tok(TokKind.Space, s.Substring(st, i - st))); }
+                else if (c == '-' && i + 1 < n && s[i + 1] == '-') { while (i < n && s[i] != '\n') i++; r.Add(new Tok(TokKind.Space, " ")); }
+                else if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; r.Add(new Tok(TokKind.Space, " ")); }
                 else if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\''))
                 {
                     if (c != '\'') i++;
                     int b = i++;
                     while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') i += 2; else break; } else i++; }
-                    i = Math.Min(i + 1, n); r.Add(new Tok(K.Str, s.Substring(b, i - b)));
+                    i = Math.Min(i + 1, n); r.Add(new Tok(TokKind.Str, s.Substring(b, i - b)));
                 }
-                else if (c == '[' || c == '"') { char e = c == '[' ? ']' : '"'; int j = s.IndexOf(e, i + 1); if (j < 0) j = n - 1; r.Add(new Tok(K.Quoted, s.Substring(i + 1, j - i - 1))); i = j + 1; }
-                else if (c == '@' || c == '#') { i++; while (i < n && (IdChar(s[i]) || s[i] == '@' || s[i] == '#')) i++; r.Add(new Tok(c == '@' ? K.Var : K.Temp, s.Substring(st, i - st))); }
-                else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1]) && (r.Count == 0 || r[r.Count - 1].Kind != K.Word)))
-                { while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++; r.Add(new Tok(K.Num, s.Substring(st, i - st))); }
-                else if (IdChar(c)) { while (i < n && IdChar(s[i])) i++; r.Add(new Tok(K.Word, s.Substring(st, i - st))); }
+                else if (c == '[' || c == '"') { char e = c == '[' ? ']' : '"'; int j = s.IndexOf(e, i + 1); if (j < 0) j = n - 1; r.Add(new Tok(TokKind.Quoted, s.Substring(i + 1, j - i - 1))); i = j + 1; }
+                else if (c == '@' || c == '#') { i++; while (i < n && (IdChar(s[i]) || s[i] == '@' || s[i] == '#')) i++; r.Add(new Tok(c == '@' ? TokKind.Var : TokKind.Temp, s.Substring(st, i - st))); }
+                else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1]) && (r.Count == 0 || r[r.Count - 1].Kind != TokKind.Word)))
+                { while (i < n && (char.IsDigit(s[i]) || s[i] == '.')) i++; r.Add(new Tok(TokKind.Num, s.Substring(st, i - st))); }
+                else if (IdChar(c)) { while (i < n && IdChar(s[i])) i++; r.Add(new Tok(TokKind.Word, s.Substring(st, i - st))); }
                 else
                 {
                     string two = i + 1 < n ? s.Substring(i, 2) : "";
-                    if (two == "!=" || two == "<>" || two == "<=" || two == ">=") { r.Add(new Tok(K.Sym, two)); i += 2; }
-                    else { r.Add(new Tok(K.Sym, c.ToString())); i++; }
+                    if (two == "!=" || two == "<>" || two == "<=" || two == ">=") { r.Add(new Tok(TokKind.Sym, two)); i += 2; }
+                    else { r.Add(new Tok(TokKind.Sym, c.ToString())); i++; }
                 }
             }
             return r;
@@ -63,31 +63,31 @@ namespace velveViaServer
             for (int i = 0; i < t.Count; i++)
             {
                 Tok a = t[i];
-                bool name = a.Kind == K.Word || a.Kind == K.Quoted;
+                bool name = a.Kind == TokKind.Word || a.Kind == TokKind.Quoted;
                 if (name && i + 1 < t.Count && t[i + 1].Sym(".") && Schemas.ContainsKey(a.Text) && (r.Count == 0 || !r[r.Count - 1].Sym(".")))
                 {
                     int j = i + 2;
-                    if (j + 1 < t.Count && (t[j].Kind == K.Word || t[j].Kind == K.Quoted) && t[j].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[j + 1].Sym(".")) j += 2;
+                    if (j + 1 < t.Count && (t[j].Kind == TokKind.Word || t[j].Kind == TokKind.Quoted) && t[j].Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && t[j + 1].Sym(".")) j += 2;
                     else if (j < t.Count && t[j].Sym(".")) j++;
                     else { r.Add(a); continue; }
-                    r.Add(new Tok(K.Raw, "\"" + Schemas[a.Text] + "\".")); i = j - 1; continue;
+                    r.Add(new Tok(TokKind.Raw, "\"" + Schemas[a.Text] + "\".")); i = j - 1; continue;
                 }
                 if (name && a.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < t.Count && t[i + 1].Sym("."))
                 {
                     if (r.Count > 0 && r[r.Count - 1].Sym(".")) r.RemoveAt(r.Count - 1);
-                    r.Add(new Tok(K.Space, " ")); i++; continue;
+                    r.Add(new Tok(TokKind.Space, " ")); i++; continue;
                 }
-                if (a.Sym("(") && i + 2 < t.Count && t[i + 1].Is("NOLOCK") && t[i + 2].Sym(")")) { r.Add(new Tok(K.Space, " ")); i += 2; continue; }
+                if (a.Sym("(") && i + 2 < t.Count && t[i + 1].Is("NOLOCK") && t[i + 2].Sym(")")) { r.Add(new Tok(TokKind.Space, " ")); i += 2; continue; }
                 if (a.Is("OPTION") && Next(t, i) is int o && t[o].Sym("(")) { i = Match(t, o); continue; }
-                if (a.Kind == K.Quoted) { r.Add(Plain(a.Text) ? new Tok(K.Word, a.Text) : new Tok(K.Raw, "\"" + a.Text.Replace("\"", "\"\"") + "\"")); continue; }
-                if (a.Kind == K.Temp) { r.Add(new Tok(K.Word, "tmp_" + a.Text.TrimStart('#'))); continue; }
+                if (a.Kind == TokKind.Quoted) { r.Add(Plain(a.Text) ? new Tok(TokKind.Word, a.Text) : new Tok(TokKind.Raw, "\"" + a.Text.Replace("\"", "\"\"") + "\"")); continue; }
+                if (a.Kind == TokKind.Temp) { r.Add(new Tok(TokKind.Word, "tmp_" + a.Text.TrimStart('#'))); continue; }
                 r.Add(a);
             }
             return r;
         }
 
-        public static int? Next(List<Tok> t, int i) { for (int j = i + 1; j < t.Count; j++) if (t[j].Kind != K.Space) return j; return null; }
-        static int? Prev(List<Tok> t, int i) { for (int j = i - 1; j >= 0; j--) if (t[j].Kind != K.Space) return j; return null; }
+        public static int? Next(List<Tok> t, int i) { for (int j = i + 1; j < t.Count; j++) if (t[j].Kind != TokKind.Space) return j; return null; }
+        static int? Prev(List<Tok> t, int i) { for (int j = i - 1; j >= 0; j--) if (t[j].Kind != TokKind.Space) return j; return null; }
         public static int Match(List<Tok> t, int open)
         {
             int d = 0;
@@ -103,14 +103,14 @@ namespace velveViaServer
         {
             var all = new List<List<Tok>>(); var cur = new List<Tok>();
             int depth = 0, cases = 0; string first = null; bool body = false;
-            void Flush() { if (cur.Any(x => x.Kind != K.Space)) all.Add(cur); cur = new List<Tok>(); first = null; body = false; cases = 0; }
+            void Flush() { if (cur.Any(x => x.Kind != TokKind.Space)) all.Add(cur); cur = new List<Tok>(); first = null; body = false; cases = 0; }
             for (int i = 0; i < t.Count; i++)
             {
                 Tok a = t[i];
                 if (a.Sym("(")) depth++;
                 else if (a.Sym(")")) depth--;
                 else if (depth == 0 && a.Sym(";")) { Flush(); continue; }
-                else if (depth == 0 && a.Kind == K.Word)
+                else if (depth == 0 && a.Kind == TokKind.Word)
                 {
                     string w = a.Text.ToUpperInvariant();
                     if (w == "CASE") cases++;
@@ -134,7 +134,7 @@ namespace velveViaServer
 
         static string TypeName(List<Tok> ty)
         {
-            string s = string.Concat(ty.Where(x => x.Kind != K.Space).Select(x => x.Text)).ToUpperInvariant();
+            string s = string.Concat(ty.Where(x => x.Kind != TokKind.Space).Select(x => x.Text)).ToUpperInvariant();
             if (s.EndsWith("(MAX)")) return "text";
             if (s.StartsWith("NVARCHAR") || s.StartsWith("NCHAR")) return "varchar" + s.Substring(s.IndexOf('(') < 0 ? s.Length : s.IndexOf('('));
             if (s == "DATETIME" || s == "SMALLDATETIME" || s == "DATETIME2") return "timestamp(3)";
@@ -225,7 +225,7 @@ namespace velveViaServer
                     if (nx != null && t[nx.Value].Sym("(") && Next(t, nx.Value) is int m && t[m].Is("MAX")) { sb.Append("text"); i = Match(t, nx.Value); continue; }
                     sb.Append(TypeName(new List<Tok> { x })); continue;
                 }
-                if (x.Kind == K.Var) { sb.Append(vars(x.Text)); continue; }
+                if (x.Kind == TokKind.Var) { sb.Append(vars(x.Text)); continue; }
                 sb.Append(x.Text);
             }
             if (limit != null) sb.Append(" LIMIT ").Append(limit).Append(" ");
