@@ -138,12 +138,11 @@ namespace velveViaServer
         }
 
         // UPDATE A SET A.x = .. FROM t A [INNER] JOIN src ON cond [WHERE w]  ->  UPDATE t A SET x = .. FROM src WHERE cond AND w
-        List<Tok> Update(List<Tok> s)
+        List<Tok> Update(List<Tok> t)
         {
-            var t = s;
             int Find(int from, Func<Tok, bool> f) { int d = 0; for (int j = from; j < t.Count; j++) { if (t[j].Sym("(")) d++; else if (t[j].Sym(")")) d--; else if (d == 0 && f(t[j])) return j; } return -1; }
             var r = new List<Tok>();
-            if (Find(0, x => x.Is("SET")) < 0) return s;
+            if (Find(0, x => x.Is("SET")) < 0) return t;
             int set = Find(0, x => x.Is("SET")), from = Find(Math.Max(set, 0), x => x.Is("FROM"));
             var sets = t.GetRange(set + 1, (from < 0 ? t.Count : from) - set - 1);
             var clean = new List<Tok>(); int dd = 0; bool start = true;
