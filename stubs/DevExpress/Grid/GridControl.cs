@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintRows
     {
         public const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1, AutoFilterRowHandle = int.MinValue + 2;
-        readonly GridGrid dgv = new GridGrid();
+        readonly InnerDataGridView dgv = new InnerDataGridView();
         readonly TextBox findBox = new TextBox { Dock = DockStyle.Top };
         readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false };
         object dataSource;
@@ -491,10 +491,10 @@ namespace DevExpress.XtraGrid
             base.Dispose(disposing);
         }
 
-        class GridGrid : DataGridView
+        class InnerDataGridView : DataGridView
         {
             internal Func<Keys, bool> DialogKey;
-            public GridGrid() { DoubleBuffered = true; }
+            public InnerDataGridView() { DoubleBuffered = true; }
             protected override bool ProcessDialogKey(Keys keyData) => DialogKey != null && DialogKey(keyData) || base.ProcessDialogKey(keyData);
         }
     }
