@@ -103,10 +103,9 @@ namespace DevExpress.XtraEditors
             buttonViews.Clear();
             foreach (var b in bs)
             {
-                var eb = b;
                 var btn = new EditorButtonView(b) { Width = b.Width > 0 ? b.Width : 18, Dock = DockStyle.Right };
-                btn.MouseDown += (s, e) => OnButtonPressed(eb);
-                btn.Click += (s, e) => OnButtonClick(eb);
+                btn.MouseDown += (s, e) => OnButtonPressed(b);
+                btn.Click += (s, e) => OnButtonClick(b);
                 buttonViews.Add(btn);
             }
             foreach (var v in buttonViews) Controls.Add(v);

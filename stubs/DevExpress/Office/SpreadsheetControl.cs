@@ -97,8 +97,7 @@ namespace DevExpress.XtraSpreadsheet
                 foreach (var sheet in Document.Worksheets)
                 {
                     var b = new Button { Text = sheet.Name, AutoSize = true, Height = 22, FlatStyle = FlatStyle.Flat, BackColor = sheet == ws ? SystemColors.Window : SystemColors.Control };
-                    var target = sheet;
-                    b.Click += (s, e) => ActiveWorksheet = target;
+                    b.Click += (s, e) => ActiveWorksheet = sheet;
                     tabs.Controls.Add(b);
                 }
             }
