@@ -163,7 +163,7 @@ namespace DevExpress.XtraBars
             if (item is SkinDropDownButtonItem skin)
             {
                 var dd = new ToolStripDropDownButton();
-                foreach (var name in skin.Choices) { var n = name; dd.DropDownItems.Add(n, null, (s, e) => { skin.Choose(n); skin.PerformClick(link); }); }
+                foreach (var name in skin.Choices) { dd.DropDownItems.Add(name, null, (s, e) => { skin.Choose(name); skin.PerformClick(link); }); }
                 t = dd;
             }
             else if (item is BarStaticItem) t = status ? (ToolStripItem)new ToolStripStatusLabel() : new ToolStripLabel();

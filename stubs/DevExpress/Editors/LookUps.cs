@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors
         {
             var l = new List<(string, string, int, Func<object, string>)>();
             if (Properties is RepositoryItemLookUpEdit le)
-                foreach (var col in le.Columns) if (col.Visible) { var cc = col; l.Add((col.FieldName, col.Caption, Math.Max(40, col.Width * 4), v => cc.Format(v))); }
+                foreach (var col in le.Columns) if (col.Visible) { l.Add((col.FieldName, col.Caption, Math.Max(40, col.Width * 4), v => col.Format(v))); }
             return l;
         }
         void DrawRow(object sender, DrawItemEventArgs e)

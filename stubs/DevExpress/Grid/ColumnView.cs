@@ -514,7 +514,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (keep != null) rows = rows.Where(i => keep.Contains(Key(list[i])));
             }
             var filtered = Columns.Where(c => c.autoFilterText != "").ToList();
-            foreach (var c in filtered) { var col = c; rows = rows.Where(i => DisplayText(i, col, GetListValue(i, col.FieldName, col)).IndexOf(col.autoFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0); }
+            foreach (var c in filtered) { rows = rows.Where(i => DisplayText(i, c, GetListValue(i, c.FieldName, c)).IndexOf(c.autoFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0); }
             if (findText.Trim() != "")
             {
                 var cols = VisibleColumnsOrdered().ToList();

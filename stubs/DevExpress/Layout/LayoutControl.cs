@@ -198,7 +198,7 @@ namespace DevExpress.XtraLayout
                     if (!Shown(p)) { Hide(p); continue; }
                     var hr = new Rectangle(x, r.Y + 2, TextRenderer.MeasureText(p.Text, Font).Width + 16, 24); x = hr.Right;
                     paints.Add(new Paint { Kind = p == sel ? Kind.SelectedTab : Kind.Tab, R = hr, Text = p.Text, App = p.AppearanceItemCaption });
-                    var page = p; hits.Add(new KeyValuePair<Rectangle, Action>(hr, () => t.SelectedTabPage = page));
+                    hits.Add(new KeyValuePair<Rectangle, Action>(hr, () => t.SelectedTabPage = p));
                     if (p != sel) Hide(p);
                 }
                 if (sel != null && Shown(sel)) Place(sel, new Rectangle(r.X + 12, r.Y + 36, Math.Max(0, r.Width - 24), Math.Max(0, r.Height - 48)));
