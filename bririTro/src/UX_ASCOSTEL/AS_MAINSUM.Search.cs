@@ -10,7 +10,7 @@ namespace bririTro.UX_ASCOSTEL
 {
     public partial class AS_MAINSUM : DevExpress.XtraEditors.XtraUserControl
     {
-        private void DATA_REFLASH_FORM(string rcpNb )
+        private void DATA_REFLASH_FORM(string pRCP_NB )
         {
             dtWorkSet.Clear();
 
@@ -135,7 +135,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine("GROUP BY RCP_NB ");
             sbQuery.AppendLine(") PHOTO ON A.RCP_NB = PHOTO.RCP_NB ");
 
-            if (rcpNb == "")
+            if (pRCP_NB == "")
             {
                 sbQuery.AppendLine("WHERE 1=1 ");
                 if (!(string.IsNullOrEmpty(TX_RCP_NB_CON.Text)))
@@ -256,7 +256,7 @@ namespace bririTro.UX_ASCOSTEL
             }
             else
             {
-                sbQuery.AppendLine("WHERE A.RCP_NB = '" + (rcpNb ?? "").Replace("'", "''") + "' ");
+                sbQuery.AppendLine("WHERE A.RCP_NB = '" + (pRCP_NB ?? "").Replace("'", "''") + "' ");
             }
             sbQuery.AppendLine("ORDER BY A.RCP_DT DESC , A.INSRT_DT DESC , A.RCP_NB DESC ");
 

@@ -484,10 +484,10 @@ public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserContro
         }
     }
 
-    void DATA_FIND_ADDRESS_POP(string parmaSearch)
+    void DATA_FIND_ADDRESS_POP(string paramSearch)
     {
         bririTro.UX_POP.PARAM_POP_COMMON rsltPop = new();
-        ZIPADDRESSPOP pop = new(userInfo, rsltPop, parmaSearch);
+        ZIPADDRESSPOP pop = new(userInfo, rsltPop, paramSearch);
         Point pt = this.PointToScreen(TX_ADDRESS_DC.Location);
         pt.Y += TX_ADDRESS_DC.Height;
         pop.Location = pt;
@@ -498,14 +498,14 @@ public partial class AS_MAINSUM_MULTIPLE : DevExpress.XtraEditors.XtraUserContro
             TX_ADDRESS_DC.Text = pop.paramRtn.RTN_NM;
 
             //역로그시작
-            string parmaRTN_DC = pop.paramRtn.RTN_DC;
+            string paramRTN_DC = pop.paramRtn.RTN_DC;
             // The popup detail is split on commas. For "x,y z)" the address gets "x)" appended and
             // the detail becomes "yz", with brackets and spaces removed. Without a comma, the
             // whole text is appended.
-            string[] dataParse = parmaRTN_DC.Split(",".ToCharArray());
+            string[] dataParse = paramRTN_DC.Split(",".ToCharArray());
             if (dataParse == null || dataParse.Length < 2)
             {
-                TX_ADDRESS_DC.Text += parmaRTN_DC;
+                TX_ADDRESS_DC.Text += paramRTN_DC;
             }
             else
             {

@@ -200,7 +200,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.Clear();
         }
 
-        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string parmaOUT_NB)
+        private async System.Threading.Tasks.Task DATA_REFLASH_DETAIL(string paramOUT_NB)
         {
             dtWorkSetDetail.Clear();
 
@@ -217,7 +217,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine($",A.IDID ");
             SQL.AppendLine($"FROM {userInfo.INFDB_NAME}.dbo.AS_INV_OUT_L  A (NOLOCK) ");
             SQL.AppendLine($"LEFT OUTER JOIN {userInfo.INFDB_NAME}.dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine($"WHERE A.OUT_NB = '{parmaOUT_NB?.Replace("'", "''")}' ");
+            SQL.AppendLine($"WHERE A.OUT_NB = '{paramOUT_NB?.Replace("'", "''")}' ");
             SQL.AppendLine($"ORDER BY A.OUT_NB , A.OUT_SQ ");
 
             RTNSQL rtnSQL = new RTNSQL();

@@ -311,7 +311,7 @@ namespace bririTro.UX_ZALTADOR
             this.Cursor = Cursors.Default;
             SQL.Clear();
         }
-        private async Task DATA_REFLASH_DETAIL(string parmaMV_NB)
+        private async Task DATA_REFLASH_DETAIL(string paramMV_NB)
         {
             dtWorkSetDetail.Clear();
 
@@ -328,7 +328,7 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(",A.IDID ");
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_INV_MV_L  A (NOLOCK) ");
             SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine("WHERE A.MV_NB = '" + SQL_ESCAPE(parmaMV_NB) + "' ");
+            SQL.AppendLine("WHERE A.MV_NB = '" + SQL_ESCAPE(paramMV_NB) + "' ");
             SQL.AppendLine("ORDER BY A.MV_NB , A.MV_SQ ");
 
             bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL();
