@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using bririTro.iMCSINFToolkitWEBAPI_SOAP;
-using DataRowViewEx = System.Data.DataRowView;
 
 namespace bririTro.UX_CHECK
 {
@@ -682,7 +681,7 @@ namespace bririTro.UX_CHECK
             }
             else if (e.SummaryProcess == CustomSummaryProcess.Calculate)
             {
-                DataRowViewEx drv = statView.GetRow(e.RowHandle) as DataRowViewEx;
+                DataRowView drv = statView.GetRow(e.RowHandle) as DataRowView;
                 if (drv != null)
                 {
                     sumTotal += ConvertX.ToDecimal(drv["TOTAL_CNT"]);
