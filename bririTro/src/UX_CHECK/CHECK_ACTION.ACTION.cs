@@ -347,7 +347,7 @@ namespace bririTro.UX_CHECK
             // The thumbnail fits inside 240x180 with its aspect ratio kept: a 4000x3000 image
             // gives min(0.06, 0.06) = 0.06, so 240x180; a 3000x4000 image gives min(0.08, 0.045) =
             // 0.045, so 135x180.
-            double rate = Math.Min(240.0 / src.Width, 180.0 / src.Height);
+            double rate = Math.Min((double)THUMB_WIDTH / src.Width, (double)THUMB_HEIGHT / src.Height);
             // Images already smaller than the box are never enlarged; a 200x100 image stays
             // 200x100.
             if (rate > 1) rate = 1;
@@ -397,7 +397,7 @@ namespace bririTro.UX_CHECK
         async Task<DriveService> GET_DRIVE_ASYNC()
         {
             // The service is built once and reused for ten minutes, then rebuilt with a new token.
-            if (driveService != null && (DateTime.Now - driveServiceAt).TotalMinutes < 10)
+            if (driveService != null && (DateTime.Now - driveServiceAt).TotalMinutes < DRIVE_CACHE_MINUTES)
                 return driveService;
 
             string token = await GET_TOKEN_ASYNC();

@@ -106,7 +106,7 @@ namespace bririTro.UX_CHECK
             // The scale fits the image inside 240×180 with its aspect ratio kept. For example,
             // 4000×3000 gives r = 0.06, so the thumbnail is 240×180. For 1200×400, r = 0.2, giving
             // 240×80.
-            double r = Math.Min(240.0 / src.Width, 180.0 / src.Height);
+            double r = Math.Min((double)THUMB_WIDTH / src.Width, (double)THUMB_HEIGHT / src.Height);
             // Images smaller than the box are never enlarged.
             if (r > 1) r = 1;
             // The width and height are clamped to at least 1, because a very thin image could
@@ -141,7 +141,7 @@ namespace bririTro.UX_CHECK
             // The DriveService is reused for 10 minutes from when it was built. After that, a
             // fresh token is fetched and a new service replaces it. Credentials come from a raw
             // access token, so they cannot refresh themselves.
-            if (driveService != null && (DateTime.Now - driveServiceAt).TotalMinutes < 10)
+            if (driveService != null && (DateTime.Now - driveServiceAt).TotalMinutes < DRIVE_CACHE_MINUTES)
                 return driveService;
             string token = await GET_TOKEN_ASYNC();
             driveService = new DriveService(new BaseClientService.Initializer()
