@@ -14,15 +14,15 @@ namespace bririTro
 
             if (num >= 100000000)  // 1억 이상
             {
-                int hundreds = num / 100000000;
-                int thousands = (num / 10000) - (hundreds * 10000);
+                int hundredMillions = num / 100000000;
+                int tenThousands = (num / 10000) - (hundredMillions * 10000);
                 int units = num % 10000;
 
-                items.Add(NumberToKoreanSmall(hundreds.ToString()));
+                items.Add(NumberToKoreanSmall(hundredMillions.ToString()));
                 items.Add("억");
-                if (thousands > 0)
+                if (tenThousands > 0)
                 {
-                    items.Add(NumberToKoreanSmall(thousands.ToString()));
+                    items.Add(NumberToKoreanSmall(tenThousands.ToString()));
                     items.Add("만");
                 }
                 if (units > 0)
@@ -32,11 +32,11 @@ namespace bririTro
             }
             else if (num >= 10000)      // 1만 이상 - 1억 미만
             {
-                int thousands = num / 10000;
+                int tenThousands = num / 10000;
                 int units = num % 10000;
-                if (thousands > 0)
+                if (tenThousands > 0)
                 {
-                    items.Add(NumberToKoreanSmall(thousands.ToString()));
+                    items.Add(NumberToKoreanSmall(tenThousands.ToString()));
                     items.Add("만");
                 }
                 if (units > 0)
