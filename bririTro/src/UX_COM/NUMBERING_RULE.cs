@@ -260,17 +260,17 @@ namespace bririTro.UX_COM
             {
                 DateTime today = System.DateTime.Now;
 
-                string filename1 = "채번 룰";
-                string filename2 = "";
+                string safeFileName = "채번 룰";
+                string filePath = "";
                 char[] invalid = System.IO.Path.GetInvalidFileNameChars();
                 foreach (char c in invalid)
                 {
-                    filename1 = filename1.Replace(c, '-');
+                    safeFileName = safeFileName.Replace(c, '-');
                 }
-                filename2 = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), string.Format("{0}{1:yyMMdd HHmmss}.xlsx", filename1, today));
+                filePath = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), string.Format("{0}{1:yyMMdd HHmmss}.xlsx", safeFileName, today));
 
-                _MAIN_GRID.ExportToXlsx(filename2);
-                System.Diagnostics.Process.Start(filename2);
+                _MAIN_GRID.ExportToXlsx(filePath);
+                System.Diagnostics.Process.Start(filePath);
             }
             catch (Exception err)
             {
