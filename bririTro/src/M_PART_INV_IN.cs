@@ -191,7 +191,7 @@ namespace bririTro
                 this.Cursor = Cursors.Default;
                 SQL.Clear();
             }
-            private async Task DATA_REFLASH_DETAIL(string parmaIN_NB)
+            private async Task DATA_REFLASH_DETAIL(string paramIN_NB)
             {
                 dtWorkSetDetail.Clear();
                 StringBuilder SQL = new StringBuilder();
@@ -210,7 +210,7 @@ namespace bririTro
                 SQL.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_INV_IN_H  H (NOLOCK) ON A.IN_NB = H.IN_NB ");
                 SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK)  ON A.ITEM_CD = I.ITEM_CD ");
                 SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_WH_ONHAND OH (NOLOCK)  ON A.ITEM_CD = OH.ITEM_CD AND H.WH_CD = OH.WH_CD ");
-                SQL.AppendLine("WHERE A.IN_NB = '" + SQL_TEXT(parmaIN_NB) + "' ");
+                SQL.AppendLine("WHERE A.IN_NB = '" + SQL_TEXT(paramIN_NB) + "' ");
                 SQL.AppendLine("ORDER BY A.IN_NB , A.IN_SQ ");
 
                 iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
