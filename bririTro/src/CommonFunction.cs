@@ -355,9 +355,9 @@ namespace bririTro
                     pITEM_CD = "XXX";
                 }
 
-                var responseBody = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoItemPrice/" + ReplaceSlash(pS_CD) + "/" + ReplaceSlash(pITEM_CD));
-                responseBody.EnsureSuccessStatusCode();
-                string rtnString = await responseBody.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoItemPrice/" + ReplaceSlash(pS_CD) + "/" + ReplaceSlash(pITEM_CD));
+                response.EnsureSuccessStatusCode();
+                string rtnString = await response.Content.ReadAsStringAsync();
                 rtn = (List<CALLETO_ITEM_PRICE>)JsonConvert.DeserializeObject(rtnString, typeof(List<CALLETO_ITEM_PRICE>));
             }
             catch (Exception)
@@ -392,9 +392,9 @@ namespace bririTro
                     pS_CD = "XXX";
                 }
 
-                var responseBody = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoRepairPrice/" + ReplaceSlash(pSHIP_CD) + "/" + ReplaceSlash(pL_CD) + "/" + ReplaceSlash(pM_CD) + "/" + ReplaceSlash(pS_CD));
-                responseBody.EnsureSuccessStatusCode();
-                string rtnString = await responseBody.Content.ReadAsStringAsync();
+                var response = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoRepairPrice/" + ReplaceSlash(pSHIP_CD) + "/" + ReplaceSlash(pL_CD) + "/" + ReplaceSlash(pM_CD) + "/" + ReplaceSlash(pS_CD));
+                response.EnsureSuccessStatusCode();
+                string rtnString = await response.Content.ReadAsStringAsync();
                 rtn = (List<CALLETO_REPAIR_PRICE>)JsonConvert.DeserializeObject(rtnString, typeof(List<CALLETO_REPAIR_PRICE>));
             }
             catch (Exception)
@@ -429,10 +429,10 @@ namespace bririTro
                     pS_CD = "XXX";
                 }
 
-                var responseBody = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoTripPrice/" + ReplaceSlash(pSHIP_CD) + "/" + ReplaceSlash(pL_CD) + "/" + ReplaceSlash(pM_CD)
+                var response = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoTripPrice/" + ReplaceSlash(pSHIP_CD) + "/" + ReplaceSlash(pL_CD) + "/" + ReplaceSlash(pM_CD)
                                                          + "/" + ReplaceSlash(pS_CD) + "/" + ReplaceSlash(pDEPT_CD) + "/" + ReplaceSlash(pADR));
-                responseBody.EnsureSuccessStatusCode();
-                string rtnString = await responseBody.Content.ReadAsStringAsync();
+                response.EnsureSuccessStatusCode();
+                string rtnString = await response.Content.ReadAsStringAsync();
                 rtn = (List<CALLETO_TRIP_PRICE>)JsonConvert.DeserializeObject(rtnString, typeof(List<CALLETO_TRIP_PRICE>));
             }
             catch (Exception)
@@ -450,10 +450,10 @@ namespace bririTro
 
             try
             {
-                var responseBody = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoUrgentPrice?pDEPT_CD=" + pDEPT_CD
+                var response = await client.GetAsync(userInfo.SERVICE_URL_REST + "api/GetCalletoUrgentPrice?pDEPT_CD=" + pDEPT_CD
                                                          + "&pItemGRP=" + pItemGRP);
-                responseBody.EnsureSuccessStatusCode();
-                string rtnString = await responseBody.Content.ReadAsStringAsync();
+                response.EnsureSuccessStatusCode();
+                string rtnString = await response.Content.ReadAsStringAsync();
                 rtn = (List<CALLETO_URGENT_PRICE>)JsonConvert.DeserializeObject(rtnString, typeof(List<CALLETO_URGENT_PRICE>));
             }
             catch (Exception)
