@@ -377,9 +377,9 @@ namespace velveVia
                     {
                         // Text that is not an address throws here and is caught below, which leads
                         // to the fallback. An IPv6 reply is accepted.
-                        IPAddress iPAddress11 = IPAddress.Parse(remoteIpAddress);
+                        IPAddress clientIP = IPAddress.Parse(remoteIpAddress);
 
-                        clientIPs.Add(iPAddress11);
+                        clientIPs.Add(clientIP);
                     }
                 }
                 catch (Exception)
