@@ -231,7 +231,7 @@ namespace velveVia
 
 
         //해당 값을 읽지 못한 경우 빈 문자열을 반환 함.
-        public static string LoadSettingsUserInfoFindValue(string sFineCodeValue)
+        public static string LoadSettingsUserInfoFindValue(string sCode)
         {
             string rtnValue = "";
 
@@ -243,11 +243,11 @@ namespace velveVia
                 {
                     XDocument xmlLoad = XDocument.Load(SettingsFilePathUserInfo);
                     XElement userInfoElement = xmlLoad.Element("UserInfoSettings");
-                    if (userInfoElement.Elements().Where(w => w.Name == sFineCodeValue).Count() > 0)
+                    if (userInfoElement.Elements().Where(w => w.Name == sCode).Count() > 0)
                     {
                         // Takes the first match. For an element with children, Value joins all
                         // their text.
-                        rtnValue = userInfoElement.Elements().Where(w => w.Name == sFineCodeValue).First().Value;
+                        rtnValue = userInfoElement.Elements().Where(w => w.Name == sCode).First().Value;
                     }
                     else
                     {
