@@ -264,38 +264,38 @@ namespace bririTro.UX_COM
                     DataRow row = dtWorkSet.Rows[i];
                     string level = row["LEVEL"]?.ToString() ?? "";
                     string menuId = row["MENU_ID"]?.ToString() ?? "";
-                    string parentLevel = "";
+                    string parentMenuId = "";
 
                     switch (level)
                     {
                         case "L0":
-                            parentLevel = "";
+                            parentMenuId = "";
                             break;
 
                         case "L1":
-                            parentLevel = "";
+                            parentMenuId = "";
                             break;
 
                         case "L2":
                             if ( menuId.Length >= 5)
                             {
-                                parentLevel = menuId.Substring(0, 3);
+                                parentMenuId = menuId.Substring(0, 3);
                             }
                             break;
 
                         case "L3":
                             if (menuId.Length >= 7)
                             {
-                                parentLevel = menuId.Substring(0, 5);
+                                parentMenuId = menuId.Substring(0, 5);
                             }
                             break;
 
                         default:
-                            parentLevel = "";
+                            parentMenuId = "";
                             break;
                     }
 
-                    row["PARENT_MENU_ID"] = parentLevel;
+                    row["PARENT_MENU_ID"] = parentMenuId;
                 }
 
                 // DataView 생성 (LEVEL이 L0인 행 제외)
