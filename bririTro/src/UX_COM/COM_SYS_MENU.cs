@@ -586,8 +586,6 @@ namespace bririTro.UX_COM
             int iCURD = 0;
             int iSUCCESS = 0;
 
-            DevExpress.XtraGrid.Views.Grid.GridView mainView = GRID.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
-
             // 활성 행 처리
             for (int rowHandle = 0; rowHandle < mainView.RowCount; rowHandle++)
             {
@@ -816,8 +814,6 @@ namespace bririTro.UX_COM
             try
             {
                 // 현재 행의 값들 가져오기
-                string executeCD = view.GetRowCellValue(e.RowHandle, "EXECUTE_CD")?.ToString();
-                string level = view.GetRowCellValue(e.RowHandle, "LEVEL")?.ToString();
                 string mode = view.GetRowCellValue(e.RowHandle, "MODE")?.ToString();
 
                 // MODE에 따른 색상 설정
@@ -913,7 +909,6 @@ namespace bririTro.UX_COM
             try
             {
                 // 현재 행의 값들 가져오기
-                string executeCD = e.Node.GetValue("EXECUTE_CD")?.ToString();
                 string level = e.Node.GetValue("LEVEL")?.ToString();
                 string mode = e.Node.GetValue("MODE")?.ToString();
                 string actionType = e.Node.GetValue("ACTION_TYPE")?.ToString();
