@@ -884,7 +884,6 @@ namespace velveVia
 
                             if (errReport != null)
                             {
-                                Exception ex = new Exception(errReport.ErrorMessage);
                                 bririTro.UX_COM.ErrorShowBox.Show(Program._USER_INFO, errReport);
                             }
                             else
