@@ -564,11 +564,9 @@ namespace bririTro.UX_COM
             string mTempRESULT_REPORT = "TABLE_SCHEMA_SILGLE.xlsx";
             DateTime mdtNow = DateTime.Now;
 
-            System.IO.FileInfo mFi = new System.IO.FileInfo(String.Format(@"{0}\ReportForm\{1}", Environment.CurrentDirectory, mTempRESULT_REPORT.ToString()));
+            System.IO.FileInfo mFi = new System.IO.FileInfo(String.Format(@"{0}\ReportForm\{1}", Environment.CurrentDirectory, mTempRESULT_REPORT));
 
             string mFullPath = mFi.FullName;
-            string mDirectory = mFi.DirectoryName;
-            string mFileName = mFi.Name;
             string mExt = mFi.Extension;
             string mTargetPath = Environment.CurrentDirectory + "\\ReportResult\\";
             // The output name carries a timestamp to the second. A second report of the same table
@@ -581,26 +579,21 @@ namespace bririTro.UX_COM
             {
                 // The template is copied first and only the copy is loaded and written, so the
                 // template file itself is never modified.
-                File.Copy(mFullPath.ToString(), mTargetExcelFull.ToString());
+                File.Copy(mFullPath, mTargetExcelFull);
             }
             catch (Exception f)
             {
-                XtraMessageBox.Show(f.Message.ToString());
+                XtraMessageBox.Show(f.Message);
                 return -888;
             }
 
             using (SpreadsheetControl spreadControl = new SpreadsheetControl())
             {
-                spreadControl.LoadDocument(mTargetExcelFull.ToString());
+                spreadControl.LoadDocument(mTargetExcelFull);
 
                 DevExpress.Spreadsheet.Worksheet worksheetHeader = spreadControl.Document.Worksheets[0];
 
                 var head_one = dtWorkSetTableList.AsEnumerable().Where(w => w.Field<string>("T_NAME") == TABLE_NM).Select(s => s);
-
-                System.Text.StringBuilder sbcheck = new System.Text.StringBuilder();
-
-                int colIndex = -1;
-                int rowIndex = -1;
 
                 // The picture is anchored at cell AA2 of the first sheet.
                 DevExpress.Spreadsheet.CellRange picRange = worksheetHeader.Range["AA2"];
@@ -755,11 +748,9 @@ namespace bririTro.UX_COM
             string mTempRESULT_REPORT = "TABLE_SCHEMA_MULTY.xlsx";
             DateTime mdtNow = DateTime.Now;
 
-            System.IO.FileInfo mFi = new System.IO.FileInfo(String.Format(@"{0}\ReportForm\{1}", Environment.CurrentDirectory, mTempRESULT_REPORT.ToString()));
+            System.IO.FileInfo mFi = new System.IO.FileInfo(String.Format(@"{0}\ReportForm\{1}", Environment.CurrentDirectory, mTempRESULT_REPORT));
 
             string mFullPath = mFi.FullName;
-            string mDirectory = mFi.DirectoryName;
-            string mFileName = mFi.Name;
             string mExt = mFi.Extension;
             string mTargetPath = Environment.CurrentDirectory + "\\ReportResult\\";
             // The file is named after the database rather than a table, since it covers several
@@ -770,17 +761,17 @@ namespace bririTro.UX_COM
             //파일 카피
             try
             {
-                File.Copy(mFullPath.ToString(), mTargetExcelFull.ToString());
+                File.Copy(mFullPath, mTargetExcelFull);
             }
             catch (Exception f)
             {
-                MessageBox.Show(f.Message.ToString());
+                MessageBox.Show(f.Message);
                 return -888;
             }
 
             using (SpreadsheetControl spreadControl = new SpreadsheetControl())
             {
-                spreadControl.LoadDocument(mTargetExcelFull.ToString());
+                spreadControl.LoadDocument(mTargetExcelFull);
 
                 DevExpress.Spreadsheet.Worksheet worksheetHeader = spreadControl.Document.Worksheets[0];
 
