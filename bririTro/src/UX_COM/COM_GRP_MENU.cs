@@ -125,9 +125,9 @@ namespace bririTro.UX_COM
 
             if (TX_SEARCH.Text.Length > 0)
             {
-                sbSql.AppendLine(" AND (  A.MENU_ID LIKE N'%" + SqlText(TX_SEARCH.Text.ToString()) + "%' ");
-                sbSql.AppendLine("     OR A.MENU_NM_KR LIKE N'%" + SqlText(TX_SEARCH.Text.ToString()) + "%' ");
-                sbSql.AppendLine("     OR A.SRC LIKE N'%" + SqlText(TX_SEARCH.Text.ToString()) + "%' ");
+                sbSql.AppendLine(" AND (  A.MENU_ID LIKE N'%" + SqlText(TX_SEARCH.Text) + "%' ");
+                sbSql.AppendLine("     OR A.MENU_NM_KR LIKE N'%" + SqlText(TX_SEARCH.Text) + "%' ");
+                sbSql.AppendLine("     OR A.SRC LIKE N'%" + SqlText(TX_SEARCH.Text) + "%' ");
                 sbSql.AppendLine("     ) ");
             }
             sbSql.AppendFormat(" ORDER BY A.MENU_ID , A.SEQ ");
