@@ -54,12 +54,12 @@ namespace bririTro.UX_COM
                 gridView.OptionsView.ColumnAutoWidth = false;
                 gridView.BestFitColumns();
             }
-            if (GRID_SQL_QUERY_SPEXCUTESQL.MainView is DevExpress.XtraGrid.Views.Grid.GridView grisSPIndexSQL)
+            if (GRID_SQL_QUERY_SPEXCUTESQL.MainView is DevExpress.XtraGrid.Views.Grid.GridView spGridView)
             {
-                grisSPIndexSQL.OptionsBehavior.Editable = false;
-                grisSPIndexSQL.OptionsView.ShowAutoFilterRow = true;
-                grisSPIndexSQL.OptionsView.ColumnAutoWidth = false;
-                grisSPIndexSQL.BestFitColumns();
+                spGridView.OptionsBehavior.Editable = false;
+                spGridView.OptionsView.ShowAutoFilterRow = true;
+                spGridView.OptionsView.ColumnAutoWidth = false;
+                spGridView.BestFitColumns();
             }
         }
         /// <summary>
@@ -365,12 +365,11 @@ namespace bririTro.UX_COM
                 {
                     TEXECUTESQL_RESULT.Text = $"{System.DateTime.Now:yyyy-MM-dd HH:mm:ss}{System.Environment.NewLine}{rst.RTN_CODE}:{rst.RTN_MESSAGE}";
                     TEXECUTESQL_RESULT_SQL.Text = $"{rst.RTN_SQL_ORG ?? ""}";
-                    DataTable dt = new DataTable();
-                    dt = rst.RTN_DATATABLE;
+                    DataTable dt = rst.RTN_DATATABLE;
                     GRID_SQL_QUERY_SPEXCUTESQL.DataSource = dt;
-                    if (GRID_SQL_QUERY_SPEXCUTESQL.MainView is GridView grisIndexSQL_Result)
+                    if (GRID_SQL_QUERY_SPEXCUTESQL.MainView is GridView spGridView)
                     {
-                        grisIndexSQL_Result.BestFitColumns(); // 그리드 컬럼의 크기를 데이터의 길이에 맞게 조절
+                        spGridView.BestFitColumns(); // 그리드 컬럼의 크기를 데이터의 길이에 맞게 조절
                     }
                 }
                 else
