@@ -210,41 +210,41 @@ namespace bririTro.UX_COM
             try
             {
                 // 화면명 (DocumentContainer의 Caption 사용)
-                string filePath = "";
+                string fileName = "";
                 if (this.Parent is DocumentContainer documentContainer)
                 {
-                    filePath = documentContainer.Document.Caption;
+                    fileName = documentContainer.Document.Caption;
                 }
                 else
                 {
-                    filePath = this.GetType().Name ?? "";
+                    fileName = this.GetType().Name ?? "";
                 }
 
                 // 파일명에 사용할 수 없는 문자 제거
                 char[] invalidChars = Path.GetInvalidFileNameChars();
                 foreach (char c in invalidChars)
                 {
-                    filePath = filePath.Replace(c, '-');
+                    fileName = fileName.Replace(c, '-');
                 }
 
                 // 파일명 = 화면명 + 날짜시간, 저장경로 = 다운로드 폴더
-                string strPrintFlag = Path.Combine(
+                string filePath = Path.Combine(
                     KnownFolders.GetPath(KnownFolder.Downloads),
-                    string.Format("{0}{1:yyMMdd HHmmss}.xlsx", filePath, DateTime.Now));
+                    string.Format("{0}{1:yyMMdd HHmmss}.xlsx", fileName, DateTime.Now));
 
-                var XlsxExportOptionsEx = new XlsxExportOptionsEx
+                var exportOptions = new XlsxExportOptionsEx
                 {
                     ExportType = DevExpress.Export.ExportType.DataAware,
                     ShowGridLines = true,
-                    SheetName = filePath
+                    SheetName = fileName
                 };
 
-                _MAIN_GRID.ExportToXlsx(strPrintFlag, XlsxExportOptionsEx);
+                _MAIN_GRID.ExportToXlsx(filePath, exportOptions);
 
                 if (XtraMessageBox.Show("엑셀 파일이 생성되었습니다. 파일을 여시겠습니까?", "확인",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    Process.Start(strPrintFlag);
+                    Process.Start(filePath);
                 }
             }
             catch (Exception ex)
@@ -259,18 +259,18 @@ namespace bririTro.UX_COM
             try
             {
                 // 화면명 (DocumentContainer의 Caption 사용)
-                string filePath = "";
+                string title = "";
                 if (this.Parent is DocumentContainer documentContainer)
                 {
-                    filePath = documentContainer.Document.Caption;
+                    title = documentContainer.Document.Caption;
                 }
                 else
                 {
-                    filePath = this.GetType().Name ?? "";
+                    title = this.GetType().Name ?? "";
                 }
 
                 // 파일명에 사용할 수 없는 문자 제거
-                string fileName = filePath;
+                string fileName = title;
                 char[] invalidChars = Path.GetInvalidFileNameChars();
                 foreach (char c in invalidChars)
                 {
@@ -278,12 +278,12 @@ namespace bririTro.UX_COM
                 }
 
                 // 파일명 = 화면명 + 날짜시간, 저장경로 = ReportResult
-                string strPrintFlag = Path.Combine(
+                string filePath = Path.Combine(
                     Environment.CurrentDirectory,
                     "ReportResult",
                     string.Format("{0}{1:yyMMdd HHmmss}.xlsx", fileName, DateTime.Now));
 
-                var XlsxExportOptionsEx = new XlsxExportOptionsEx
+                var exportOptions = new XlsxExportOptionsEx
                 {
                     ExportType = DevExpress.Export.ExportType.DataAware,
                     ShowGridLines = true,
@@ -291,11 +291,11 @@ namespace bririTro.UX_COM
                     FitToPrintedPageWidth = true
                 };
 
-                _MAIN_GRID.ExportToXlsx(strPrintFlag, XlsxExportOptionsEx);
+                _MAIN_GRID.ExportToXlsx(filePath, exportOptions);
 
                 using (SpreadsheetControl control = new SpreadsheetControl())
                 {
-                    control.LoadDocument(strPrintFlag);
+                    control.LoadDocument(filePath);
                     control.Document.Unit = DevExpress.Office.DocumentUnit.Millimeter;
 
                     // Print Option : Landscape
@@ -317,7 +317,7 @@ namespace bririTro.UX_COM
                     margins.Footer = 10f;
 
                     var headerFooterOptions = control.ActiveWorksheet.HeaderFooterOptions;
-                    headerFooterOptions.OddHeader.Left = filePath;
+                    headerFooterOptions.OddHeader.Left = title;
                     headerFooterOptions.OddFooter.Right = string.Format(" {0} / {1} Page", "&P", "&N");
 
                     control.ShowPrintPreview();
