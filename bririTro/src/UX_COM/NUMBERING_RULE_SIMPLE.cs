@@ -216,17 +216,17 @@ namespace bririTro.UX_COM
             if (SBQRY.ToString().Length > 10)
             {
 
-                var resNum = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SBQRY.ToString());
+                var rtnSQL = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), SBQRY.ToString());
                 // A positive RTN_CODE counts as success. Only then is the list reloaded, which
                 // drops every MODE mark. On failure the marks stay, so the user can retry.
-                if (resNum.RTN_CODE > 0)
+                if (rtnSQL.RTN_CODE > 0)
                 {
-                    XtraMessageBox.Show("저장 했습니다." + resNum.RTN_MESSAGE, "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    XtraMessageBox.Show("저장 했습니다." + rtnSQL.RTN_MESSAGE, "알림", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     DATA_REFLASH();
                 }
                 else
                 {
-                    XtraMessageBox.Show("저장 중 오류가 발생했습니다." + resNum.RTN_MESSAGE, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("저장 중 오류가 발생했습니다." + rtnSQL.RTN_MESSAGE, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -356,8 +356,8 @@ namespace bririTro.UX_COM
                     DataRow dr = view.GetDataRow(view.FocusedRowHandle);
                     if (dr != null)
                     {
-                        var PRE_FIX = ConvertX.ToString(dr["MODE"]);
-                        if (PRE_FIX != "Add")
+                        var mode = ConvertX.ToString(dr["MODE"]);
+                        if (mode != "Add")
                         {
                             e.Cancel = true;
                         }
@@ -378,7 +378,7 @@ namespace bririTro.UX_COM
             try
             {
                 string REPORT_NAME = "자동채번(단순)리스트";
-                string fileName = "";
+                string filePath = "";
 
                 // Any character that is not allowed in a file name is replaced with '-' before the
                 // name is built.
@@ -389,7 +389,7 @@ namespace bririTro.UX_COM
 
                 // The time stamp keeps names apart down to the second. For example, one export
                 // gives the list name followed by 240315 142501.xlsx in Downloads.
-                fileName = System.IO.Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), $"{REPORT_NAME}{DateTime.Now:yyMMdd HHmmss}.xlsx");
+                filePath = System.IO.Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), $"{REPORT_NAME}{DateTime.Now:yyMMdd HHmmss}.xlsx");
 
                 XlsxExportOptionsEx xlsxOptions = new XlsxExportOptionsEx();
                 // WYSIWYG export keeps the grid's bands and formatting in the sheet.
@@ -409,11 +409,11 @@ namespace bririTro.UX_COM
                     printableComponentLink.Margins.Bottom = 20;
 
                     printableComponentLink.CreateDocument();
-                    printableComponentLink.ExportToXlsx(fileName);
+                    printableComponentLink.ExportToXlsx(filePath);
                 }
                 // The exported file is opened with its default application. Any failure here or
                 // during export is shown as a message box.
-                System.Diagnostics.Process.Start(fileName);
+                System.Diagnostics.Process.Start(filePath);
             }
             catch (Exception ex)
             {
