@@ -165,8 +165,7 @@ namespace bririTro
                 SQL.AppendLine(" ORDER BY A.IN_NB ");
 
 
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {
@@ -213,8 +212,7 @@ namespace bririTro
                 SQL.AppendLine("WHERE A.IN_NB = '" + SQL_TEXT(paramIN_NB) + "' ");
                 SQL.AppendLine("ORDER BY A.IN_NB , A.IN_SQ ");
 
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
                 if (rtnSQL.RTN_CODE > 0)
                 {
@@ -265,8 +263,7 @@ namespace bririTro
                 SQL.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_WH_ONHAND OH (NOLOCK)  ON A.ITEM_CD = OH.ITEM_CD AND H.WH_CD = OH.WH_CD ");
                 SQL.AppendLine("WHERE A.IN_NB  IN (" + string.Join(",", selectedIN_NB.Select(x => "'" + SQL_TEXT(x) + "'")) + " ) ");
                 SQL.AppendLine("ORDER BY A.IN_NB , A.IN_SQ ");
-                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = new RTNSQL();
-                rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
+                iMCSINFToolkitWEBAPI_SOAP.RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
                 if (rtnSQL.RTN_CODE > 0)
                 {
                     dtWorkSetMerge.Clear();

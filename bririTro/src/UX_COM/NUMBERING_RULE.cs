@@ -208,8 +208,7 @@ namespace bririTro.UX_COM
             {
                 if (sbQuery.ToString().Length > 10)
                 {
-                    RTNSQL rtnData = new RTNSQL();
-                    rtnData = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
+                    RTNSQL rtnData = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                     if (rtnData.RTN_CODE > 0)
                     {
