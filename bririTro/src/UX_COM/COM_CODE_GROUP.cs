@@ -400,8 +400,8 @@ namespace bririTro.UX_COM
                     DataRow row = view.GetDataRow(view.FocusedRowHandle);
                     if (row != null)
                     {
-                        string cellvalue = ConvertX.ToString(row["MODE"]);
-                        if (cellvalue != "Add")
+                        string mode = ConvertX.ToString(row["MODE"]);
+                        if (mode != "Add")
                         {
                             e.Cancel = true; // 편집 차단
                         }
