@@ -480,43 +480,43 @@ namespace bririTro.UX_CHECK
             foreach (DataRow row in rows)
             {
                 if (ConvertX.ToString(row["MODE"]) == "Delete") continue;
-                string ef = null;
-                string em = null;
+                string errField = null;
+                string errMsg = null;
                 if (row["REG_DT"] == DBNull.Value) 
                 { 
-                    ef = "REG_DT"; 
-                    em = "등록일자를 입력해 주세요."; 
+                    errField = "REG_DT"; 
+                    errMsg = "등록일자를 입력해 주세요."; 
                 }
                 else if (row["FROM_DT"] == DBNull.Value) 
                 { 
-                    ef = "FROM_DT"; 
-                    em = "계약 시작일을 입력해 주세요."; 
+                    errField = "FROM_DT"; 
+                    errMsg = "계약 시작일을 입력해 주세요."; 
                 }
                 else if (row["TO_DT"] == DBNull.Value) 
                 { 
-                    ef = "TO_DT"; 
-                    em = "계약 종료일을 입력해 주세요."; 
+                    errField = "TO_DT"; 
+                    errMsg = "계약 종료일을 입력해 주세요."; 
                 }
                 else if (ConvertX.ToStringTrim(row["CONTRACT_NM"]) == "") 
                 { 
-                    ef = "CONTRACT_NM"; 
-                    em = "계약명을 입력해 주세요."; 
+                    errField = "CONTRACT_NM"; 
+                    errMsg = "계약명을 입력해 주세요."; 
                 }
                 else if ((DateTime)row["FROM_DT"] > (DateTime)row["TO_DT"]) 
                 { 
-                    ef = "TO_DT"; 
-                    em = "계약 종료일은 시작일보다 빠를 수 없습니다."; 
+                    errField = "TO_DT"; 
+                    errMsg = "계약 종료일은 시작일보다 빠를 수 없습니다."; 
                 }
 
-                if (em != null)
+                if (errMsg != null)
                 {
                     int rh = masterView.GetRowHandle(dtWorkSet.Rows.IndexOf(row));
                     if (rh != int.MinValue)
                     {
                         masterView.FocusedRowHandle = rh;
-                        masterView.FocusedColumn = masterView.Columns[ef];
+                        masterView.FocusedColumn = masterView.Columns[errField];
                     }
-                    XtraMessageBox.Show(em, "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(errMsg, "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
             }
