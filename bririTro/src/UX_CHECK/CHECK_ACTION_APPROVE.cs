@@ -280,16 +280,16 @@ namespace bririTro.UX_CHECK
             sb_uq.AppendLine("FROM " + userInfo.INFDB_NAME + "..TB_IMCS_USER A (NOLOCK) ");
             sb_uq.AppendLine("ORDER BY A.USER_NM ");
 
-            RTNSQL rtnSQLUserInfo = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
-            if (rtnSQLUserInfo.RTN_CODE > 0)
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
+            if (rtnSQL.RTN_CODE > 0)
             {
-                dtUser = rtnSQLUserInfo.RTN_DATATABLE;
+                dtUser = rtnSQL.RTN_DATATABLE;
                 RI_USER_D.DataSource = dtUser;
             }
             else
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(
-                    string.Format("{0}:{1}\n{2}", rtnSQLUserInfo.RTN_CODE, rtnSQLUserInfo.RTN_MESSAGE, rtnSQLUserInfo.RTN_DETAIL),
+                    string.Format("{0}:{1}\n{2}", rtnSQL.RTN_CODE, rtnSQL.RTN_MESSAGE, rtnSQL.RTN_DETAIL),
                     "오류",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
@@ -302,10 +302,10 @@ namespace bririTro.UX_CHECK
             sb_uq.AppendLine("FROM " + userInfo.INFDB_NAME + "..UTIL_CHECK_CONTRACT A (NOLOCK) ");
             sb_uq.AppendLine("ORDER BY A.FROM_DT DESC, A.CONTRACT_NB DESC ");
 
-            rtnSQLUserInfo = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
-            if (rtnSQLUserInfo.RTN_CODE > 0)
+            rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
+            if (rtnSQL.RTN_CODE > 0)
             {
-                dtContract = rtnSQLUserInfo.RTN_DATATABLE;
+                dtContract = rtnSQL.RTN_DATATABLE;
             }
             else
             {
@@ -464,14 +464,14 @@ namespace bririTro.UX_CHECK
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                RTNSQL rtnSQLUserInfo = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
-                if (rtnSQLUserInfo.RTN_CODE > 0)
+                RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_uq.ToString());
+                if (rtnSQL.RTN_CODE > 0)
                 {
                     #region 화면 구성
                     isBinding = true;
                     try
                     {
-                        dtWorkSet = rtnSQLUserInfo.RTN_DATATABLE;
+                        dtWorkSet = rtnSQL.RTN_DATATABLE;
                         GRID.DataSource = dtWorkSet;
                         masterView.ExpandAllGroups();
                         int targetHandle = int.MinValue;
@@ -499,7 +499,7 @@ namespace bririTro.UX_CHECK
                     focusedCheckNb = "";
                     REPLACE_FILE_TABLE(CREATE_FILE_TABLE());
                     SET_PHOTO_CONTEXT();
-                    DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}:{1}\n{2}", rtnSQLUserInfo.RTN_CODE, rtnSQLUserInfo.RTN_MESSAGE, rtnSQLUserInfo.RTN_DETAIL), "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}:{1}\n{2}", rtnSQL.RTN_CODE, rtnSQL.RTN_MESSAGE, rtnSQL.RTN_DETAIL), "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             finally
@@ -545,8 +545,8 @@ namespace bririTro.UX_CHECK
             sb_sub.AppendLine("WHERE A.CHECK_NB = N'" + ConvertX.ToString(focusedCheckNb).Replace("'", "''") + "' ");
             sb_sub.AppendLine("ORDER BY A.ACTION_SEQ ");
 
-            RTNSQL rtnSQLUserInfo = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_sub.ToString());
-            if (rtnSQLUserInfo.RTN_CODE > 0)
+            RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sb_sub.ToString());
+            if (rtnSQL.RTN_CODE > 0)
             {
                 #region 화면 구성
                 REPLACE_FILE_TABLE(LOAD_FILES(focusedCheckNb));
@@ -554,7 +554,7 @@ namespace bririTro.UX_CHECK
                 isBinding = true;
                 try
                 {
-                    dtWorkSetSub = rtnSQLUserInfo.RTN_DATATABLE;
+                    dtWorkSetSub = rtnSQL.RTN_DATATABLE;
                     dtWorkSetSub.AcceptChanges(); // 화면 조회는 변경 없음
                     GRIDDETAIL.DataSource = dtWorkSetSub;
                 }
@@ -571,7 +571,7 @@ namespace bririTro.UX_CHECK
                 dtItem.Clear();
                 REPLACE_FILE_TABLE(CREATE_FILE_TABLE());
                 SET_PHOTO_CONTEXT();
-                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}:{1}\n{2}", rtnSQLUserInfo.RTN_CODE, rtnSQLUserInfo.RTN_MESSAGE, rtnSQLUserInfo.RTN_DETAIL), "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("{0}:{1}\n{2}", rtnSQL.RTN_CODE, rtnSQL.RTN_MESSAGE, rtnSQL.RTN_DETAIL), "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             sb_sub.Clear();
