@@ -291,8 +291,7 @@ namespace bririTro
             else
             {
                 DateTime _date = Convert.ToDateTime( pdt);
-                string formattedDate = string.Format("{0:yyyy-MM-dd}", _date);
-                return formattedDate;
+                return string.Format("{0:yyyy-MM-dd}", _date);
             }
         }
     }
