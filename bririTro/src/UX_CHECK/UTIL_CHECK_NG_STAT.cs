@@ -193,8 +193,8 @@ namespace bririTro.UX_CHECK
             }
 
             string tabTitle = GET_TAB_TITLE();
-            string sheetName = CURRENT_VIEW() == VIEW_PLAN ? "세부계획별" : "품목별";
-            string base_nm = string.Format("{0}_{1} {2:yyMMdd HHmmss}", tabTitle, sheetName, DateTime.Now);
+            string viewName = CURRENT_VIEW() == VIEW_PLAN ? "세부계획별" : "품목별";
+            string base_nm = string.Format("{0}_{1} {2:yyMMdd HHmmss}", tabTitle, viewName, DateTime.Now);
 
             foreach (char c in System.IO.Path.GetInvalidFileNameChars()) base_nm = base_nm.Replace(c, '-');
 
