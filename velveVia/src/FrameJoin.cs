@@ -170,9 +170,7 @@ namespace velveVia
             }
             else
             {
-                int result = -999;
-
-                result = Program.proxyService.iMCS_ID_Usable(_txtUserId.Text);
+                int result = Program.proxyService.iMCS_ID_Usable(_txtUserId.Text);
 
                 if (result == 0)
                 {
