@@ -208,8 +208,7 @@ namespace bririTro.UX_COM
             {
                 if (sbQuery.ToString().Length > 10)
                 {
-                    RTNSQL rtnData = new RTNSQL();
-                    rtnData = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
+                    RTNSQL rtnData = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sbQuery.ToString());
 
                     if (rtnData.RTN_CODE > 0)
                     {
@@ -260,17 +259,17 @@ namespace bririTro.UX_COM
             {
                 DateTime today = System.DateTime.Now;
 
-                string filename1 = "채번 룰";
-                string filename2 = "";
+                string safeFileName = "채번 룰";
+                string filePath = "";
                 char[] invalid = System.IO.Path.GetInvalidFileNameChars();
                 foreach (char c in invalid)
                 {
-                    filename1 = filename1.Replace(c, '-');
+                    safeFileName = safeFileName.Replace(c, '-');
                 }
-                filename2 = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), string.Format("{0}{1:yyMMdd HHmmss}.xlsx", filename1, today));
+                filePath = Path.Combine(KnownFolders.GetPath(KnownFolder.Downloads), string.Format("{0}{1:yyMMdd HHmmss}.xlsx", safeFileName, today));
 
-                _MAIN_GRID.ExportToXlsx(filename2);
-                System.Diagnostics.Process.Start(filename2);
+                _MAIN_GRID.ExportToXlsx(filePath);
+                System.Diagnostics.Process.Start(filePath);
             }
             catch (Exception err)
             {
