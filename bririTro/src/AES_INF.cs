@@ -49,7 +49,7 @@ namespace bririTro
             bool rtn = false;
             string decValue = AES_decrypt(paramCheck.key);
 
-            if (decValue == paramCheck.keyStone)
+            if (!String.IsNullOrEmpty(decValue) && decValue == paramCheck.keyStone)
             {
                 rtn = true;
             }
