@@ -501,6 +501,27 @@ namespace velveVia.Tests
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
+
+        /// <summary>After the export the lines grid shows the focused receipt's working lines again: a line added then is shown.</summary>
+        [Fact]
+        public void Receiving_LineAddedAfterTheExportIsShown() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string wh = Stock.Wh("엑셀후입고"), a = Stock.Item("엑셀후A");
+            Stock.Receive(wh, null, (a, 1));
+            var page = OfficeTests.Open<bririTro.UX_ASCOSTEL.M_PART_INV_IN>(out var host);
+            try
+            {
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_TO").EditValue = wh;
+                Stock.Press(page, "BTN_SELECT");
+                Stock.Export(() => Ui.Call(page, "TO_EXCEL"), "M_PART_INV_IN");
+                Stock.Press(page, "BTN_ADD_SUB");
+                Assert.Equal(2, detail.RowCount);
+                Assert.Equal("Add", detail.GetRowCellValue(1, "MODE"));
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
         #endregion
 
         #region M_PART_INV_OUT

@@ -340,6 +340,8 @@ namespace bririTro
 
                 }
 
+                GRIDDETAIL.DataSource = dtWorkSetDetail;
+
                 GridControl tempGrid = new GridControl();
                 GridView tempView = new GridView(tempGrid);
                 tempView.OptionsPrint.AutoWidth = false; // 자동 컬럼 너비 사용 안 함
@@ -962,7 +964,8 @@ namespace bririTro
 
             private void BTN_SELECT_Click(object sender, EventArgs e)
             {
-                if (dtWorkSet.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit").Select(s => s).Count() > 0)
+                if (dtWorkSet.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add").Select(s => s).Count() > 0 ||
+                    dtWorkSetDetail.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add").Select(s => s).Count() > 0)
                 {
                     if (DialogResult.OK != DevExpress.XtraEditors.XtraMessageBox.Show("변경사항을 저장하세요." + "변경 사항을 무시 하겠습니까?" + Environment.NewLine + "변경사항을 무시하고 새로 조회하려면 '확인'버튼을 클릭하세요.", "변경사항 저장 확인", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                     {
