@@ -311,6 +311,7 @@ namespace velveVia.Tests
                 Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_FG1").EditValue = "수리";
                 Ui.Get<LookUpEdit>(treat, "TCBO_TREAT_CD1").EditValue = "부품교체";
                 Assert.True(Ui.PumpUntil(() => Text("TTX_TREAT_AM_MAX") == "33,000" && Text("TTX_CHUNG_AM1") == "20,000" && !Ui.Get<bool>(treat, "_isCalculating")), $"repair {Text("TTX_TREAT_AM_MAX")} trip {Text("TTX_CHUNG_AM1")}");
+                Assert.Equal("55,000", Text("TTX_CHUNG_AM3_HAP"));
                 Ui.Get<CheckEdit>(treat, "TCHK_NIGHT_SURCHARGE_YN").Checked = true;
                 Assert.True(Ui.PumpUntil(() => Text("TTX_CHUNG_AM1") == "25,000" && !Ui.Get<bool>(treat, "_isCalculating")), "night trip " + Text("TTX_CHUNG_AM1"));
 

@@ -263,7 +263,8 @@ namespace bririTro.UX_ASCOSTEL
                         // UI 표시: 출장비 (계산된 출장비 사용)
                         TTX_CHUNG_AM1.Text = string.Format("{0:#,##0}", finalTripAmount);
                         // 출장비 + 수리비
-                        var resultAmList = GET_ALL_PRICE(repairMax, tripMax, finalUrgentAmount, repairFgResult, tripFgResult == "별도", finalurgentFg == "별도");
+                        // repairMax is already VAT-inclusive (별도 prices were grossed up above)
+                        var resultAmList = GET_ALL_PRICE(repairMax, tripMax, finalUrgentAmount, false, tripFgResult == "별도", finalurgentFg == "별도");
 
                         // UI 표시: 출장비 + 수리비 (VAT 제외)
                         TTX_CHUNG_AM3.Text = string.Format("{0:#,##0}", resultAmList[0]);
@@ -465,8 +466,8 @@ namespace bririTro.UX_ASCOSTEL
             // 마감일자 체크
             var closeDt = AS_CLOSE_DT();
             // For other statuses an empty date is still checked. A null EditValue converts to
-            // DateTime.MinValue, which is always on or before the close date and is rejected.
-            if (Convert.ToDateTime(TDTP_TREAT_DT.EditValue) <= closeDt)
+            // DateTime.MinValue (DBNull is treated the same way), which is always on or before the close date and is rejected.
+            if (Convert.ToDateTime(TDTP_TREAT_DT.EditValue == DBNull.Value ? null : TDTP_TREAT_DT.EditValue) <= closeDt)
             {
                 XtraMessageBox.Show($"마감일자 {closeDt:yyyy/MM/dd} 이전으로 조치일을 저장할 수 없습니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
