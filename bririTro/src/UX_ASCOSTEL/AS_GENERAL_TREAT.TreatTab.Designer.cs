@@ -109,7 +109,7 @@ namespace bririTro.UX_ASCOSTEL
             // TCBO_SYMPTOM_M_CD
             //
             this.TCBO_SYMPTOM_M_CD.Location = new System.Drawing.Point(90, 99);
-            this.TCBO_SYMPTOM_M_CD.CascadingOwner = this.TCBO_CHK_CHARGE;
+            this.TCBO_SYMPTOM_M_CD.CascadingOwner = null;
             this.TCBO_SYMPTOM_M_CD.Name = "TCBO_SYMPTOM_M_CD";
             this.TCBO_SYMPTOM_M_CD.Properties.AllowMouseWheel = false;
             this.TCBO_SYMPTOM_M_CD.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
