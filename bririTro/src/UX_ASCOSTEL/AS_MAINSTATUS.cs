@@ -205,7 +205,7 @@ namespace bririTro.UX_ASCOSTEL
             InitializeComponent();
             this.userInfo = paramUserInfo;
         }
-        private void AS_MAINSTATUS_Load(object sender, EventArgs e)
+        private async void AS_MAINSTATUS_Load(object sender, EventArgs e)
         {
             proxyService = new iMCSINFToolkitWEBAPI_SOAPINFClient();
             proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo.SERVICE_URL_SOAP);
@@ -220,7 +220,14 @@ namespace bririTro.UX_ASCOSTEL
 
             layoutManager.LoadLayout();
 
-            COMBO_DATA_INIT();
+            try
+            {
+                await COMBO_DATA_INIT();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show($"기준 데이터를 가져오는데 에러가 발생했습니다.{Environment.NewLine}{ex.Message}");
+            }
         }
         private async Task COMBO_DATA_INIT()
         {
