@@ -257,7 +257,7 @@ namespace bririTro.UX_ASCOSTEL
                 sb.AppendLine(" OR  ISNULL(UTI.USER_NM,'') LIKE '" + FUNC_STRING.replaceConditionContain(TX_SEARCH.Text) + "' ");
                 sb.AppendLine(" OR  ISNULL(UTU.USER_NM,'') LIKE '" + FUNC_STRING.replaceConditionContain(TX_SEARCH.Text) + "' ");
                 sb.AppendLine(" OR  ISNULL(SMS.SUBJECT,'') LIKE '" + FUNC_STRING.replaceConditionContain(TX_SEARCH.Text) + "' ");
-                sb.AppendLine(" OR  ISNULL(cast(SMS.MMS_MSG as nvarchar),'') LIKE '" + FUNC_STRING.replaceConditionContain(TX_SEARCH.Text) + "' ");
+                sb.AppendLine(" OR  ISNULL(cast(SMS.MMS_MSG as nvarchar(max)),'') LIKE '" + FUNC_STRING.replaceConditionContain(TX_SEARCH.Text) + "' ");
                 sb.AppendLine(") ");
             }
 
@@ -273,6 +273,7 @@ namespace bririTro.UX_ASCOSTEL
             else
             {
                 dtWorkSet.Clear();
+                XtraMessageBox.Show($"데이터를 조회하는데 에러가 발생했습니다.{Environment.NewLine}{rtn1.RTN_CODE}:{rtn1.RTN_MESSAGE}{Environment.NewLine}{rtn1.RTN_DETAIL}");
             }
 
 
