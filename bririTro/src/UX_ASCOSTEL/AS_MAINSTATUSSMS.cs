@@ -161,7 +161,7 @@ namespace bririTro.UX_ASCOSTEL
         }
 
         //폼이 열리면서...
-        private void AS_MAINSTATUSSMS_Load(object sender, EventArgs e)
+        private async void AS_MAINSTATUSSMS_Load(object sender, EventArgs e)
         {
             proxyService = new iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient();
             proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo!.SERVICE_URL_SOAP!);
@@ -182,7 +182,14 @@ namespace bririTro.UX_ASCOSTEL
             layoutManager!.LoadLayout();
 
             // 콤보박스 초기화
-            COMBO_DATA_INIT();
+            try
+            {
+                await COMBO_DATA_INIT();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show($"기준 데이터를 가져오는데 에러가 발생했습니다.{Environment.NewLine}{ex.Message}");
+            }
         }
 
         //컨트롤의 데이터를 초기화
