@@ -317,6 +317,8 @@ namespace bririTro.UX_ASCOSTEL
             {
                 dtWorkSet.Clear();
                 TX_COUNT.Text = "총 0 건";
+                XtraMessageBox.Show(string.Format("데이터를 조회하는데 에러가 발생했습니다.{0}{1}:{2}{3}{4}",
+                                    Environment.NewLine, Result.RTN_CODE, Result.RTN_MESSAGE, Environment.NewLine, Result.RTN_DETAIL));
             }
 
             GRID_LIST.DataSource = dtWorkSet;

@@ -157,7 +157,12 @@ namespace bririTro.UX_ASCOSTEL
             RTNSQL rtnCls = new RTNSQL();
             rtnCls = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             if (rtnCls.RTN_CODE > 0) { dtWorkSet.Clear(); dtWorkSet = rtnCls.RTN_DATATABLE; }
-            else { dtWorkSet.Clear(); }
+            else
+            {
+                dtWorkSet.Clear();
+                MessageBox.Show(string.Format("데이터를 조회하는데 에러가 발생했습니다.{0}{1}:{2}{3}{4}",
+                                    Environment.NewLine, rtnCls.RTN_CODE, rtnCls.RTN_MESSAGE, Environment.NewLine, rtnCls.RTN_DETAIL));
+            }
 
             P_GRID.DataSource = dtWorkSet;
             sbQuery.Clear(); sbQuery = null;
