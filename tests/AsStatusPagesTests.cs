@@ -541,6 +541,8 @@ namespace velveVia.Tests
             var page = AsStatus.Open<AS_MAINSTATUSURGENT>(out var host);
             try
             {
+                AsStatus.Search(page, cust, 3);
+                Ui.Get<LookUpEdit>(page, "CBO_URGENT").EditValue = "Y";
                 var view = AsStatus.Search(page, cust, 2);
                 Assert.Equal(new[] { "언제 오나요 " + k, "다시 독촉 " + k }, Enumerable.Range(0, 2).Select(h => (string)view.GetRowCellValue(h, "URG_URGENT_DC")).OrderBy(s => s.StartsWith("다시")));
                 Assert.Equal("관리자", view.GetRowCellValue(0, "URG_USER_NM"));

@@ -54,7 +54,7 @@ namespace bririTro.UX_ASCOSTEL
         /// <summary>
         /// 프로그램 로드 시 초기화
         /// </summary>
-        private void AS_MAINSTATUSURGENT_Load(object sender, EventArgs e)
+        private async void AS_MAINSTATUSURGENT_Load(object sender, EventArgs e)
         {
             proxyService = new iMCSINFToolkitWEBAPI_SOAPINFClient();
             proxyService.Endpoint.Address = new System.ServiceModel.EndpointAddress(userInfo.SERVICE_URL_SOAP);
@@ -69,7 +69,14 @@ namespace bririTro.UX_ASCOSTEL
             layoutManager.LoadLayout();
 
             //소속부서, 유저콤보박스리스트 뿌려주기.
-            COMBO_DATA_INIT();
+            try
+            {
+                await COMBO_DATA_INIT();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(string.Format("기준 데이터를 가져오는데 에러가 발생했습니다.{0}{1}", Environment.NewLine, ex.Message));
+            }
         }
 
         private async Task COMBO_DATA_INIT()
@@ -374,7 +381,7 @@ namespace bririTro.UX_ASCOSTEL
                 userInfo.AUTH_CD == "AU10" ||
                 userInfo.AUTH_CD == "AU20" ||
                 userInfo.AUTH_CD == "AU30" || 
-                userInfo.AUTH_CD == "AU40" ||
+                userInfo.AUTH_CD == "AU50" ||
                 userInfo.AUTH_CD == "AU70")
             {
 
@@ -428,7 +435,7 @@ namespace bririTro.UX_ASCOSTEL
             {
                 SQL.AppendLine(" AND A.REMINDER_CNT = 0 ");
             }
-            else
+            else if (ConvertX.ToString(CBO_URGENT.EditValue) == "Y")
             {
                 SQL.AppendLine(" AND A.REMINDER_CNT > 0 ");
             }
@@ -527,6 +534,12 @@ namespace bririTro.UX_ASCOSTEL
             else
             {
                 dtWorkSet.Clear();
+                XtraMessageBox.Show(string.Format("데이터를 조회하는데 에러가 발생했습니다.{0}{1}:{2}{3}{4}"
+                                                        , Environment.NewLine
+                                                        , rtnSql.RTN_CODE
+                                                        , rtnSql.RTN_MESSAGE
+                                                        , Environment.NewLine
+                                                        , rtnSql.RTN_DETAIL));
             }
 
             GRID_LIST.DataSource = dtWorkSet;
