@@ -287,7 +287,7 @@ namespace bririTro.UX_ASCOSTEL
             sheet.Cells["C15"].Value = $"{row["T_REMARK_DC"]}";
             // Only the first character of the person's name is kept, followed by "**". The phone
             // number is always fully masked.
-            sheet.Cells["C16"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            sheet.Cells["C16"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
             sheet.Cells["G16"].Value = "010-****-****";
             sheet.Cells["C17"].Value = $"{row["T_MNG_NM"]}";
 
@@ -459,7 +459,7 @@ namespace bririTro.UX_ASCOSTEL
         
             // This is the same name masking as the private-customer sheet. There is no phone cell
             // in this template.
-            sheet.Cells["C16"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";   
+            sheet.Cells["C16"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";   
             sheet.Cells["C18"].Value = $"{row["T_REMARK_DC"]}";
         }
     }
