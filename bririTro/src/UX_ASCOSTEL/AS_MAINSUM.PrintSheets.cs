@@ -127,9 +127,8 @@ namespace bririTro.UX_ASCOSTEL {
             sheet.Cells["C13"].Value = string.Format("{0}", row["T_TREAT_DC"]);
 
             // Substring(0, 1) keeps only the first character of the technician name and masks the
-            // rest as "**". An empty name makes Substring throw, so this sheet cannot be filled
-            // for a record with no technician.
-            sheet.Cells["C15"].Value = string.Format("{0}", row["CHARGE_RESNO_NM"]).Substring(0,1) + "**";
+            // rest as "**". An empty name leaves the cell empty.
+            sheet.Cells["C15"].Value = string.IsNullOrEmpty(string.Format("{0}", row["CHARGE_RESNO_NM"])) ? "" : string.Format("{0}", row["CHARGE_RESNO_NM"]).Substring(0,1) + "**";
             // The technician phone is never read from the row; the sheet always shows this fixed
             // masked number.
             sheet.Cells["G16"].Value = "010-****-****";
@@ -223,8 +222,8 @@ namespace bririTro.UX_ASCOSTEL {
             sheet.Cells["C18"].Value = string.Format("{0}", row["T_SERIAL_NO"]);
 
             // As on the charger sheet, the name keeps only its first character and an empty name
-            // throws.
-            sheet.Cells["C19"].Value = string.Format("{0}", row["CHARGE_RESNO_NM"]).Substring(0, 1)+"**";
+            // leaves the cell empty.
+            sheet.Cells["C19"].Value = string.IsNullOrEmpty(string.Format("{0}", row["CHARGE_RESNO_NM"])) ? "" : string.Format("{0}", row["CHARGE_RESNO_NM"]).Substring(0, 1)+"**";
             sheet.Cells["G19"].Value = "010-****-****";
             sheet.Cells["C20"].Value = string.Format("{0}", row["T_REMARK_DC"]);
         }
