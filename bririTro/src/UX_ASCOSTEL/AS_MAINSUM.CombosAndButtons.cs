@@ -59,11 +59,10 @@ namespace bririTro.UX_ASCOSTEL
             {
                 // Only the first code, in grouping order, that starts with the typed text is
                 // picked. An empty search leaves the current value untouched.
-                if (grouped.Where(w => w.StartsWith(paramSearch)).Count() > 0)
+                if (grouped.Where(w => w.StartsWith(paramSearch.ToUpper())).Count() > 0)
                 {
-                    // The match list above tests the raw text, but this pick tests the upper-cased
-                    // text, so lower-case input can pass the test and then find nothing here;
-                    // First() then throws.
+                    // The match test above and this pick both use the upper-cased text, so a
+                    // passing test always leaves a match for First().
                     CBO_TYPE_M_CD.EditValue = grouped.Where(w => w.StartsWith(paramSearch.ToUpper())).Select(s => s).First();
                 }
                 else
@@ -105,10 +104,10 @@ namespace bririTro.UX_ASCOSTEL
             }
             if (paramSearch != "")
             {
-                if (grouped.Where(w => w.StartsWith(paramSearch)).Count() > 0)
+                if (grouped.Where(w => w.StartsWith(paramSearch.ToUpper())).Count() > 0)
                 {
-                    // The test and the pick differ here in the same way as in the middle list.
-                    // Lower-case typed text can reach First() with no match and throw.
+                    // The test and the pick both use the upper-cased text, as in the middle list,
+                    // so First() always has a match here.
                     CBO_TYPE_S_CD.EditValue = grouped.Where(w => w.StartsWith(paramSearch.ToUpper())).Select(s => s).First();
                 }
                 else
@@ -344,7 +343,8 @@ namespace bririTro.UX_ASCOSTEL
                 {
                     string sfind = CBO_CHARGE_RESNO.Text;
                     // This is a substring match on the name, and the first matching row wins. An
-                    // empty Text matches every row, so it picks the first user.
+                    // empty Text changes nothing.
+                    if (string.IsNullOrEmpty(sfind)) return;
                     var foundRow = dtUserDept.AsEnumerable().Where(w => w.Field<string>("USER_NM").Contains(sfind)).FirstOrDefault();
 
                     if (foundRow is null)
