@@ -287,6 +287,16 @@ namespace velveVia.Tests
                 (string)rows[1]["CHARGE_RESNO"], (string)rows[1]["CHARGE_DEPT_CD"]));
         }));
 
+        /// <summary>An emptied handler box, left, stays empty: no user becomes the handler.</summary>
+        [Fact]
+        public void HandlerBox_EmptiedAndLeftStaysEmpty() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            var charge = Ui.Get<LookUpEdit>(page, "CBO_CHARGE_RESNO");
+            charge.Text = "";
+            Ui.Call(page, "CBO_CHARGE_RESNO_Leave", charge, EventArgs.Empty);
+            Assert.Null(charge.EditValue);
+        }));
+
         /// <summary>The customer name or phone (Enter) lists the customer's receipts; a click on a name shows its history card with the
         /// treatment; the card folds, closes on 닫기, and 고객창 초기화 clears the cards.</summary>
         [Fact]

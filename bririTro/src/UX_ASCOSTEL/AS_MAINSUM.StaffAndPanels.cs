@@ -178,6 +178,13 @@ namespace bririTro.UX_ASCOSTEL
                                 // isUpdatingCombo is set, so the handler list keeps its current
                                 // filter and the handler just chosen stays selected.
                                 CBO_CHARGE_DEPT_CD.EditValue = selectedUser.ParentCd ?? "";
+
+                                bool isCallCenter = (selectedUser.ParentCd == "2040");
+                                DTP_TREAT_DT_SIMPLE.Enabled = isCallCenter;
+                                CBO_RCP_STATUS_SIMPLE.Enabled = isCallCenter;
+                                CBO_TREAT_STATUS_SIMPLE.Enabled = isCallCenter;
+                                TX_TREAT_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
+                                TX_REMARK_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
                             }
                         }
                         else
@@ -197,9 +204,8 @@ namespace bririTro.UX_ASCOSTEL
 
         private void BTN_SAVE_TREAT_Click(object sender, EventArgs e)
         {
-            // EditValue is read without a null check, so the department must already be set when
-            // this button is pressed.
-            if (CBO_CHARGE_DEPT_CD.EditValue.ToString() != "2040")
+            // A department that is not set is treated as not the call centre.
+            if (CBO_CHARGE_DEPT_CD.EditValue?.ToString() != "2040")
             {
                 XtraMessageBox.Show("콜센터 조치내역만 입력합니다.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -224,20 +230,23 @@ namespace bririTro.UX_ASCOSTEL
         // 담당자 입력 완료시 번호 넣어주기
         private void CBO_CHARGE_RESNO_Leave(object sender, EventArgs e)
         {
-            // A partial name typed as text is matched against USER_NM, and the first row
-            // containing it wins, so a short fragment can match an unintended user.
+            // A partial name typed as text is matched against USER_NM, and it is used only when
+            // exactly one row contains it, or one row has it as its full name, so an ambiguous
+            // fragment changes nothing.
             string sfind = CBO_CHARGE_RESNO.Text;
+            if (string.IsNullOrEmpty(sfind)) return;
 
             // Field<string>("USER_NM") would be null for a DBNull name, and Contains on that null
             // throws.
             var row = dtUserDept.AsEnumerable().Where(w => w.Field<string>("USER_NM").Contains(sfind)).Select(s => s);
+            if (row.Count() > 1) row = row.Where(w => w.Field<string>("USER_NM") == sfind);
 
-            if (row == null || row.Count() < 1)
+            if (row == null || row.Count() != 1)
             {
                 return;
             }
 
-            // Handler, department and contact are all taken from the same first match so they stay
+            // Handler, department and contact are all taken from the same match so they stay
             // consistent.
             CBO_CHARGE_RESNO.EditValue = row.First().Field<string>("RESNO");
             CBO_CHARGE_DEPT_CD.EditValue = row.First().Field<string>("DEPT_CD");
@@ -285,6 +294,7 @@ namespace bririTro.UX_ASCOSTEL
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
                 string sfind = TX_CHAGE_RESNO_CONTACT_DC.Text;
+                if (string.IsNullOrEmpty(sfind)) return;
 
                 // The typed contact is matched as a substring of TEL_HP, so a few digits can
                 // match; the first match fills the handler and department.
