@@ -155,7 +155,16 @@ namespace bririTro.UX_ASCOSTEL
             BTN_SAVE_TREAT.Enabled = hasEditAuth;
 
             // 기준 데이터 조회
-            bool success = await LoadBaseDataAsync();
+            bool success;
+            try
+            {
+                success = await LoadBaseDataAsync();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show($"기준 데이터를 가져오는데 에러가 발생했습니다.\n{ex.Message}", "알림", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // If any base query fails, the method stops here. The combos stay unbound and no new
             // record is prepared, but the default date, time and user name set above remain.
             if (!success) return;
