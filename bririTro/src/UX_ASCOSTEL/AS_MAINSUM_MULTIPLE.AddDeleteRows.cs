@@ -334,12 +334,9 @@ namespace bririTro.UX_ASCOSTEL
             // 뒤에서 앞으로 삭제 (인덱스 변경 방지)
             foreach (var rowHandle in selectedRows.OrderByDescending(h => h))
             {
-                string rcpNb = ConvertX.ToString(masterView.GetRowCellValue(rowHandle, "RCP_NB"));
-
-                // The DataRow is found by RCP_NB, and the first row with that value is the one
+                // The DataRow is taken from the selected row handle, so the selected row itself is
                 // acted on.
-                DataRow dataRow = dtWorkSetList.AsEnumerable()
-                    .FirstOrDefault(r => ConvertX.ToString(r["RCP_NB"]) == rcpNb);
+                DataRow dataRow = masterView.GetDataRow(rowHandle);
 
                 if (dataRow == null) continue;
 
