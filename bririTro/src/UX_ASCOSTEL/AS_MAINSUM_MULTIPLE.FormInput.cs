@@ -310,6 +310,8 @@ namespace bririTro.UX_ASCOSTEL
 
                 // 텍스트박스의 입력값 가져오기
                 string sfind = CBO_CHARGE_RESNO.Text;
+                if (string.IsNullOrEmpty(sfind))
+                    return;
 
                 // dtUserDept 안에 동일한 사용자명이 있는지 검색
                 var foundRow = dtUserDept.AsEnumerable().FirstOrDefault(w =>
@@ -368,6 +370,8 @@ namespace bririTro.UX_ASCOSTEL
         {
             // 텍스트박스에 입력된 값
             string sfind = CBO_CHARGE_RESNO.Text;
+            if (string.IsNullOrEmpty(sfind))
+                return;
 
             // 동일한 사용자명이 있는지 검색
             var foundRow = dtUserDept.AsEnumerable()
@@ -381,8 +385,8 @@ namespace bririTro.UX_ASCOSTEL
             string foundDeptCd = foundRow.Field<string>("DEPT_CD");
             string tel = foundRow.Field<string>("TEL_HP");
 
-            CBO_CHARGE_RESNO.EditValue = foundResno;
             CBO_CHARGE_DEPT_CD.EditValue = foundDeptCd;
+            CBO_CHARGE_RESNO.EditValue = foundResno;
             TX_CHAGE_RESNO_CONTACT_DC.Text = tel;
         }
 
