@@ -53,7 +53,7 @@ namespace bririTro.UX_ASCOSTEL
             if (!string.IsNullOrEmpty(paramSearch))
             {
                 // 검색어로 M_CD 값 결정
-                var matched = mCdValues.FirstOrDefault(w => w.StartsWith(paramSearch.ToUpper()));
+                var matched = mCdValues.FirstOrDefault(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase));
                 CBO_TYPE_M_CD.EditValue = matched ?? "";
             }
         }
@@ -84,7 +84,7 @@ namespace bririTro.UX_ASCOSTEL
             if (!string.IsNullOrEmpty(paramSearch))
             {
                 // 검색어로 S_CD 값 결정
-                var matched = sCdValues.FirstOrDefault(w => w.StartsWith(paramSearch.ToUpper()));
+                var matched = sCdValues.FirstOrDefault(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase));
                 CBO_TYPE_S_CD.EditValue = matched ?? "";
             }
         }

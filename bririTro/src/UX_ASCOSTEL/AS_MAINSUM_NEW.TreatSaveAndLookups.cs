@@ -407,9 +407,9 @@ namespace bririTro.UX_ASCOSTEL
             }
             if (paramSearch != "")
             {
-                if (distinctValues.Where(w => w.StartsWith(paramSearch)).Count() > 0)
+                if (distinctValues.Where(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase)).Count() > 0)
                 {
-                    CBO_TYPE_M_CD.EditValue = distinctValues.Where(w => w.StartsWith(paramSearch.ToUpper())).Select(s => s).First();
+                    CBO_TYPE_M_CD.EditValue = distinctValues.Where(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase)).Select(s => s).First();
                 }
                 else
                 {
@@ -439,9 +439,9 @@ namespace bririTro.UX_ASCOSTEL
             }
             if (paramSearch != "")
             {
-                if (distinctValues.Where(w => w.StartsWith(paramSearch)).Count() > 0)
+                if (distinctValues.Where(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase)).Count() > 0)
                 {
-                    CBO_TYPE_S_CD.EditValue = distinctValues.Where(w => w.StartsWith(paramSearch.ToUpper())).Select(s => s).First();
+                    CBO_TYPE_S_CD.EditValue = distinctValues.Where(w => w.StartsWith(paramSearch, StringComparison.OrdinalIgnoreCase)).Select(s => s).First();
                 }
                 else
                 {
