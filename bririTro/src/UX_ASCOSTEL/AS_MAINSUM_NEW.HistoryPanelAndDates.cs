@@ -76,8 +76,11 @@ namespace bririTro.UX_ASCOSTEL
             {
                 if (PNL_HISTORY.InvokeRequired == false)
                 {
-                    // Clears the boxes but not the RCP_NB list in PNL_HISTORY.Tag.
+                    // Clears the boxes; the RCP_NB list in PNL_HISTORY.Tag is rebuilt below.
                     HISTORY_DISPOSE_ALL();
+                    var renderedList = PNL_HISTORY.Tag as List<string> ?? new List<string>();
+                    renderedList.Clear();
+                    PNL_HISTORY.Tag = renderedList;
                     PNL_HISTORY.AutoScrollPosition = new Point(0, 0);
 
                     int currentTop = 4;
@@ -100,6 +103,7 @@ namespace bririTro.UX_ASCOSTEL
 
                         PNL_HISTORY.Controls.Add(history);
 
+                        renderedList.Add(x["RCP_NB"].ToString());
                         currentTop += history.Height + 4;
                     });
 
