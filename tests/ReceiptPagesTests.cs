@@ -767,6 +767,28 @@ namespace velveVia.Tests
             File.Delete(png);
         }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
 
+        /// <summary>사진 첨부: a photo uploaded and deleted before the popup is closed is gone from the database too.</summary>
+        [Fact]
+        public void Photos_UploadedAndDeletedAtOnceAreGone() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("삭제" + d.K), png = Rcp.Png("삭제" + d.K);
+            Open(page, nb);
+            var done = Rcp.Steps(
+                (IsPhotos, f => true, f => Rcp.Press(f, "BTN_ADD_PHOTO")),
+                (Rcp.IsFileDialog, f => true, f => Rcp.FileDialog(f, png)),
+                (IsPhotos, f => Group(f, "_groupGeneral").Items.Count == 1, f => Rcp.Press(f, "BTN_UPLOAD")),
+                (IsPhotos, f => !((PhotoTag)Group(f, "_groupGeneral").Items[0].Tag).IsNew && Ui.Get<SimpleButton>(f, "BTN_UPLOAD").Enabled, f =>
+                {
+                    Group(f, "_groupGeneral").Items[0].Checked = true;
+                    Rcp.Press(f, "BTN_DELETE_PHOTO");
+                    Rcp.Press(f, "BTN_CANCEL");
+                }));
+            Rcp.Press(page, "BTN_ADD_PHOTO");
+            Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<AS_MAINSUM_PHOTO>().Any(), 30000), "the photo was not uploaded and deleted");
+            Assert.Null(Photo(nb));
+            File.Delete(png);
+        }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
+
         /// <summary>The history card of a receipt with photos: 사진 보기 downloads them from the Drive stand-in into the card's tiles, and a
         /// tile's double click shows the photo.</summary>
         [Fact]

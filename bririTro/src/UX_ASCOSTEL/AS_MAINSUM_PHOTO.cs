@@ -796,8 +796,8 @@ namespace bririTro.UX_ASCOSTEL
                     {
                         await GoogleDriveSingleFileUpload(filePath, fileName, photoTag, remarkDc);
                         // Clearing IsNew stops the next Upload click from sending this file again.
-                        // IDID stays 0, so later moves or deletes of this item do not touch the
-                        // database.
+                        // IDID is read back after the insert, so later moves or deletes of this
+                        // item reach the database.
                         photoTag.IsNew = false; // 업로드 완료 표시
                         successCount++;
                     }
@@ -949,6 +949,11 @@ namespace bririTro.UX_ASCOSTEL
                 // the orphaned file can be found.
                 if (rtnSQL.RTN_CODE <= 0)
                     throw new Exception($"DB 저장 실패 (구글 드라이브 업로드는 완료됨)\nFile ID: {uploadedFile.Id}\n코드: {rtnSQL.RTN_CODE}\n메시지: {rtnSQL.RTN_MESSAGE}");
+
+                RTNSQL rtnID = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(),
+                    "SELECT IDID FROM " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT_PHOTO (NOLOCK) WHERE FILE_ID = '" + uploadedFile.Id + "'");
+                if (rtnID.RTN_CODE > 0 && rtnID.RTN_DATATABLE != null && rtnID.RTN_DATATABLE.Rows.Count > 0)
+                    photoTag.IDID = ConvertX.ToInt64(rtnID.RTN_DATATABLE.Rows[0]["IDID"]);
 
                 // 업로드 완료 후 FileId 업데이트
                 photoTag.FileId = uploadedFile.Id;
@@ -1120,10 +1125,12 @@ namespace bririTro.UX_ASCOSTEL
             using (MemoryStream rstream = new MemoryStream())
             {
                 rstream.Position = 0;
-                request.Download(rstream);
+                await request.DownloadAsync(rstream);
+                rstream.Position = 0;
 
                 // The whole file is downloaded into memory before it is decoded as a bitmap.
-                return new Bitmap(rstream);
+                using (Bitmap decoded = new Bitmap(rstream))
+                    return new Bitmap(decoded);
             }
         }
         #endregion
