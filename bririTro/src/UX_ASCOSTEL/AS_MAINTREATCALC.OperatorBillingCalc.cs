@@ -777,6 +777,7 @@ namespace bririTro.UX_ASCOSTEL
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.Message);
+                XtraMessageBox.Show(ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // Reached after the catch as well, so the wait cursor is reset even when the pass
