@@ -448,6 +448,11 @@ namespace bririTro.UX_ASCOSTEL
                 var depts = String.Format("{0}", CK_DEPT.EditValue).Split(',').Select(x => x.Trim()).ToArray();
                 sbQuery.AppendLine("AND R.CHARGE_DEPT_CD IN (" + string.Join(",", depts.Select(x => "'" + x.Replace("'", "''") + "'")) + ")");
             }
+            if (!(userInfo.AUTH_CD == "AU00" || userInfo.AUTH_CD == "AU10" || userInfo.AUTH_CD == "AU20"
+                || userInfo.AUTH_CD == "AU30" || userInfo.AUTH_CD == "AU50" || userInfo.AUTH_CD == "AU70"))
+            {
+                sbQuery.AppendLine(String.Format("AND R.CHARGE_DEPT_CD = '{0}' ", String.Format("{0}", userInfoMore["DEPT_CD"]).Replace("'", "''")));
+            }
 
             if (CBO_OPER.ItemIndex > 0) { sbQuery.AppendLine(string.Format("AND R.TYPE_S_CD = '{0}' ", String.Format("{0}", CBO_OPER.EditValue).Replace("'", "''"))); }
             if (CBO_OPERYUMUSANG.ItemIndex > 0) { sbQuery.AppendLine(string.Format("AND R.OPER_YUMUSANG = '{0}' ", CBO_OPERYUMUSANG.EditValue)); }
