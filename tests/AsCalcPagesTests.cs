@@ -378,6 +378,22 @@ namespace velveVia.Tests
         });
 
         [Fact]
+        public void GeneralSearchWithConfirmFilter_ListsOnlyTheConfirmedReceiptsPartLines() => Ui.Run(() =>
+        {
+            var d = new Data();
+            var page = Open(out var host);
+            try
+            {
+                Ui.Get<TextEdit>(page, "TX_SEARCH").Text = d.Op;
+                Ui.Get<LookUpEdit>(page, "CBO_CONFIRM").EditValue = "1";
+                Search(page, d.K);
+                Assert.Equal(new[] { d.R1 }, Ui.Get<DataTable>(page, "dtWorkSetCharger").AsEnumerable().Select(r => (string)r["RCP_NB"]));
+                Assert.Equal(new[] { d.R1, d.R1 }, Ui.Get<DataTable>(page, "dtWorkSetChargerItem").AsEnumerable().Select(r => (string)r["RCP_NB"]));
+            }
+            finally { host.Dispose(); d.Drop(); }
+        });
+
+        [Fact]
         public void Excel_PutsBothGridsIntoOneWorkbook() => Ui.Run(() =>
         {
             var d = new Data();

@@ -284,6 +284,8 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT T (NOLOCK) ");
             SQL.AppendLine(" INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP R  (NOLOCK) ON T.RCP_NB = R.RCP_NB ");
             SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_RCP_TREAT_ITEM A (NOLOCK)  ON R.RCP_NB = A.RCP_NB ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON R.CHARGE_DEPT_CD = D.DEPT_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_DORLALIN_USER U (NOLOCK) ON R.CHARGE_RESNO = U.RESNO ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON R.ITEM_CD = I.ITEM_CD ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM M (NOLOCK) ON A.ITEM_CD = M.ITEM_CD ");
             SQL.AppendLine($"WHERE T.TREAT_DT >= '{DTP_FROM_DT.DateTime:yyyyMMdd}' ");
@@ -291,6 +293,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine(" AND R.TYPE_L_CD = 'EV충전기' ");
             SQL.AppendLine(" AND R.TYPE_M_CD = '운영사업자' ");
             SQL.AppendLine(" AND R.TYPE_S_CD != '' ");
+            SQL.AppendLine(" AND T.TREAT_STATUS IN('조치 완료','접수 취소','조치 완료(전화상담)'  ) ");
 
             if (TX_CUST_PHONE1_CON.Text.Length > 0)
             {
@@ -320,6 +323,25 @@ namespace bririTro.UX_ASCOSTEL
             if (CBO_YUMUSANG.ItemIndex > 0)
             {
                 SQL.AppendLine($"AND R.YUMUSANG_CD = '{$"{CBO_YUMUSANG.EditValue}".Replace("'", "''")}' ");
+            }
+
+            if (userInfo.AUTH_CD == "AU00" || userInfo.AUTH_CD == "AU10" || userInfo.AUTH_CD == "AU20" || userInfo.AUTH_CD == "AU30" || userInfo.AUTH_CD == "AU40"
+                || userInfo.AUTH_CD == "AU70")
+            {
+                if (!String.IsNullOrEmpty($"{CK_DEPT.EditValue}"))
+                {
+                    string[] DEPTs = $"{CK_DEPT.EditValue}".Split(',').Select(x => x.Trim()).ToArray();
+                    SQL.AppendLine("AND R.CHARGE_DEPT_CD IN (" + string.Join(",", DEPTs.Select(x => "'" + x.Replace("'", "''") + "'")) + ")");
+                }
+            }
+            else
+            {
+                SQL.AppendLine($"  AND R.CHARGE_DEPT_CD = '{userInfoMore["DEPT_CD"]}' ");
+            }
+
+            if (CBO_CONFIRM.ItemIndex > 0)
+            {
+                SQL.AppendLine($"AND ISNULL(T.CLOSE_YN,0) = {CBO_CONFIRM.EditValue} ");
             }
 
             if (!String.IsNullOrEmpty($"{CBO_TSTATUS_CD_CON.EditValue}"))
