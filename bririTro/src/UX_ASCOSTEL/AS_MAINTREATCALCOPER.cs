@@ -231,7 +231,7 @@ namespace bririTro.UX_ASCOSTEL
             // The database name comes from the user record, and the query uses the three-part
             // syntax plus NOLOCK, which means it is SQL Server text run by the service.
             sbQuery.AppendLine($"FROM {userInfo.INFDB_NAME}..AS_BASE_CODE A (NOLOCK) ");
-            sbQuery.AppendLine("WHERE A.G_CD IN ('SHIP_T') ");
+            sbQuery.AppendLine("WHERE A.G_CD IN ('SHIP_T', 'TREAT_STATUS') ");
             sbQuery.AppendLine("ORDER BY A.G_CD , A.DISP_SQ , A.L_CD , A.M_CD , A.S_CD ");
             returnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), sbQuery.ToString());
             // Only a positive RTN_CODE counts as success. Zero or a negative value shows the code,
@@ -330,9 +330,8 @@ namespace bririTro.UX_ASCOSTEL
             }
 
 
-            // dtAllCode holds only G_CD 'SHIP_T' rows, because the query above filters on that
-            // code group, so this filter on 'TREAT_STATUS' matches nothing and the status list
-            // stays empty unless that query also returns that group.
+            // dtAllCode holds the G_CD 'SHIP_T' and 'TREAT_STATUS' rows returned by the query
+            // above, so this filter on 'TREAT_STATUS' picks the status codes for the list.
             var CBO_TSTATUS_CD_CON_Data = dtAllCode.AsEnumerable().Where(row => row.Field<string>("G_CD") == "TREAT_STATUS")
                 .GroupBy(row => row.Field<string>("L_CD"))
                 .Select(group => new { Code = group.Key })
