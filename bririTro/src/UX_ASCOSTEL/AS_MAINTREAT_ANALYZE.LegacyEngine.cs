@@ -122,9 +122,8 @@ namespace bririTro.UX_ASCOSTEL
                     return;
                 }
 
-                // The sheet is shown only while exporting and hidden again afterwards. An
-                // exception skips the hide, and the empty catch drops the error without telling
-                // the user.
+                // The sheet is shown only while exporting and hidden again afterwards. On an
+                // exception the catch hides it again and reports the error to the user.
                 this.SHEET_CONTROLLER.SheetVisibility = DefaultBoolean.True;
                 IWorkbook workbook = this.SHEET_CONTROLLER.Document;
                 Worksheet worksheet = this.SHEET_CONTROLLER.ActiveWorksheet;
@@ -140,6 +139,8 @@ namespace bririTro.UX_ASCOSTEL
             }
             catch (Exception ex)
             {
+                this.SHEET_CONTROLLER.SheetVisibility = DefaultBoolean.False;
+                WinFormMessageBox.ErrorBox(ex);
             }          
 
         }
@@ -180,16 +181,17 @@ namespace bririTro.UX_ASCOSTEL
         private void LOAD_CHART_MONTH(DataTable dt)
         {
             this.CT_MONTH.DataSource =  dt ;
-            DataRow dr = dt.Rows[0];
+            DataRow dr = dt.Rows.Count > 0 ? dt.Rows[0] : null;
             this.CT_MONTH.Series["월간집계"].ArgumentDataMember = dt.Columns["CLOSE_DT"].ColumnName;
             // ValueDataMembers is added to on every search rather than replaced, so each new query
             // appends another copy of the same member to the series.
             this.CT_MONTH.Series["월간집계"].ValueDataMembers.AddRange(dt.Columns["CNT"].ColumnName);
 
+            if (dr == null) return;
             XYDiagram diagram = ((XYDiagram)this.CT_MONTH.Diagram);
             // Months from month_count 10 upward get an eleven-slot window (0..10), fewer get ten
             // (0..9), and the rest scroll. The count comes from the first row only, so every row
-            // is assumed to carry the same value. An empty table fails at the Rows[0] read above.
+            // is assumed to carry the same value. An empty table leaves the window as it was.
             if (int.Parse(dr["month_count"].ToString()) < 10) diagram.AxisX.VisualRange.MaxValueSerializable = "9";
             else diagram.AxisX.VisualRange.MaxValueSerializable = "10";
         }
