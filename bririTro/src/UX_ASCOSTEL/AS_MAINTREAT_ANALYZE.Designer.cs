@@ -864,7 +864,6 @@ namespace bririTro.UX_ASCOSTEL
             this.CBO_MODEL.Size = new System.Drawing.Size(151, 20);
             this.CBO_MODEL.StyleController = this.AS_MAINTREAT_ANALYZElayoutControl1ConvertedLayout;
             this.CBO_MODEL.TabIndex = 293;
-            this.CBO_MODEL.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUpEdit1_Properties_ButtonClick);
             // 
             // CK_DEPT
             // 
