@@ -643,7 +643,7 @@ namespace bririTro.UX_ASCOSTEL
 
                     #region 기초데이터
                     // Unlike the chart branches, there is no null check on the dataset or its
-                    // table, and a zero-row result leaves the previous grid contents in place.
+                    // table; a zero-row result clears the grid.
                     DataSet ds7 = new DataSet();
 
                     ds7 = DBMgr.GetDataSetDataMart("usp_ASCOSTEL_MPART_ANALYZE_RP_BASIS",
@@ -685,6 +685,10 @@ namespace bririTro.UX_ASCOSTEL
                         // BestFitColumns runs after binding and overrides the fixed widths set
                         // above, sizing each column to its content.
                         masterView.BestFitColumns();
+                    }
+                    else
+                    {
+                        GRID.DataSource = null;
                     }
                         
                     #endregion
