@@ -431,7 +431,7 @@ namespace bririTro.UX_ASCOSTEL
             sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON R.CHARGE_DEPT_CD = D.DEPT_CD ");
             sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_DORLALIN_USER U (NOLOCK) ON R.CHARGE_RESNO = U.RESNO ");
             sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON R.ITEM_CD = I.ITEM_CD ");
-            sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT_ITEM M  (NOLOCK) ON T.RCP_NB = M.RCP_NB ");
+            sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT_ITEM M  (NOLOCK) ON T.RCP_NB = M.RCP_NB AND T.TREAT_NB = M.TREAT_NB ");
             sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM MI  (NOLOCK) ON M.ITEM_CD = MI.ITEM_CD ");
             sbQuery.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM_PRICE MIP  (NOLOCK) ON M.ITEM_CD = MIP.ITEM_CD ");
 

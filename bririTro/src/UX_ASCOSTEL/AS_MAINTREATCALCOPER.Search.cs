@@ -283,7 +283,7 @@ namespace bririTro.UX_ASCOSTEL
 
             SQL.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT T (NOLOCK) ");
             SQL.AppendLine(" INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP R  (NOLOCK) ON T.RCP_NB = R.RCP_NB ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_RCP_TREAT_ITEM A (NOLOCK)  ON R.RCP_NB = A.RCP_NB ");
+            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_RCP_TREAT_ITEM A (NOLOCK)  ON R.RCP_NB = A.RCP_NB AND T.TREAT_NB = A.TREAT_NB ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON R.CHARGE_DEPT_CD = D.DEPT_CD ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_DORLALIN_USER U (NOLOCK) ON R.CHARGE_RESNO = U.RESNO ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON R.ITEM_CD = I.ITEM_CD ");

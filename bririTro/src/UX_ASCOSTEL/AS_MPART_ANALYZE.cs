@@ -296,7 +296,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine("FROM "+ userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT_ITEM H ");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON H.ITEM_CD = I.ITEM_CD");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP R (NOLOCK) ON H.RCP_NB = R.RCP_NB");
-            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT T (NOLOCK) ON H.RCP_NB = T.RCP_NB");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_RCP_TREAT T (NOLOCK) ON H.RCP_NB = T.RCP_NB AND H.TREAT_NB = T.TREAT_NB");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM II (NOLOCK) ON R.ITEM_CD = II.ITEM_CD");
             SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON R.CHARGE_DEPT_CD = D.DEPT_CD");
             // TREAT_DT is compared as a yyyyMMdd string, so the bounds must keep that exact format
@@ -404,7 +404,7 @@ namespace bririTro.UX_ASCOSTEL
                 GRID.ResumeLayout();
                 // Sums quantities as Int32; a null ITEM_QT converts to 0, while a non-integer or
                 // very large total throws.
-                int totalQuantity = dt.AsEnumerable().Sum(row => Convert.ToInt32(row["ITEM_QT"]));
+                int totalQuantity = dt.AsEnumerable().Sum(row => row["ITEM_QT"] == DBNull.Value ? 0 : Convert.ToInt32(row["ITEM_QT"]));
                 LBL_COUNT.Text = string.Format("{0:#,##0} 개", totalQuantity);
 
             }
