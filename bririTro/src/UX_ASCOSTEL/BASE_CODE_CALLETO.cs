@@ -317,8 +317,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
 
                 // The detail grid is rebound to one group's rows so that its current sort, filter
-                // and column settings shape the export; after the export it still shows the last
-                // exported group rather than the focused one.
+                // and column settings shape the export; after the export it is bound back to
+                // dtWorkSetSub.
                 this.GRIDDETAIL.DataSource = dtWorkSetMerge.AsEnumerable().Where(w => ConvertX.ToString(w["G_CD"]) == this.masterView.GetRowCellValue(i, "G_CD").ToString()).Select(s => s).CopyToDataTable();
 
                 // The first detail row is written onto the master row's line and each further row
@@ -339,6 +339,8 @@ namespace bririTro.UX_ASCOSTEL
                     dtMerged.Rows.Add(detailRow);
                 }
             }
+
+            this.GRIDDETAIL.DataSource = this.dtWorkSetSub;
 
             // Excel 출력용 임시 그리드
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
