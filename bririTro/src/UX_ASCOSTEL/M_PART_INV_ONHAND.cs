@@ -116,7 +116,7 @@ namespace bririTro.UX_ASCOSTEL
                 S_Qry_Sql.AppendLine("INNER JOIN " + this.userInfo.INFDB_NAME + ".dbo.TB_DORLALIN_USER_REF AA (NOLOCK) ON A.RESNO = AA.RESNO ");
                 S_Qry_Sql.AppendLine("WHERE A.RESNO = '" + resNo + "' ");
                 S_Qry_Sql.AppendLine(") X ");
-                S_Qry_Sql.AppendLine("INNER JOIN AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
+                S_Qry_Sql.AppendLine("INNER JOIN " + this.userInfo.INFDB_NAME + ".dbo.AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
                 S_Qry_Sql.AppendLine("GROUP BY X.WH_CD, W.WH_NM ");
                 S_Qry_Sql.AppendLine("ORDER BY X.WH_CD ");
 
