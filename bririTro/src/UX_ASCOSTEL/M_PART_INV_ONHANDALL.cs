@@ -126,7 +126,7 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER_REF AA (NOLOCK) ON A.RESNO = AA.RESNO ");
                 SQL.AppendLine("WHERE A.RESNO = '" + resNo + "' ");
                 SQL.AppendLine(") X ");
-                SQL.AppendLine("INNER JOIN AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
+                SQL.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
                 SQL.AppendLine("ORDER BY X.WH_CD ");
 
                 bririTro.iMCSINFToolkitWEBAPI_SOAP.RTNSQL WORK_RTNSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
@@ -134,6 +134,10 @@ namespace bririTro.UX_ASCOSTEL
                 if (WORK_RTNSQL.RTN_CODE > 0)
                 {
                     dtBaseWH = WORK_RTNSQL.RTN_DATATABLE;
+                }
+                else
+                {
+                    dtBaseWH = new DataTable();
                 }
 
             }
