@@ -84,6 +84,24 @@ namespace velveVia.Tests
             finally { Stock.Reset(); host.Dispose(); }
         });
 
+        /// <summary>초기화 keeps a non-admin's own department and warehouse, so the list stays limited to them.</summary>
+        [Fact]
+        public void Request_ResetKeepsANonAdminsDepartmentAndWarehouse() => Ui.Run(() =>
+        {
+            Stock.Login();
+            var other = Stock.Request("N", "W001", Stock.Wh("남의창고"), 0, (Stock.Item("남의A"), 1));
+            Env.Login("user50");
+            var page = OfficeTests.Open<M_PART_REQ>(out var host);
+            try
+            {
+                var master = Ui.Get<GridView>(page, "masterView");
+                Ui.Call(page, "DATA_RESET");
+                Assert.Equal(("D001", "W001"), ($"{Ui.Get<SearchLookUpEdit>(page, "CBO_DEPT_CD").EditValue}", $"{Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD").EditValue}"));
+                Assert.DoesNotContain(other, Enumerable.Range(0, master.RowCount).Select(h => (string)master.GetRowCellValue(h, "REQ_NB")));
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
         /// <summary>출고요청: the editor opens on the user's warehouses with blank lines; two items picked, saved under an MV number.</summary>
         [Fact]
         public void Request_NewOneIsSavedThroughTheEditor() => Ui.Run(() =>

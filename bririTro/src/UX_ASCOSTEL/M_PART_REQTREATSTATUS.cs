@@ -722,7 +722,7 @@ namespace bririTro.UX_ASCOSTEL
             DTP_MON_FROM.EditValue = DateTime.ParseExact($"{DateTime.Now:yyyyMM}01", "yyyyMMdd", null);
             DTP_MON_TO.EditValue = DateTime.ParseExact($"{DateTime.Now:yyyyMMdd}", "yyyyMMdd", null);
 
-            CBO_DEPT_CD.EditValue = null;
+            if (CBO_DEPT_CD.Enabled) CBO_DEPT_CD.EditValue = null;
             TXT_SEARCH.Clear();
             masterView.ClearColumnsFilter();
             masterView.ClearSorting();

@@ -640,7 +640,7 @@ namespace bririTro.UX_ASCOSTEL
         #region "General"
         private void DATA_RESET()
         {
-            this.CBO_DEPT_CD.EditValue = null;
+            if (this.CBO_DEPT_CD.Enabled) this.CBO_DEPT_CD.EditValue = null;
             this.TXT_SEARCH.Clear();
 
             this.DATA_REFLASH();

@@ -632,8 +632,8 @@ namespace bririTro.UX_ASCOSTEL
         {
             DTP_MON_FROM.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMM}01", System.DateTime.Now), "yyyyMMdd", null);
             DTP_MON_TO.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMMdd}", System.DateTime.Now), "yyyyMMdd", null);
-            CBO_DEPT_CD.EditValue = null;
-            CBO_WH_CD.EditValue = null;
+            if (CBO_DEPT_CD.Enabled) CBO_DEPT_CD.EditValue = null;
+            if (CBO_WH_CD.Enabled) CBO_WH_CD.EditValue = null;
 
             TXT_SEARCH.Text = "";
 
