@@ -173,7 +173,7 @@ namespace bririTro.UX_ASCOSTEL
                         // The shipment date and number come from the first result row only. When a
                         // request has several moves, the header shows whichever is first in REQ_SQ
                         // order.
-                        currentSheet.Cells["I6"].Value = $"{Convert.ToDateTime(dtWorkSetDetailPrint.Rows[0]["MV_DT"]):yyyy년MM월dd일}";
+                        currentSheet.Cells["I6"].Value = dtWorkSetDetailPrint.Rows[0]["MV_DT"] is DBNull ? "" : $"{Convert.ToDateTime(dtWorkSetDetailPrint.Rows[0]["MV_DT"]):yyyy년MM월dd일}";
                         currentSheet.Cells["D7"].Value = $"{dtHeader["DEPT_NM"]}";
                         currentSheet.Cells["I7"].Value = $"{dtHeader["USER_NM"]}";
                         currentSheet.Cells["D8"].Value = $"{dtWorkSetDetailPrint.Rows[0]["MV_NB"]}";
