@@ -572,7 +572,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine(",I.ITEM_NM ");
                     SQL.AppendLine(",I.ITEM_DC ");
                     SQL.AppendLine(",I.UNIT_DC ");
-                    SQL.AppendLine(",RL.REQ_QT ");
+                    SQL.AppendLine(",ISNULL(RL.REQ_QT,0) AS REQ_QT ");
                     SQL.AppendLine(",A.MV_QT ");
                     SQL.AppendLine(",A.REMARK_DC ");
                     SQL.AppendLine(",A.REQ_NB ");
