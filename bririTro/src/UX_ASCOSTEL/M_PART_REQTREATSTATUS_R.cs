@@ -595,7 +595,7 @@ namespace bririTro.UX_ASCOSTEL
                             currentSheet.Cells[currentRow, 2].Value = string.Format("{0}", dr["ITEM_CD"]);
                             currentSheet.Cells[currentRow, 3].Value = string.Format("{0}", dr["ITEM_NM"]);
                             currentSheet.Cells[currentRow, 5].Value = string.Format("{0}", dr["ITEM_DC"]);
-                            currentSheet.Cells[currentRow, 8].Value = Convert.ToDecimal(dr["REQ_QT"]);      // 요청수량
+                            currentSheet.Cells[currentRow, 8].Value = ConvertX.ToDecimal(dr["REQ_QT"]);      // 요청수량
                             currentSheet.Cells[currentRow, 9].Value = Convert.ToDecimal(dr["MV_QT"]);      // 출고수량
                             currentSheet.Cells[currentRow, 10].Value = string.Format("{0}", dr["REMARK_DC"]);
 
