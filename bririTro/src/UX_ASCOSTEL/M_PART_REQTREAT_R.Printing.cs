@@ -149,7 +149,7 @@ namespace bririTro.UX_ASCOSTEL
                     currentSheet.Cells["D6"].Value = $"{Convert.ToDateTime(dtHeader["REQ_DT"]):yyyy년MM월dd일}"; //작업일자
                     // The move date and move number come only from the first detail row, which is
                     // the lowest ITEM_CD in the sorted result.
-                    currentSheet.Cells["I6"].Value = $"{Convert.ToDateTime(dtWorkSetDetailPrint.Rows[0]["MV_DT"]):yyyy년MM월dd일}"; //작업일
+                    currentSheet.Cells["I6"].Value = dtWorkSetDetailPrint.Rows[0]["MV_DT"] is DBNull ? "" : $"{Convert.ToDateTime(dtWorkSetDetailPrint.Rows[0]["MV_DT"]):yyyy년MM월dd일}"; //작업일
                     currentSheet.Cells["D7"].Value = $"{dtHeader["DEPT_NM"]}";
                     currentSheet.Cells["I7"].Value = $"{dtHeader["USER_NM"]}";
                     currentSheet.Cells["D8"].Value = $"{dtWorkSetDetailPrint.Rows[0]["MV_NB"]}"; //작업번호
