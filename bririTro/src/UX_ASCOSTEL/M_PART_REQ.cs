@@ -369,6 +369,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             // 병합 데이터를 하나의 Grid로 출력
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);

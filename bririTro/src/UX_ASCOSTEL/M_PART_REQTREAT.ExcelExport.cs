@@ -165,6 +165,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            this.GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             // 임시 그리드 준비
             var tempGrid = new DevExpress.XtraGrid.GridControl();
             var tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);

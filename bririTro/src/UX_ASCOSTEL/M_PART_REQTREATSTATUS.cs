@@ -337,6 +337,7 @@ namespace bririTro.UX_ASCOSTEL
                 }
 
             }
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);
             tempView.OptionsPrint.AutoWidth = false;

@@ -320,6 +320,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            this.GRIDDETAIL.DataSource = this.dtWorkSetDetail;
+
             // 가상 GridControl 생성
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);

@@ -169,6 +169,8 @@ namespace bririTro.UX_ASCOSTEL
                     }
             }
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);
             tempView.OptionsPrint.AutoWidth = false;

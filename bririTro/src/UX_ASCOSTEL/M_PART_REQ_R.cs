@@ -418,6 +418,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             #endregion ----전체 데이터 JOIN 처러   -----
 
 
