@@ -142,11 +142,15 @@ namespace bririTro.UX_ASCOSTEL
 
                         RTNSQL rtnSQL = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
 
-                        // Only a positive result code replaces the item table. Otherwise the table
-                        // from the previous iteration, or the empty table, is passed on.
+                        // Only a positive result code replaces the item table. Otherwise an
+                        // empty table is passed on.
                         if (rtnSQL.RTN_CODE > 0)
                         {
                             dtWorkSetItemPrint = rtnSQL.RTN_DATATABLE;
+                        }
+                        else
+                        {
+                            dtWorkSetItemPrint = new DataTable();
                         }
 
                         // 시트 이름 설정 및 데이터 입력
@@ -292,7 +296,8 @@ namespace bririTro.UX_ASCOSTEL
             sheet.Cells["C15"].Value = $"{row["T_REMARK_DC"]}";
 
             // 담당자 정보
-            sheet.Cells["C16"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            string chargeNm = $"{row["CHARGE_RESNO_NM"]}";
+            sheet.Cells["C16"].Value = chargeNm.Length > 0 ? chargeNm.Substring(0, 1) + "**" : "";
             // The phone number is always printed masked; no field value is used.
             sheet.Cells["G16"].Value = "010-****-****";
             sheet.Cells["C17"].Value = $"{row["T_MNG_NM"]}";
@@ -348,7 +353,7 @@ namespace bririTro.UX_ASCOSTEL
             sheet.Cells["C15"].Value = $"{strResult.ToString().TrimEnd()}";
 
             // 담당자 정보
-            sheet.Cells["C16"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            sheet.Cells["C16"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
 
             //비고
             sheet.Cells["C18"].Value = $"{row["T_REMARK_DC"]}";
@@ -409,7 +414,7 @@ namespace bririTro.UX_ASCOSTEL
             sheet.Cells["C19"].Value = $"{strResult.ToString().TrimEnd()}";
 
             // 담당자 정보
-            sheet.Cells["C20"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            sheet.Cells["C20"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
 
             //비고
             sheet.Cells["C22"].Value = $"{row["T_REMARK_DC"]}";
@@ -451,7 +456,7 @@ namespace bririTro.UX_ASCOSTEL
             sheet.Cells["C13"].Value = $"{row["T_TREAT_DC"]}";
 
             // 담당자 정보
-            sheet.Cells["C15"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            sheet.Cells["C15"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
             sheet.Cells["G16"].Value = "010-****-****";
             sheet.Cells["C16"].Value = $"{row["T_REMARK_DC"]}";
         }
@@ -496,7 +501,7 @@ namespace bririTro.UX_ASCOSTEL
             // 담당자 정보
             sheet.Cells["C17"].Value = $"{row["T_MNG_NM"]}";
             sheet.Cells["C18"].Value = $"{row["T_SERIAL_NO"]}";
-            sheet.Cells["C19"].Value = $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
+            sheet.Cells["C19"].Value = string.IsNullOrEmpty($"{row["CHARGE_RESNO_NM"]}") ? "" : $"{row["CHARGE_RESNO_NM"]}".Substring(0, 1) + "**";
             sheet.Cells["G19"].Value = "010-****-****";
             sheet.Cells["C20"].Value = $"{row["T_REMARK_DC"]}";
         }
