@@ -253,7 +253,7 @@ namespace bririTro.UX_CHECK
             keepCheckPanel = true;
             try
             {
-                DATA_REFLASH_FORM(false);
+                DATA_REFLASH_FORM(true);
             }
             finally
             {
@@ -873,8 +873,14 @@ namespace bririTro.UX_CHECK
 
         private void BTN_ADD_BOM_Click(object sender, EventArgs e)
         {
+            if (masterView.GetFocusedDataRow() == null)
+            {
+                XtraMessageBox.Show("계약을 먼저 선택해 주세요.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+
             PARAM_POP_COMMON param = new PARAM_POP_COMMON();
-            param.QUERY_DUMMY1 = masterView.GetRowCellValue(masterView.FocusedRowHandle, "ADD_DC").ToString();
+            param.QUERY_DUMMY1 = ConvertX.ToString(masterView.GetRowCellValue(masterView.FocusedRowHandle, "ADD_DC"));
 
             POP_APTBOM pop = new POP_APTBOM(userInfo, param, true);
             if (pop.ShowDialog() != DialogResult.OK) return;
