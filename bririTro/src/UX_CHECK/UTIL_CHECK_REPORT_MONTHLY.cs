@@ -522,9 +522,9 @@ namespace bririTro.UX_CHECK
                     // A column with no ColumnType is created as string.
                     dt.Columns.Add(c.FieldName, c.ColumnType ?? typeof(string));
                 }
-                for (int i = 0; i < view.RowCount; i++)
+                for (int i = 0; i < view.DataRowCount; i++)
                 {
-                    int visHandle = view.GetVisibleRowHandle(i);
+                    int visHandle = i;
                     // Group rows are skipped, so only data rows are copied.
                     if (!view.IsDataRow(visHandle))
                         continue;
