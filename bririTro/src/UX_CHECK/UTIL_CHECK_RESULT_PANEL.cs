@@ -1971,7 +1971,15 @@ namespace bririTro.UX_CHECK
 
         private async void BTN_SAVE_Click(object sender, EventArgs e)
         {
-            await DATA_SAVE();
+            BTN_SAVE.Enabled = false;
+            try
+            {
+                await DATA_SAVE();
+            }
+            finally
+            {
+                BTN_SAVE.Enabled = isEditable;
+            }
         }
 
         private void BTN_EXCEL_Click(object sender, EventArgs e)
