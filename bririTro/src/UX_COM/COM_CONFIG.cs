@@ -84,7 +84,7 @@ namespace bririTro.UX_COM
             dt = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sb.ToString());
 
             _CON_AUTH_GRP.Properties.DataSource = dt;
-            _CON_AUTH_GRP.ItemIndex = 1;
+            _CON_AUTH_GRP.ItemIndex = dt.Rows.Count > 1 ? 1 : 0;
 
             DATA_REFLASH();
         }
