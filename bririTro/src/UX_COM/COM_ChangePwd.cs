@@ -171,7 +171,18 @@ namespace bririTro.UX_COM
             }
 
             // 현재 비밀번호 인증 확인
-            if (proxyService.iMCS_LOGIN_Check(userInfo.RESNO, _txtCurrentPwd.Text) != 1)
+            bool loginOk;
+            try
+            {
+                loginOk = proxyService.iMCS_LOGIN_Check(userInfo.RESNO, _txtCurrentPwd.Text) == 1;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show("비밀번호 변경 중 오류가 발생했습니다.\n" + ex.Message, "오류",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            if (!loginOk)
             {
                 XtraMessageBox.Show("현재 비밀번호가 올바르지 않습니다.\n다시 확인해주세요.", "인증 실패",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
