@@ -241,6 +241,11 @@ namespace bririTro.UX_COM
 
         void fileDownloadCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("다운로드 실패" + (e.Error != null ? "\n" + e.Error.Message : ""), "알림", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (CHK_RUN.Checked == true && sDownloadedFile != "")
             {
                 System.Diagnostics.Process.Start(sDownloadedFile);
