@@ -587,9 +587,9 @@ namespace bririTro.UX_COM
             int iSUCCESS = 0;
 
             // 활성 행 처리
-            for (int rowHandle = 0; rowHandle < mainView.RowCount; rowHandle++)
+            for (int rowHandle = 0; rowHandle < dtWorkSet.Rows.Count; rowHandle++)
             {
-                DataRow row = mainView.GetDataRow(rowHandle);
+                DataRow row = dtWorkSet.Rows[rowHandle];
                 if (row == null) continue;
 
                 string mode = row["MODE"]?.ToString() ?? "";
@@ -648,6 +648,7 @@ namespace bririTro.UX_COM
                         if (proxyService.DBDirectExcuteQuery(AES_IMCS.GetSECObject(), sb.ToString()) == 1)
                         {
                             iSUCCESS++;
+                            row["MODE"] = "";
                         }
                     }
                     catch (Exception ex)
@@ -769,6 +770,7 @@ namespace bririTro.UX_COM
                         if (proxyService.DBDirectExcuteQuery(AES_IMCS.GetSECObject(), sb.ToString()) == 1)
                         {
                             iSUCCESS++;
+                            node.SetValue("MODE", "");
                         }
                     }
                     catch (Exception ex)
