@@ -222,6 +222,13 @@ namespace bririTro.UX_COM
                 {
                     currRow["AUTH_CD"] = pop.paramRtn.RTN_CD;
                     currRow["AUTH_NM"] = pop.paramRtn.RTN_NM;
+
+                    String authMode = currRow["MODE"].ToString();
+
+                    if (authMode == "" || authMode == "Delete")
+                    {
+                        currRow["MODE"] = "Edit";
+                    }
                 }
                 else
                 {
@@ -310,6 +317,7 @@ namespace bririTro.UX_COM
                     sbExcute.AppendLine("              END ");
                     sbExcute.AppendLine(String.Format(" , SIGN_RESNO  = CASE WHEN SIGN_YN = 'N' AND N'Y' = N'{0}' THEN N'{1}'  ", SqlText(drExcute["SIGN_YN"]), SqlText(userInfo.RESNO))); 
                     sbExcute.AppendLine(String.Format("                      WHEN SIGN_YN = 'Y' AND N'N' = N'{0}' THEN N'' ", SqlText(drExcute["SIGN_YN"])));
+                    sbExcute.AppendLine("                      ELSE SIGN_RESNO ");
                     sbExcute.AppendLine("              END ");
                     sbExcute.AppendLine(" , USER_LANGUAGE = N'KR'");  
 
