@@ -738,6 +738,9 @@ namespace velveVia.Tests
                 Assert.Equal("저장할 데이터가 없습니다.", XtraMessageBox.LastText);
                 Ui.Get<SimpleButton>(page, "BTN_ADD").PerformClick();
                 int h = view.RowCount - 1;
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
+                Assert.Equal("접두어는 필수 입력 항목입니다.", XtraMessageBox.LastText);
                 Assert.True(Admin.Type(view, h, "PRE_FIX", p));
                 Assert.True(Admin.Type(view, h, "PRE_FIX_NM", "계획번호"));
                 Assert.True(Admin.Type(view, h, "PRE_FIX_SHOW", "PL"));

@@ -167,6 +167,7 @@ namespace bririTro.UX_COM
             foreach (DataRow drSrc in dtWorkSet.AsEnumerable().Where(w => ConvertX.ToString(w["MODE"]) == "Add" || ConvertX.ToString(w["MODE"]) == "Delete" || ConvertX.ToString(w["MODE"]) == "Edit").Select(s => s))
             {
                 string MODE = ConvertX.ToString(drSrc["MODE"]);
+                if (MODE != "Delete" && !ValidateRow(drSrc)) return;
                 if (MODE == "Delete")
                 {
                     SBQRY.AppendLine("DELETE FROM " + userInfo.INFDB_NAME + "..TB_IMCS_NUMBERING_SIMPLE");
