@@ -372,11 +372,14 @@ CREATE TABLE sys.loaded AS SELECT localtimestamp(3)::timestamp AS at; -- Postgre
 CREATE VIEW sys.objects AS SELECT c.oid::integer AS object_id, upper(c.relname)::varchar AS name, (CASE c.relkind WHEN 'v' THEN 'V' ELSE 'U' END)::varchar AS type,
   c.relnamespace::integer AS schema_id, l.at AS create_date, l.at AS modify_date
   FROM pg_class c CROSS JOIN sys.loaded l WHERE c.relnamespace = (SELECT oid FROM pg_namespace WHERE nspname = current_schema()) AND c.relkind IN ('r', 'v');
-CREATE VIEW sys.types (system_type_id, name) AS VALUES (56, 'int'::varchar), (127, 'bigint'), (52, 'smallint'), (104, 'bit'), (108, 'numeric'), (62, 'float'), (59, 'real'),
-  (61, 'datetime'), (40, 'date'), (167, 'varchar'), (231, 'nvarchar'), (231, 'sysname'), (239, 'nchar'), (165, 'varbinary');
+CREATE VIEW sys.types (system_type_id, user_type_id, name) AS VALUES (56, 56, 'int'::varchar), (127, 127, 'bigint'), (52, 52, 'smallint'), (104, 104, 'bit'),
+  (108, 108, 'numeric'), (62, 62, 'float'), (59, 59, 'real'), (61, 61, 'datetime'), (40, 40, 'date'), (167, 167, 'varchar'), (231, 231, 'nvarchar'), (231, 256, 'sysname'),
+  (239, 239, 'nchar'), (165, 165, 'varbinary');
 CREATE VIEW sys.columns AS SELECT a.attrelid::integer AS object_id, a.attnum::integer AS column_id, upper(a.attname)::varchar AS name,
   (CASE t.typname WHEN 'int4' THEN 56 WHEN 'int8' THEN 127 WHEN 'int2' THEN 52 WHEN 'bool' THEN 104 WHEN 'numeric' THEN 108 WHEN 'float8' THEN 62 WHEN 'float4' THEN 59
      WHEN 'timestamp' THEN 61 WHEN 'date' THEN 40 WHEN 'bpchar' THEN 239 WHEN 'bytea' THEN 165 ELSE 231 END) AS system_type_id,
+  (CASE t.typname WHEN 'int4' THEN 56 WHEN 'int8' THEN 127 WHEN 'int2' THEN 52 WHEN 'bool' THEN 104 WHEN 'numeric' THEN 108 WHEN 'float8' THEN 62 WHEN 'float4' THEN 59
+     WHEN 'timestamp' THEN 61 WHEN 'date' THEN 40 WHEN 'bpchar' THEN 239 WHEN 'bytea' THEN 165 ELSE 231 END) AS user_type_id,
   (CASE WHEN t.typname IN ('varchar', 'bpchar') AND a.atttypmod > 4 THEN (a.atttypmod - 4) * 2 WHEN t.typlen > 0 THEN t.typlen ELSE -1 END) AS max_length,
   (CASE WHEN a.atttypmod > 4 AND t.typname = 'numeric' THEN (a.atttypmod - 4) >> 16 WHEN t.typname = 'numeric' THEN 38 ELSE 0 END) AS precision,
   (CASE WHEN a.atttypmod > 4 AND t.typname = 'numeric' THEN (a.atttypmod - 4) & 65535 ELSE 0 END) AS scale,

@@ -218,8 +218,8 @@ namespace bririTro.UX_COM
             SQL.AppendFormat("           {0} {1} = -1 THEN {2} {3} {4} ", new string[5] { "CASE WHEN", "C.max_length", "CAST(T.name AS VARCHAR) +'(max)'", "ELSE", "CAST(T.name AS VARCHAR) +'(' + CAST(C.max_length AS VARCHAR) + ')' END" });
             SQL.AppendFormat("    {0} AS C_LENGTH ", new string[1] { "END" });
             SQL.AppendFormat(" ,  {0} C_NULLABLE ", new string[1] { "CASE WHEN C.is_nullable = 0 THEN 'Not Null' else 'Null' end" });
-            // A column counts as PK when any index it joins to is a primary key. Columns in no
-            // index get NULL here, which ISNULL turns into ''.
+            // Only the primary key's index is joined, so a column counts as PK when it is in that
+            // index. Other columns get NULL here, which ISNULL turns into ''.
             SQL.AppendFormat(" ,  {0} AS KEY_YN ", new string[1] { "CASE WHEN ISNULL(i.is_primary_key, 0) = 0 THEN '' ELSE 'PK' END" });
             SQL.AppendFormat(" ,  ", new string[0]);
             SQL.AppendFormat(" (  ", new string[0]);
@@ -239,8 +239,8 @@ namespace bririTro.UX_COM
             SQL.AppendFormat(" INNER JOIN SYS.columns C ON {0} AND O.object_id = C.object_id ", "O.type = 'U'");
             // These type names are excluded by the join, so columns of those types never appear in
             // the grid or the report.
-            SQL.AppendFormat(" INNER JOIN SYS.types T ON {0} AND {1} NOT IN {2} ", "C.system_type_id = T.system_type_id", "T.name", "('sysname', 'geometry', 'geography')");
-            SQL.AppendFormat(" LEFT OUTER JOIN sys.index_columns ic ON {0} ", "ic.object_id = c.object_id AND ic.column_id = c.column_id");
+            SQL.AppendFormat(" INNER JOIN SYS.types T ON {0} AND {1} NOT IN {2} ", "C.user_type_id = T.user_type_id", "T.name", "('sysname', 'geometry', 'geography')");
+            SQL.AppendFormat(" LEFT OUTER JOIN sys.index_columns ic ON {0} ", "ic.object_id = c.object_id AND ic.column_id = c.column_id AND ic.index_id IN (SELECT pk.index_id FROM sys.indexes pk WHERE pk.object_id = c.object_id AND pk.is_primary_key = 1)");
             SQL.AppendFormat(" LEFT OUTER JOIN sys.indexes i ON {0} ", "ic.object_id = i.object_id AND ic.index_id = i.index_id");
             SQL.AppendFormat(" LEFT OUTER JOIN sys.syscomments d ON {0} ", "D.id = C.default_object_id");
             // Column descriptions are keyed by table name plus column name, not by object id. A
@@ -302,8 +302,8 @@ namespace bririTro.UX_COM
             SQL.AppendFormat(" ,  C.column_id ", new string[0]);
             SQL.AppendFormat(" FROM SYS.objects O ", new string[0]);
             SQL.AppendFormat(" INNER JOIN SYS.columns C ON {0} AND O.object_id = C.object_id ", "O.type = 'U'");
-            SQL.AppendFormat(" INNER JOIN SYS.types T ON {0} AND {1} NOT IN {2} ", "C.system_type_id = T.system_type_id", "T.name", "('sysname', 'geometry', 'geography')");
-            SQL.AppendFormat(" LEFT OUTER JOIN sys.index_columns ic ON {0} ", "ic.object_id = c.object_id AND ic.column_id = c.column_id");
+            SQL.AppendFormat(" INNER JOIN SYS.types T ON {0} AND {1} NOT IN {2} ", "C.user_type_id = T.user_type_id", "T.name", "('sysname', 'geometry', 'geography')");
+            SQL.AppendFormat(" LEFT OUTER JOIN sys.index_columns ic ON {0} ", "ic.object_id = c.object_id AND ic.column_id = c.column_id AND ic.index_id IN (SELECT pk.index_id FROM sys.indexes pk WHERE pk.object_id = c.object_id AND pk.is_primary_key = 1)");
             SQL.AppendFormat(" LEFT OUTER JOIN sys.indexes i ON {0} ", "ic.object_id = i.object_id AND ic.index_id = i.index_id");
             SQL.AppendFormat(" LEFT OUTER JOIN sys.syscomments d ON {0} ", "D.id = C.default_object_id");
             SQL.AppendFormat(" LEFT OUTER JOIN TB_SCHEMA_TABLECOLUMN_DEF X (NOLOCK) ON {0} {1} {2} ", "O.NAME = X.OBJECT_NM", "AND", "C.NAME = X.COLUMN_NM");
