@@ -178,7 +178,7 @@ namespace velveVia.Tests
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_CODE_GROUP (G_CD, G_NM, GROUP_TYPE, PARENT_G_CD, VALID_YN) VALUES ('{parent}', '상위', 'User', '', 'Y'), ('{child}', '하위', 'User', '{parent}', 'Y')");
             OfficeTests.Exec($"INSERT INTO iMCSINFDB..TB_IMCS_CODE (G_CD, S_CD, S_NM, VALID_YN, DISP_SEQ) VALUES ('{parent}', 'P1', '상위하나', 'Y', 1), ('{parent}', 'P2', '상위둘', 'Y', 2)");
             var page = OfficeTests.Open<COM_CODE_CHILD>(out var host);
-            int listedGroups = -1, listedCodes = -1;
+            int listedGroups = -1, listedCodes = -1, searchedCodes = -1;
             try
             {
                 var view = Ui.Get<GridView>(page, "gridViewSub");
@@ -208,13 +208,16 @@ namespace velveVia.Tests
                 {
                     var list = Ui.Get<GridView>(pop, "masterView");
                     listedCodes = list.RowCount;
+                    Ui.Get<TextEdit>(pop, "TXT_SEARCH").Text = "둘";
+                    Ui.Call(pop, "TXT_SEARCH_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                    searchedCodes = list.RowCount;
                     list.FocusedRowHandle = list.LocateByValue("S_CD", "P2");
                     Ui.Get<SimpleButton>(pop, "BTN_OK").PerformClick();
                 });
                 view.FocusedRowHandle = 1;
                 view.FocusedColumn = view.Columns["PARENT_S_NM"];
                 Ui.Call(page, "gridViewSub_DoubleClick", view, EventArgs.Empty);
-                Assert.Equal(2, listedCodes);
+                Assert.Equal((2, 1), (listedCodes, searchedCodes));
                 Assert.Equal(("P2", "상위둘"), ((string)view.GetRowCellValue(1, "PARENT_S_CD"), (string)view.GetRowCellValue(1, "PARENT_S_NM")));
 
                 XtraMessageBox.NextResult = DialogResult.OK;

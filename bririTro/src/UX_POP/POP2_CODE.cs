@@ -39,6 +39,9 @@ namespace bririTro.UX_POP
         {
             dtPOP.Clear();
 
+            string sSearch = SQL_TEXT(TXT_SEARCH.Text);
+            string sFilter = sSearch.Length == 0 ? "" : string.Format(" AND (S_CD LIKE N'%{0}%' OR S_NM LIKE N'%{0}%') ", sSearch);
+
             StringBuilder sbQuery = new StringBuilder();
             if (paramRtn.QUERY_DUMMY2 == "BLANK")
             {
@@ -51,7 +54,7 @@ namespace bririTro.UX_POP
                 sbQuery.AppendFormat(" SELECT DISP_SEQ ,  S_CD ");
                 sbQuery.AppendFormat(" , S_NM ");
                 sbQuery.AppendFormat(" FROM {0}..TB_IMCS_CODE (NOLOCK) ", userInfo.INFDB_NAME);
-                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' ", SQL_TEXT(paramRtn.QUERY_DUMMY1));
+                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' {1} ", SQL_TEXT(paramRtn.QUERY_DUMMY1), sFilter);
                 sbQuery.AppendFormat(" ) X ");
                 sbQuery.AppendFormat(" ORDER BY X.DISP_SEQ , X.S_CD ");
             }
@@ -64,7 +67,7 @@ namespace bririTro.UX_POP
                 sbQuery.AppendFormat(" SELECT DISP_SEQ ,  S_CD ");
                 sbQuery.AppendFormat(" , S_NM ");
                 sbQuery.AppendFormat(" FROM {0}..TB_IMCS_CODE (NOLOCK) ", userInfo.INFDB_NAME);
-                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' ", SQL_TEXT(paramRtn.QUERY_DUMMY1));
+                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' {1} ", SQL_TEXT(paramRtn.QUERY_DUMMY1), sFilter);
                 sbQuery.AppendFormat(" ) X ");
                 sbQuery.AppendFormat(" ORDER BY X.DISP_SEQ , X.S_CD ");
             }
@@ -77,7 +80,7 @@ namespace bririTro.UX_POP
                 sbQuery.AppendFormat(" SELECT DISP_SEQ ,  S_CD ");
                 sbQuery.AppendFormat(" , S_NM ");
                 sbQuery.AppendFormat(" FROM {0}..TB_IMCS_CODE (NOLOCK) ", userInfo.INFDB_NAME);
-                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' AND PARENT_S_CD = N'{1}' ", SQL_TEXT(paramRtn.QUERY_DUMMY1), SQL_TEXT(paramRtn.QUERY_PARENT_S_CD));
+                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' AND PARENT_S_CD = N'{1}' {2} ", SQL_TEXT(paramRtn.QUERY_DUMMY1), SQL_TEXT(paramRtn.QUERY_PARENT_S_CD), sFilter);
                 sbQuery.AppendFormat(" ) X ");
                 sbQuery.AppendFormat(" ORDER BY X.DISP_SEQ , X.S_CD ");
             }
@@ -86,7 +89,7 @@ namespace bririTro.UX_POP
                 sbQuery.AppendFormat(" SELECT  S_CD ");
                 sbQuery.AppendFormat(" , S_NM ");
                 sbQuery.AppendFormat(" FROM {0}..TB_IMCS_CODE (NOLOCK) ", userInfo.INFDB_NAME);
-                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y'  ", SQL_TEXT(paramRtn.QUERY_DUMMY1));
+                sbQuery.AppendFormat(" WHERE G_CD = N'{0}' AND VALID_YN ='Y' {1} ", SQL_TEXT(paramRtn.QUERY_DUMMY1), sFilter);
                 sbQuery.AppendFormat(" ORDER BY DISP_SEQ , S_CD ");
             }
             dtPOP = proxyService.DBDirectDataTableQuery(AES_IMCS.GetSECObject(), sbQuery.ToString());
