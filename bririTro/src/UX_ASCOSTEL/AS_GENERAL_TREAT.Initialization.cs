@@ -90,7 +90,7 @@ namespace bririTro.UX_ASCOSTEL
                 BTN_PHOTO_DELETE.Enabled = false;
                 photoView.OptionsBehavior.Editable = false;
 
-                // These two are set only in this branch. Passing false does not re-enable them.
+                // These two are locked here and unlocked again in the branch below.
                 DT_URGENT_ATTEND_DT.ReadOnly = true;
                 BTN_ATTEND_SAVE.Enabled = false;
             }
@@ -148,6 +148,8 @@ namespace bririTro.UX_ASCOSTEL
                 BTN_PHOTO_DELETE.Enabled = true;
                 photoView.OptionsBehavior.Editable = true;
 
+                DT_URGENT_ATTEND_DT.ReadOnly = false;
+                BTN_ATTEND_SAVE.Enabled = true;
             }
         }
 
