@@ -493,6 +493,37 @@ namespace velveVia.Tests
                 OfficeTests.Exec($"DELETE FROM iMCSINFDB..AS_BASE_BOM WHERE MODEL_CD = '{model}'; DELETE FROM iMCSINFDB..AS_BASE_ITEM WHERE ITEM_CD LIKE '{part}%'");
             }
         });
+
+        /// <summary>A row added for a model/part pair already saved updates that row; a saved row whose part is changed is updated, not copied.</summary>
+        [Fact]
+        public void BaseAsBom_AddedSavedPairAndChangedPartUpdateTheRow() => Ui.Run(() =>
+        {
+            string k = OfficeTests.Key(), model = "MD" + k, part = "PT" + k;
+            BaseUi.Login();
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_BOM (SQ, MODEL_CD, MODEL_NM, MODEL_DC, CHILD_CD, ITEM_QT, USE_YN, REMARK_DC) VALUES (0, '{model}', '시험모델', '', '{part}1', 1, 1, '')");
+            var page = BaseUi.Open<BASE_ASBOM>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = model;
+                BaseUi.Enter(page, "TXT_SEARCH_KeyDown", "TXT_SEARCH");
+                Ui.Get<SpinEdit>(page, "ADD_CNT").Value = 1;
+                Ui.Call(page, "DATA_ADD");
+                BaseUi.Type(view, BaseUi.Row(view, "MODE", "Add"), ("MODEL_CD", model), ("CHILD_CD", part + "1"), ("ITEM_QT", 4));
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(new[] { (part + "1", 4m) }, Bom(model).AsEnumerable().Select(r => ((string)r["CHILD_CD"], (decimal)r["ITEM_QT"])));
+
+                Assert.Equal(1, view.RowCount);
+                BaseUi.Type(view, 0, ("CHILD_CD", part + "2"));
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(new[] { (part + "2", 4m) }, Bom(model).AsEnumerable().Select(r => ((string)r["CHILD_CD"], (decimal)r["ITEM_QT"])));
+            }
+            finally
+            {
+                BaseUi.Close(host);
+                OfficeTests.Exec($"DELETE FROM iMCSINFDB..AS_BASE_BOM WHERE MODEL_CD = '{model}'");
+            }
+        });
     }
 
     public class BaseSmsRegTests

@@ -209,7 +209,7 @@ namespace bririTro.UX_ZALTADOR
                 }
                 else if (dr["MODE"].ToString() == "Edit" || dr["MODE"].ToString() == "Add")
                 {
-                    sbQuery.AppendLine("IF EXISTS(SELECT 1 FROM " + userInfo.INFDB_NAME + ".dbo.AS_BASE_BOM (NOLOCK) WHERE MODEL_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["MODEL_CD"])) + "' AND CHILD_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["CHILD_CD"])) + "' ) ");
+                    sbQuery.AppendLine("IF EXISTS(SELECT 1 FROM " + userInfo.INFDB_NAME + ".dbo.AS_BASE_BOM (NOLOCK) WHERE IDID = " + dr["IDID"] + " OR ( MODEL_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["MODEL_CD"])) + "' AND CHILD_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["CHILD_CD"])) + "' ) ) ");
                     sbQuery.AppendLine("BEGIN ");
                     sbQuery.AppendLine("UPDATE " + userInfo.INFDB_NAME + ".dbo.AS_BASE_BOM ");
                     sbQuery.AppendLine(string.Format("SET SQ = {0} ", dr["SQ"]));
@@ -222,7 +222,7 @@ namespace bririTro.UX_ZALTADOR
                     sbQuery.AppendLine(" ,  UPDT_RESNO = '" + userInfo.RESNO + "' ");
                     sbQuery.AppendLine(" ,  UPDT_DT = GETDATE() ");
                     sbQuery.AppendLine(" ,  REMARK_DC = '" + SQL_TEXT(ConvertX.ToString(dr["REMARK_DC"])) + "' ");
-                    sbQuery.AppendLine(string.Format("WHERE IDID = {0} ; ", dr["IDID"]));
+                    sbQuery.AppendLine("WHERE IDID = " + dr["IDID"] + " OR ( " + dr["IDID"] + " = 0 AND MODEL_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["MODEL_CD"])) + "' AND CHILD_CD = '" + SQL_TEXT(ConvertX.ToStringTrim(dr["CHILD_CD"])) + "' ) ; ");
                     sbQuery.AppendLine("END ");
 
                     sbQuery.AppendLine("ELSE ");
