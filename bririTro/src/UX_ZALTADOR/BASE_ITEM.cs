@@ -135,21 +135,21 @@ namespace bririTro.UX_ZALTADOR
             sbSql.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM A (NOLOCK) ");
             sbSql.AppendLine("WHERE 1 = 1 ");
 
-            if (CBO_ITEMGRP_S_CD.ItemIndex > 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex > 0)
+            if (CBO_ITEMGRP_S_CD.ItemIndex >= 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0)
             {
                 sbSql.AppendLine($" AND ( A.ITEMGRP_S_CD = N'{Convert.ToString(CBO_ITEMGRP_S_CD.EditValue).Replace("'", "''")}' ");
                 sbSql.AppendLine($" OR    A.ITEMGRP_S_CD = N'{Convert.ToString(CBO_ITEMGRP_S_CD_Z.EditValue).Replace("'", "''")}' ");
                 sbSql.AppendLine(" ) ");
             }
-            else if (CBO_ITEMGRP_S_CD.ItemIndex > 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex > 0))
+            else if (CBO_ITEMGRP_S_CD.ItemIndex >= 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0))
             {
                 sbSql.AppendLine($" AND A.ITEMGRP_S_CD = N'{Convert.ToString(CBO_ITEMGRP_S_CD.EditValue).Replace("'", "''")}' ");
             }
-            else if (CBO_ITEMGRP_S_CD.ItemIndex <= 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex > 0)
+            else if (CBO_ITEMGRP_S_CD.ItemIndex < 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0)
             {
                 sbSql.AppendLine($" AND A.ITEMGRP_S_CD = N'{Convert.ToString(CBO_ITEMGRP_S_CD_Z.EditValue).Replace("'", "''")}' ");
             }
-            else if (CBO_ITEMGRP_S_CD.ItemIndex <= 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex > 0))
+            else if (CBO_ITEMGRP_S_CD.ItemIndex < 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0))
             {
             }
 
