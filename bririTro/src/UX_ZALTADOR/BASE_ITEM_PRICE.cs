@@ -218,22 +218,22 @@ namespace bririTro.UX_ZALTADOR
             queryString.AppendLine("LEFT OUTER JOIN " + this.userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM_PRICE A (NOLOCK)  ON I.ITEM_CD = A.ITEM_CD ");
             queryString.AppendLine("WHERE I.ITEM_USE != 'N' ");
 
-            if (CBO_ITEMGRP_S_CD.ItemIndex > 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex > 0)
+            if (CBO_ITEMGRP_S_CD.ItemIndex >= 0 && CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0)
             {
                 queryString.AppendLine($" AND ( I.ITEMGRP_S_CD = N'{CBO_ITEMGRP_S_CD.EditValue}' ");
                 queryString.AppendLine($" OR    I.ITEMGRP_S_CD = N'{CBO_ITEMGRP_S_CD_Z.EditValue}' ");
                 queryString.AppendLine(" ) ");
             }
-            else if (CBO_ITEMGRP_S_CD.ItemIndex > 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex > 0))
+            else if (CBO_ITEMGRP_S_CD.ItemIndex >= 0 && !(CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0))
             {
 				queryString.AppendLine($" AND I.ITEMGRP_S_CD = N'{CBO_ITEMGRP_S_CD.EditValue}' ");
 			}
-            else if (!(CBO_ITEMGRP_S_CD.ItemIndex > 0) && CBO_ITEMGRP_S_CD_Z.ItemIndex > 0)
+            else if (!(CBO_ITEMGRP_S_CD.ItemIndex >= 0) && CBO_ITEMGRP_S_CD_Z.ItemIndex >= 0)
             {
                 queryString.AppendLine($" AND I.ITEMGRP_S_CD = N'{CBO_ITEMGRP_S_CD_Z.EditValue}' ");
             }
 
-			if (CBO_ACCT_FG.ItemIndex > 0)
+			if (CBO_ACCT_FG.ItemIndex >= 0)
             {
                 queryString.AppendLine($" AND I.ACCT_FG = N'{CBO_ACCT_FG.EditValue}' ");
             }
@@ -579,8 +579,8 @@ namespace bririTro.UX_ZALTADOR
             foreach (DataRow row in dtWorkSet.Rows)
             {
 
-                cost = Convert.ToDecimal(row["PRICE_UM2"]);
-                row["PRICE_UM2"] = Math.Round(Convert.ToDecimal(row["PRICE_UM1"]) * (DISCOUNT_RT.Value / 100.0M), 0, MidpointRounding.AwayFromZero);
+                cost = ConvertX.ToDecimal(row["PRICE_UM2"]);
+                row["PRICE_UM2"] = Math.Round(ConvertX.ToDecimal(row["PRICE_UM1"]) * (DISCOUNT_RT.Value / 100.0M), 0, MidpointRounding.AwayFromZero);
 
                 if (Convert.ToDecimal(row["PRICE_UM2"]) != cost)
                 {
