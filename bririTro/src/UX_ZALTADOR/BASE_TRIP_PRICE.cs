@@ -176,7 +176,7 @@ namespace bririTro.UX_ZALTADOR
             _sbSQL.AppendLine($"FROM  {userInfo.INFDB_NAME}.dbo.AS_BASE_CODE I (NOLOCK) ");
             _sbSQL.AppendLine($"LEFT OUTER JOIN {userInfo.INFDB_NAME}.dbo.AS_BASE_TRIP_PRICE A (NOLOCK)  ON I.IDID = A.IDID_ORG ");
             _sbSQL.AppendLine("WHERE I.G_CD = 'TREAT' ");
-            if (CBO_ITEMGRP_S_CD.ItemIndex > 0)
+            if (CBO_ITEMGRP_S_CD.ItemIndex >= 0)
             {
                 _sbSQL.AppendLine($" AND I.L_CD = N'{CBO_ITEMGRP_S_CD.EditValue?.ToString().Replace("'", "''")}' ");
             }
