@@ -398,6 +398,38 @@ namespace velveVia.Tests
                 BaseTripPriceTests.Drop(group);
             }
         });
+
+        /// <summary>A copy while the search finds none of the department's fees still asks first; No keeps them.</summary>
+        [Fact]
+        public void BaseTripPriceDept_CopyWithASearchThatFindsNothingAsksFirst() => Ui.Run(() =>
+        {
+            BaseUi.Login();
+            string k = OfficeTests.Key(), dept = "TD" + k;
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_DEPT (DEPT_CD, DEPT_NM, BASIC_YN, SMS_ALL_YN) VALUES ('{dept}', '출장비부서', 0, 0)");
+            var page = BaseUi.Open<BASE_TRIP_PRICE_DEPT>(out var host);
+            Func<int> changed = () => Convert.ToInt32(BaseUi.Q($"SELECT COUNT(*) FROM iMCSINFDB..AS_BASE_TRIP_PRICE_DEPT WHERE DEPT_CD = '{dept}' AND PRICE_UM2 = 12345").Rows[0][0]);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<LookUpEdit>(page, "CBO_DEPT_CON").EditValue = dept;
+                BaseUi.Click(page, "BTN_COPY");
+                OfficeTests.Exec($"UPDATE iMCSINFDB..AS_BASE_TRIP_PRICE_DEPT SET PRICE_UM2 = 12345 WHERE DEPT_CD = '{dept}'");
+                int copied = changed();
+                Assert.True(copied > 0);
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "없음" + k;
+                BaseUi.Enter(page, "TXT_SEARCH_KeyDown", "TXT_SEARCH");
+                Assert.Equal(0, view.RowCount);
+                BaseUi.Reply = DialogResult.No;
+                BaseUi.Click(page, "BTN_COPY");
+                Assert.Equal("부서별 단가표가 있습니다.삭제하고 복사하겠습니까?", BaseUi.Last);
+                Assert.Equal(copied, changed());
+            }
+            finally
+            {
+                BaseUi.Close(host);
+                OfficeTests.Exec($"DELETE FROM iMCSINFDB..AS_BASE_TRIP_PRICE_DEPT WHERE DEPT_CD = '{dept}'; DELETE FROM iMCSINFDB..AS_BASE_DEPT WHERE DEPT_CD = '{dept}'");
+            }
+        });
     }
 
     public class BaseUserMgmTests

@@ -480,7 +480,7 @@ namespace bririTro.UX_ZALTADOR
                 return;
             }
 
-            if (dtWorkSet.Rows.Count > 0)
+            if (dtWorkSet.Rows.Count > 0 || CBO_ITEMGRP_S_CD.ItemIndex > 0 || TXT_SEARCH.Text.Length > 0)
             {
                 if (DialogResult.No == XtraMessageBox.Show("부서별 단가표가 있습니다.삭제하고 복사하겠습니까?", "확인", MessageBoxButtons.YesNo))
                 {
