@@ -557,6 +557,27 @@ namespace velveVia.Tests
             }
             finally { BaseUi.Close(host); Drop(id); }
         });
+
+        /// <summary>A password reset while an edit is unsaved resets the password and keeps the edit for the save.</summary>
+        [Fact]
+        public void BaseUserMgm_PasswordResetKeepsAnUnsavedEdit() => Ui.Run(() =>
+        {
+            BaseUi.Login();
+            string id = "u" + OfficeTests.Key();
+            NewUser(id, "Y");
+            var page = BaseUi.Open<BASE_USER_MGM>(out var host);
+            try
+            {
+                var view = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = id;
+                BaseUi.Click(page, "BTN_SELECT");
+                BaseUi.Type(view, 0, ("TEL_HP", "010-5555-6666"));
+                BaseUi.DoubleClick(page, "masterView_DoubleClick", view, 0, "PWD_INIT");
+                Assert.True(Password(id, id));
+                Assert.Equal(("010-5555-6666", "Edit"), (Convert.ToString(view.GetRowCellValue(0, "TEL_HP")), Convert.ToString(view.GetRowCellValue(0, "MODE"))));
+            }
+            finally { BaseUi.Close(host); Drop(id); }
+        });
     }
 
     public class ComUserMgmTests

@@ -474,7 +474,10 @@ namespace bririTro.UX_ZALTADOR
 
             if (rtnData.RTN_CODE > 0)
             {
-                this.DATA_REFLASH();
+                if (!this.dtWorkSet.AsEnumerable().Any(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add"))
+                {
+                    this.DATA_REFLASH();
+                }
             }
             else
             {
