@@ -72,6 +72,7 @@ namespace bririTro.UX_ZALTADOR
             }
             else
             {
+                dtWH = new DataTable();
                 string sResNo = string.Format("{0}", userInfo.RESNO).Replace("'", "''");
 
                 sbQuery.Clear();
@@ -104,7 +105,7 @@ namespace bririTro.UX_ZALTADOR
                 sbQuery.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER_REF AA (NOLOCK) ON A.RESNO = AA.RESNO ");
                 sbQuery.AppendLine("WHERE A.RESNO = '" + sResNo + "' ");
                 sbQuery.AppendLine(") X ");
-                sbQuery.AppendLine("INNER JOIN AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
+                sbQuery.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
                 sbQuery.AppendLine("GROUP BY X.WH_CD, W.WH_NM ");
                 sbQuery.AppendLine("ORDER BY X.WH_CD ");
 
