@@ -95,7 +95,7 @@ public partial class M_PART_INV_SUBUL : XtraUserControl
             SQL.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER_REF AA (NOLOCK) ON A.RESNO = AA.RESNO ");
             SQL.AppendLine("WHERE A.RESNO = '" + SqlEscape(userInfo.RESNO) + "' ");
             SQL.AppendLine(") X ");
-            SQL.AppendLine("INNER JOIN AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
+            SQL.AppendLine("INNER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH W(NOLOCK) ON X.WH_CD = W.WH_CD ");
             SQL.AppendLine("GROUP BY X.WH_CD, W.WH_NM ");
             SQL.AppendLine("ORDER BY X.WH_CD ");
             var ds = proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), SQL.ToString());
