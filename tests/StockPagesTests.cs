@@ -894,6 +894,32 @@ namespace velveVia.Tests
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
+
+        /// <summary>After the export a line added to the focused transfer is shown, and the search asks before dropping it.</summary>
+        [Fact]
+        public void Transfer_LineAddedAfterTheExportIsShownAndTheSearchAsksFirst() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string from = Stock.Wh("이동엑셀"), to = Stock.Wh("이동엑셀받음"), a = Stock.Item("이엑A");
+            Stock.Transfer(from, to, (a, 1));
+            var page = OfficeTests.Open<M_PART_MOVE>(out var host);
+            try
+            {
+                var detail = Ui.Get<GridView>(page, "detailView");
+                Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_FROM").EditValue = from;
+                Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_TO").EditValue = to;
+                Stock.Press(page, "BTN_SELECT");
+                Stock.Export(() => Stock.Press(page, "BTN_EXCEL"), "M_PART_MOVE");
+                Stock.Press(page, "BTN_ADD_SUB");
+                Assert.Equal(2, detail.RowCount);
+                var seen = Stock.Messages(DialogResult.Cancel);
+                Stock.Press(page, "BTN_SELECT");
+                Assert.Single(seen);
+                Assert.StartsWith("변경사항을 저장하세요.", seen[0]);
+                Assert.Equal(2, detail.RowCount);
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
         #endregion
     }
 

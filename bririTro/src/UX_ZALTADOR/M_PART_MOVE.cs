@@ -455,6 +455,8 @@ namespace bririTro.UX_ZALTADOR
             }
 
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             // 2. 임시 그리드 및 뷰 생성
             GridControl tempGrid = new GridControl();
             GridView tempView = new GridView(tempGrid);
@@ -1082,7 +1084,8 @@ namespace bririTro.UX_ZALTADOR
         }
         private void BTN_SELECT_Click(object sender, EventArgs e)
         {
-            if (dtWorkSet.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit").Select(s => s).Count() > 0)
+            if (dtWorkSet.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add").Select(s => s).Count() > 0 ||
+                dtWorkSetDetail.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add").Select(s => s).Count() > 0)
             {
                 if (DialogResult.OK == DevExpress.XtraEditors.XtraMessageBox.Show("변경사항을 저장하세요.변경 사항을 무시 하겠습니까?\n변경사항을 무시하고 새로 조회하려면 '확인'버튼을 클릭하세요.", "변경사항 저장 확인", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                 {
