@@ -418,6 +418,12 @@ namespace bririTro.UX_ASCOSTEL
                 SQL.AppendLine("     OR ISNULL(I.ITEM_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
                 SQL.AppendLine("     OR ISNULL(I.ITEM_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
                 SQL.AppendLine("     OR ISNULL(L.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(H.REQ_NB,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(D.DEPT_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(U.USER_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(H.REMARK_DC,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(WF.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
+                SQL.AppendLine("     OR ISNULL(WT.WH_NM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
 
                 SQL.AppendLine("     OR ISNULL(X.ITEM_CD,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
                 SQL.AppendLine("     OR ISNULL(X.WH_FROM,'') LIKE '%" + TXT_SEARCH.Text.Replace("'", "''") + "%' ");
