@@ -411,8 +411,8 @@ namespace bririTro.UX_ASCOSTEL
                 if (targetCol != null)
                 {
                     // Detail columns are placed after the counted master columns; with 21 master
-                    // columns a detail column at index 2 ends up at 23.
-                    targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                    // columns a detail column at index 2 of the detail view ends up at 23.
+                    targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                     targetCol.Visible = sourceCol.Visible;
                     targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;      // 포맷 타입
                     targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;  // 포맷 문자열

@@ -198,7 +198,7 @@ namespace bririTro.UX_ASCOSTEL
                 var targetCol = tempView.Columns["xl_" + sourceCol.FieldName];
                 if (targetCol != null)
                 {
-                    targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                    targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                     targetCol.Visible = sourceCol.Visible;
                     targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;
                     targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;
