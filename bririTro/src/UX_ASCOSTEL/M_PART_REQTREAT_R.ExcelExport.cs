@@ -79,17 +79,17 @@ namespace bririTro.UX_ASCOSTEL
             SQL.AppendLine(",X.WH_TO AS XWH_TO");
             SQL.AppendLine(",XWT.WH_NM AS XWH_TO_NM");
             SQL.AppendLine(",ISNULL(X.REMARK_DC,'') AS XREMARK_DC ");
-            SQL.AppendLine("FROM  iMCSINFDB.dbo.AS_REQ_PART_H H (NOLOCK) ");
-            SQL.AppendLine(" INNER JOIN  iMCSINFDB.dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE_HEADER XH (NOLOCK) ON X.MV_NB = XH.MV_NB AND L.REQ_SQ = X.REQ_SQ ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
+            SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
+            SQL.AppendLine(" INNER JOIN  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE_HEADER XH (NOLOCK) ON X.MV_NB = XH.MV_NB AND L.REQ_SQ = X.REQ_SQ ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
             SQL.AppendLine("WHERE H.REQ_NB  IN ("+ string.Join(",", selectedREQ_NB.Select(x => $"'{x?.Replace("'", "''")}'"))+" ) ");
             if (TXT_SEARCH.Text.Length > 0)
             {

@@ -114,16 +114,16 @@ namespace bririTro.UX_ASCOSTEL
                 sbSql.AppendLine(",X.WH_TO AS XWH_TO");
                 sbSql.AppendLine(",XWT.WH_NM AS XWH_TO_NM");
                 sbSql.AppendLine(",ISNULL(X.REMARK_DC,'') AS XREMARK_DC ");
-                sbSql.AppendLine("FROM  iMCSINFDB.dbo.AS_REQ_PART_H H (NOLOCK) ");
-                sbSql.AppendLine(" INNER JOIN  iMCSINFDB.dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
+                sbSql.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
+                sbSql.AppendLine(" INNER JOIN  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
                 sbSql.AppendLine(string.Format("WHERE H.REQ_NB  = '{0}' ", EscapeSqlLiteral(w["REQ_NB"])));
                 sbSql.AppendLine(" AND  L.CONFIRM_YN = 'Y'  ");
                 // Only lines with no move yet (MV_NB empty and MV_SQ 0) are picked up, so
@@ -322,16 +322,16 @@ namespace bririTro.UX_ASCOSTEL
                 sbSql.AppendLine(",X.WH_TO AS XWH_TO");
                 sbSql.AppendLine(",XWT.WH_NM AS XWH_TO_NM");
                 sbSql.AppendLine(",ISNULL(X.REMARK_DC,'') AS XREMARK_DC ");
-                sbSql.AppendLine("FROM  iMCSINFDB.dbo.AS_REQ_PART_H H (NOLOCK) ");
-                sbSql.AppendLine(" INNER JOIN  iMCSINFDB.dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
-                sbSql.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
+                sbSql.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
+                sbSql.AppendLine(" INNER JOIN  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_IMCS_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
+                sbSql.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
                 sbSql.AppendLine(string.Format("WHERE H.REQ_NB  = '{0}' ", EscapeSqlLiteral(w["REQ_NB"])));
                 // This is the opposite of the booking filter: only lines that already have a move
                 // are picked up, and the confirm flag is not checked.
