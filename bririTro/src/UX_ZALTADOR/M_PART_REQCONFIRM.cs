@@ -163,18 +163,18 @@ namespace bririTro.UX_ZALTADOR
             SQL.AppendLine(",XWT.WH_NM AS XWH_TO_NM");
             SQL.AppendLine(",X.REMARK_DC AS XREMARK_DC ");
 
-            SQL.AppendLine("FROM  iMCSINFDB.dbo.AS_REQ_PART_H H (NOLOCK) ");
-            SQL.AppendLine(" INNER JOIN  iMCSINFDB.dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.TB_DORLALIN_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_WH_ONHAND OHF (NOLOCK) ON H.WH_FROM = OHF.WH_CD AND L.ITEM_CD = OHF.ITEM_CD ");
-            SQL.AppendLine(" LEFT OUTER JOIN iMCSINFDB.dbo.AS_WH_ONHAND OHT (NOLOCK) ON H.WH_TO = OHT.WH_CD AND L.ITEM_CD = OHT.ITEM_CD ");
+            SQL.AppendLine("FROM  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_H H (NOLOCK) ");
+            SQL.AppendLine(" INNER JOIN  " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L L (NOLOCK) ON H.REQ_NB = L.REQ_NB ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WF (NOLOCK) ON H.WH_FROM = WF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH WT (NOLOCK) ON H.WH_TO = WT.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_ITEM I (NOLOCK) ON L.ITEM_CD = I.ITEM_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.TB_DORLALIN_USER U (NOLOCK) ON H.RESNO = U.RESNO ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON H.DEPT_CD = D.DEPT_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_MOVE X (NOLOCK) ON L.REQ_NB = X.REQ_NB AND L.REQ_SQ = X.REQ_SQ ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWF (NOLOCK) ON X.WH_FROM = XWF.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH XWT (NOLOCK) ON X.WH_TO = XWT.WH_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_WH_ONHAND OHF (NOLOCK) ON H.WH_FROM = OHF.WH_CD AND L.ITEM_CD = OHF.ITEM_CD ");
+            SQL.AppendLine(" LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_WH_ONHAND OHT (NOLOCK) ON H.WH_TO = OHT.WH_CD AND L.ITEM_CD = OHT.ITEM_CD ");
 
             SQL.AppendLine($"WHERE H.REQ_DT >= '{DTP_MON_FROM.EditValue:yyyyMMdd}' AND H.REQ_DT <= '{DTP_MON_TO.EditValue:yyyyMMdd}' ");
             SQL.AppendLine("  AND H.REQ_FG = 'N' ");
@@ -263,7 +263,7 @@ namespace bririTro.UX_ZALTADOR
             foreach (DataRow dr in dtWorkSet.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit"))
             {
                 SQL.Clear();
-                SQL.AppendLine("UPDATE iMCSINFDB.dbo.AS_REQ_PART_L");
+                SQL.AppendLine("UPDATE " + userInfo.INFDB_NAME + ".dbo.AS_REQ_PART_L");
                 SQL.AppendLine($"SET CONFIRM_YN = CASE WHEN  {dr["CHK_CONFIRM"]} = 1  THEN 'Y' ");
                 SQL.AppendLine($"                      WHEN  {dr["CHK_CONFIRM"]} = 0  THEN 'N' ");
                 SQL.AppendLine("                 END ");
