@@ -53,8 +53,8 @@ namespace bririTro
                     sb.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT D (NOLOCK) ON A.DEPT_CD =  D.DEPT_CD  ");
                     sb.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH DW (NOLOCK) ON D.WH_CD =  DW.WH_CD  ");
                     sb.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH DWB (NOLOCK) ON D.WH_CD_BAD =  DWB.WH_CD  ");
-                    sb.AppendLine("LEFT OUTER JOIN.dbo.AS_BASE_WH DDW(NOLOCK) ON AA.WH_CD = DDW.WH_CD ");
-                    sb.AppendLine("LEFT OUTER JOIN dbo.AS_BASE_WH DDWB(NOLOCK) ON AA.WH_CD_BAD = DDWB.WH_CD ");
+                    sb.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH DDW(NOLOCK) ON AA.WH_CD = DDW.WH_CD ");
+                    sb.AppendLine("LEFT OUTER JOIN " + userInfo.INFDB_NAME + ".dbo.AS_BASE_WH DDWB(NOLOCK) ON AA.WH_CD_BAD = DDWB.WH_CD ");
                     sb.AppendLine("LEFT OUTER JOIN (");
                     sb.AppendLine("SELECT TOP 1 DEPT_CD , BASIC_YN  , WH_CD , WH_CD_BAD ");
                     sb.AppendLine("FROM " + userInfo.INFDB_NAME + ".dbo.AS_BASE_DEPT (NOLOCK) ");
