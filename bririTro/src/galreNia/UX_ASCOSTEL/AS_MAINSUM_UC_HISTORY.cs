@@ -55,7 +55,7 @@ namespace galreNia.UX_ASCOSTEL
         }
         private Color _originalBackColor;
 
-        private void AS_MAINSUM_UC_HISTORY_Load(object sender, EventArgs e)
+        private async void AS_MAINSUM_UC_HISTORY_Load(object sender, EventArgs e)
         {
             proxyService = new bririTro.iMCSINFToolkitWEBAPI_SOAP.iMCSINFToolkitWEBAPI_SOAPINFClient();
             // The SOAP endpoint comes from the user's settings rather than from configuration.
@@ -66,7 +66,14 @@ namespace galreNia.UX_ASCOSTEL
 
             // Captures the panel's colour as it was at load, before any highlight is applied.
             _originalBackColor = pnlMain.Appearance.BackColor;
-            COMBO_DATA_INIT();
+            try
+            {
+                await COMBO_DATA_INIT();
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("데이터 조회 중 오류 발생: " + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
@@ -358,8 +365,8 @@ namespace galreNia.UX_ASCOSTEL
                 // early or failed, so reopening the flyout never fetches again.
                 if (!isPhotoLoaded)
                 {
-                    await LoadPhotosFromServer();
                     isPhotoLoaded = true;
+                    await LoadPhotosFromServer();
                 }
                 // The flyout takes 4/5 of the tab's width and its full height. A 620 px wide tab
                 // gives 496 px.
