@@ -83,14 +83,15 @@ namespace velveVia
             var appSettings = new AppSettingsReader();
 
             // AppSettingsReader.GetValue throws when a key is absent from appSettings, so every
-            // key read here must exist. Only an empty value selects the fallback.
-            if (appSettings.GetValue("TITLE", typeof(String)) == null || appSettings.GetValue("TITLE", typeof(String)).ToString() == "")
+            // key read with it here must exist. TITLE is read from ConfigurationManager.AppSettings,
+            // which gives null for an absent key. Only an empty value selects the fallback.
+            if (string.IsNullOrEmpty(ConfigurationManager.AppSettings["TITLE"]))
             {
                 paramCOMTitle = "";
             }
             else
             {
-                paramCOMTitle = appSettings.GetValue("TITLE", typeof(String)).ToString();
+                paramCOMTitle = ConfigurationManager.AppSettings["TITLE"];
             }
 
             // "URL_INNER" or an empty result picks WEB_BASE_URL_ORG; anything else, such as the

@@ -117,15 +117,14 @@ namespace velveVia
             }
 
             // 프로그램 타이틀 로고 
-            AppSettingsReader configurationAppSettings = new System.Configuration.AppSettingsReader();
             string LOGO_TYPE = "";
-            if (configurationAppSettings.GetValue("TITLE", typeof(string)) == null || configurationAppSettings.GetValue("TITLE", typeof(string)).ToString() == "")
+            if (string.IsNullOrEmpty(System.Configuration.ConfigurationManager.AppSettings["TITLE"]))
             {
                 LOGO_TYPE = "";
             }
             else
             {
-                LOGO_TYPE = configurationAppSettings.GetValue("TITLE", typeof(string)).ToString();
+                LOGO_TYPE = System.Configuration.ConfigurationManager.AppSettings["TITLE"];
             }
 
             string currentUrl = XML_FUNC.LoadSettingsUserInfoFindValue("CURRENT_URL");
