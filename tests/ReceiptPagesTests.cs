@@ -287,6 +287,16 @@ namespace velveVia.Tests
                 (string)rows[1]["CHARGE_RESNO"], (string)rows[1]["CHARGE_DEPT_CD"]));
         }));
 
+        /// <summary>An emptied handler box, left, stays empty: no user becomes the handler.</summary>
+        [Fact]
+        public void HandlerBox_EmptiedAndLeftStaysEmpty() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
+        {
+            var charge = Ui.Get<LookUpEdit>(page, "CBO_CHARGE_RESNO");
+            charge.Text = "";
+            Ui.Call(page, "CBO_CHARGE_RESNO_Leave", charge, EventArgs.Empty);
+            Assert.Null(charge.EditValue);
+        }));
+
         /// <summary>The customer name or phone (Enter) lists the customer's receipts; a click on a name shows its history card with the
         /// treatment; the card folds, closes on 닫기, and 고객창 초기화 clears the cards.</summary>
         [Fact]
@@ -754,6 +764,28 @@ namespace velveVia.Tests
             Assert.Equal("사진" + d.K + ".png40", viewed);
             Assert.Null(Photo(nb));
             Assert.Equal("1개의 사진을 삭제하시겠습니까?", messages.Last());
+            File.Delete(png);
+        }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
+
+        /// <summary>사진 첨부: a photo uploaded and deleted before the popup is closed is gone from the database too.</summary>
+        [Fact]
+        public void Photos_UploadedAndDeletedAtOnceAreGone() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            string nb = d.Receipt("삭제" + d.K), png = Rcp.Png("삭제" + d.K);
+            Open(page, nb);
+            var done = Rcp.Steps(
+                (IsPhotos, f => true, f => Rcp.Press(f, "BTN_ADD_PHOTO")),
+                (Rcp.IsFileDialog, f => true, f => Rcp.FileDialog(f, png)),
+                (IsPhotos, f => Group(f, "_groupGeneral").Items.Count == 1, f => Rcp.Press(f, "BTN_UPLOAD")),
+                (IsPhotos, f => !((PhotoTag)Group(f, "_groupGeneral").Items[0].Tag).IsNew && Ui.Get<SimpleButton>(f, "BTN_UPLOAD").Enabled, f =>
+                {
+                    Group(f, "_groupGeneral").Items[0].Checked = true;
+                    Rcp.Press(f, "BTN_DELETE_PHOTO");
+                    Rcp.Press(f, "BTN_CANCEL");
+                }));
+            Rcp.Press(page, "BTN_ADD_PHOTO");
+            Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<AS_MAINSUM_PHOTO>().Any(), 30000), "the photo was not uploaded and deleted");
+            Assert.Null(Photo(nb));
             File.Delete(png);
         }, text => text.EndsWith("삭제하시겠습니까?") ? DialogResult.Yes : DialogResult.OK));
 

@@ -369,6 +369,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             // 병합 데이터를 하나의 Grid로 출력
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);
@@ -409,8 +411,8 @@ namespace bririTro.UX_ASCOSTEL
                 if (targetCol != null)
                 {
                     // Detail columns are placed after the counted master columns; with 21 master
-                    // columns a detail column at index 2 ends up at 23.
-                    targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                    // columns a detail column at index 2 of the detail view ends up at 23.
+                    targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                     targetCol.Visible = sourceCol.Visible;
                     targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;      // 포맷 타입
                     targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;  // 포맷 문자열
@@ -781,8 +783,8 @@ namespace bririTro.UX_ASCOSTEL
         {
             DTP_MON_FROM.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMM}01", DateTime.Now), "yyyyMMdd", null);
             DTP_MON_TO.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMMdd}", DateTime.Now), "yyyyMMdd", null);
-            CBO_DEPT_CD.EditValue = null;
-            CBO_WH_CD.EditValue = null;
+            if (CBO_DEPT_CD.Enabled) CBO_DEPT_CD.EditValue = null;
+            if (CBO_WH_CD.Enabled) CBO_WH_CD.EditValue = null;
             TXT_SEARCH.Text = "";
 
             masterView.ClearColumnsFilter();

@@ -337,6 +337,7 @@ namespace bririTro.UX_ASCOSTEL
                 }
 
             }
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);
             tempView.OptionsPrint.AutoWidth = false;
@@ -370,7 +371,7 @@ namespace bririTro.UX_ASCOSTEL
                 GridColumn targetCol = tempView.Columns["xl_" + sourceCol.FieldName];
                 if (targetCol != null)
                 {
-                    targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                    targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                     targetCol.Visible = sourceCol.Visible;
                     targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;
                     targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;
@@ -572,7 +573,7 @@ namespace bririTro.UX_ASCOSTEL
                     SQL.AppendLine(",I.ITEM_NM ");
                     SQL.AppendLine(",I.ITEM_DC ");
                     SQL.AppendLine(",I.UNIT_DC ");
-                    SQL.AppendLine(",RL.REQ_QT ");
+                    SQL.AppendLine(",ISNULL(RL.REQ_QT,0) AS REQ_QT ");
                     SQL.AppendLine(",A.MV_QT ");
                     SQL.AppendLine(",A.REMARK_DC ");
                     SQL.AppendLine(",A.REQ_NB ");
@@ -722,7 +723,7 @@ namespace bririTro.UX_ASCOSTEL
             DTP_MON_FROM.EditValue = DateTime.ParseExact($"{DateTime.Now:yyyyMM}01", "yyyyMMdd", null);
             DTP_MON_TO.EditValue = DateTime.ParseExact($"{DateTime.Now:yyyyMMdd}", "yyyyMMdd", null);
 
-            CBO_DEPT_CD.EditValue = null;
+            if (CBO_DEPT_CD.Enabled) CBO_DEPT_CD.EditValue = null;
             TXT_SEARCH.Clear();
             masterView.ClearColumnsFilter();
             masterView.ClearSorting();

@@ -320,6 +320,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            this.GRIDDETAIL.DataSource = this.dtWorkSetDetail;
+
             // 가상 GridControl 생성
             DevExpress.XtraGrid.GridControl tempGrid = new DevExpress.XtraGrid.GridControl();
             DevExpress.XtraGrid.Views.Grid.GridView tempView = new DevExpress.XtraGrid.Views.Grid.GridView(tempGrid);
@@ -353,7 +355,7 @@ namespace bririTro.UX_ASCOSTEL
                 DevExpress.XtraGrid.Columns.GridColumn targetCol = tempView.Columns["xl_" + sourceCol.FieldName];
                 if (targetCol != null)
                 {
-                    targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                    targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                     targetCol.Visible = sourceCol.Visible;
                     targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;
                     targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;
@@ -595,7 +597,7 @@ namespace bririTro.UX_ASCOSTEL
                             currentSheet.Cells[currentRow, 2].Value = string.Format("{0}", dr["ITEM_CD"]);
                             currentSheet.Cells[currentRow, 3].Value = string.Format("{0}", dr["ITEM_NM"]);
                             currentSheet.Cells[currentRow, 5].Value = string.Format("{0}", dr["ITEM_DC"]);
-                            currentSheet.Cells[currentRow, 8].Value = Convert.ToDecimal(dr["REQ_QT"]);      // 요청수량
+                            currentSheet.Cells[currentRow, 8].Value = ConvertX.ToDecimal(dr["REQ_QT"]);      // 요청수량
                             currentSheet.Cells[currentRow, 9].Value = Convert.ToDecimal(dr["MV_QT"]);      // 출고수량
                             currentSheet.Cells[currentRow, 10].Value = string.Format("{0}", dr["REMARK_DC"]);
 
@@ -640,7 +642,7 @@ namespace bririTro.UX_ASCOSTEL
         #region "General"
         private void DATA_RESET()
         {
-            this.CBO_DEPT_CD.EditValue = null;
+            if (this.CBO_DEPT_CD.Enabled) this.CBO_DEPT_CD.EditValue = null;
             this.TXT_SEARCH.Clear();
 
             this.DATA_REFLASH();

@@ -418,6 +418,8 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            GRIDDETAIL.DataSource = dtWorkSetDetail;
+
             #endregion ----전체 데이터 JOIN 처러   -----
 
 
@@ -460,7 +462,7 @@ namespace bririTro.UX_ASCOSTEL
                 var targetCol = tempView.Columns["xl_" + sourceCol.FieldName];
                 if (targetCol == null) continue;
 
-                targetCol.VisibleIndex = iCols + targetCol.VisibleIndex;
+                targetCol.VisibleIndex = sourceCol.Visible ? iCols + sourceCol.VisibleIndex : -1;
                 targetCol.Visible = sourceCol.Visible;
                 targetCol.DisplayFormat.FormatType = sourceCol.DisplayFormat.FormatType;
                 targetCol.DisplayFormat.FormatString = sourceCol.DisplayFormat.FormatString;
@@ -632,8 +634,8 @@ namespace bririTro.UX_ASCOSTEL
         {
             DTP_MON_FROM.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMM}01", System.DateTime.Now), "yyyyMMdd", null);
             DTP_MON_TO.EditValue = DateTime.ParseExact(string.Format("{0:yyyyMMdd}", System.DateTime.Now), "yyyyMMdd", null);
-            CBO_DEPT_CD.EditValue = null;
-            CBO_WH_CD.EditValue = null;
+            if (CBO_DEPT_CD.Enabled) CBO_DEPT_CD.EditValue = null;
+            if (CBO_WH_CD.Enabled) CBO_WH_CD.EditValue = null;
 
             TXT_SEARCH.Text = "";
 
