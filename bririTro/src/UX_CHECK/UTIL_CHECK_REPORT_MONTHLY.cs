@@ -522,16 +522,14 @@ namespace bririTro.UX_CHECK
                     // A column with no ColumnType is created as string.
                     dt.Columns.Add(c.FieldName, c.ColumnType ?? typeof(string));
                 }
+                // Handles 0 .. DataRowCount - 1 are the data rows in screen order, also under
+                // collapsed groups.
                 for (int i = 0; i < view.DataRowCount; i++)
                 {
-                    int visHandle = i;
-                    // Group rows are skipped, so only data rows are copied.
-                    if (!view.IsDataRow(visHandle))
-                        continue;
                     DataRow r = dt.NewRow();
                     foreach (DataColumn c in dt.Columns)
                     {
-                        object v = view.GetRowCellValue(visHandle, view.Columns[c.ColumnName]);
+                        object v = view.GetRowCellValue(i, view.Columns[c.ColumnName]);
                         r[c.ColumnName] = v ?? DBNull.Value;
                     }
                     dt.Rows.Add(r);
