@@ -598,6 +598,17 @@ namespace velveVia.Tests
             Assert.Empty(messages);
         }));
 
+        /// <summary>On a new form, a handler of another department brings that department and shuts the call centre's 조치내역 fields.</summary>
+        [Fact]
+        public void NewForm_HandlerOfAnotherDepartmentShutsTheTreatmentFields() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
+        {
+            Idle(page);
+            Rcp.Press(page, "BTN_NEW");
+            var charge = Ui.Get<LookUpEdit>(page, "CBO_CHARGE_RESNO");
+            charge.Text = "센터담당";
+            Assert.Equal(("user30", "D002", false), (charge.EditValue, Ui.Get<SearchLookUpEdit>(page, "CBO_CHARGE_DEPT_CD").EditValue, Ui.Get<DateEdit>(page, "DTP_TREAT_DT_SIMPLE").Enabled));
+        }));
+
         /// <summary>The customer name (Enter) lists the customer's receipts; a click on a name shows its history card; 고객창 초기화
         /// clears the cards.</summary>
         [Fact]

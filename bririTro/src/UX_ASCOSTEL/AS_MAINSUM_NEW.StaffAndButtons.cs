@@ -146,6 +146,13 @@ namespace bririTro.UX_ASCOSTEL
                                 // combo to that handler's department; the re-entry flag keeps this
                                 // from rebuilding the handler list and clearing the choice.
                                 CBO_CHARGE_DEPT_CD.EditValue = selected.ParentCd ?? "";
+
+                                bool isCallCenter = (selected.ParentCd == "2040");
+                                DTP_TREAT_DT_SIMPLE.Enabled = isCallCenter;
+                                CBO_RCP_STATUS_SIMPLE.Enabled = isCallCenter;
+                                CBO_TREAT_STATUS_SIMPLE.Enabled = isCallCenter;
+                                TX_TREAT_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
+                                TX_REMARK_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
                             }
                         }
                         else
@@ -205,16 +212,11 @@ namespace bririTro.UX_ASCOSTEL
             DataRow matched = FindChargeUser(inputText);
             if (matched == null) return;
 
-            try
-            {
-                // Department is set before handler under the flag, so the department branch does
-                // not rebuild the list and wipe the handler that follows.
-                isUpdatingCombo = true;
-                CBO_CHARGE_DEPT_CD.EditValue = matched.Field<string>("DEPT_CD");
-                CBO_CHARGE_RESNO.EditValue = matched.Field<string>("RESNO");
-                TX_CHAGE_RESNO_CONTACT_DC.Text = matched.Field<string>("TEL_HP") ?? "";
-            }
-            finally { isUpdatingCombo = false; }
+            // Department is set before handler, so the department branch rebuilds the list for the
+            // handler's department (and sets the call-centre fields) before the handler is chosen.
+            CBO_CHARGE_DEPT_CD.EditValue = matched.Field<string>("DEPT_CD");
+            CBO_CHARGE_RESNO.EditValue = matched.Field<string>("RESNO");
+            TX_CHAGE_RESNO_CONTACT_DC.Text = matched.Field<string>("TEL_HP") ?? "";
         }
 
         // 이름 완전일치 → 부분일치 순으로 검색
