@@ -356,6 +356,14 @@ namespace bririTro.UX_ASCOSTEL
                         CBO_CHARGE_RESNO.EditValue = foundResNo; // 코드 값 설정
                         CBO_CHARGE_DEPT_CD.EditValue = foundDeptCd;
 
+                        // The department is set under the flag, so the call-centre fields are set here.
+                        bool isCallCenter = (foundDeptCd == "2040");
+                        DTP_TREAT_DT_SIMPLE.Enabled = isCallCenter;
+                        CBO_RCP_STATUS_SIMPLE.Enabled = isCallCenter;
+                        CBO_TREAT_STATUS_SIMPLE.Enabled = isCallCenter;
+                        TX_TREAT_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
+                        TX_REMARK_DC_SIMPLE.Properties.ReadOnly = !isCallCenter;
+
                         TX_CHAGE_RESNO_CONTACT_DC.Text = foundHp;
 
                     }
