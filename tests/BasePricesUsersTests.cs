@@ -251,6 +251,37 @@ namespace velveVia.Tests
             }
             finally { BaseUi.Close(host); Drop(group, from, to); }
         });
+
+        /// <summary>Enter on a department after ticking another (BASE_REPAIR_PRICE_DEPT_POPCOPY) copies to the row pressed on, not the ticked one.</summary>
+        [Fact]
+        public void BaseRepairPriceDept_CopyGoesToTheRowPressedOn() => Ui.Run(() =>
+        {
+            BaseUi.Login();
+            string k = OfficeTests.Key(), from = "RF" + k, ticked = "RA" + k, to = "RT" + k, group = "RC" + k;
+            long id = Setup(from, group);
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_DEPT (DEPT_CD, DEPT_NM, BASIC_YN, SMS_ALL_YN) VALUES ('{ticked}', '체크한부서', 0, 0), ('{to}', '복사받을부서', 0, 0)");
+            OfficeTests.Exec($"INSERT INTO iMCSINFDB..AS_BASE_REPAIR_PRICE_DEPT (DEPT_CD, IDID_ORG, PRICE_FG, PRICE_UM2) VALUES ('{from}', {id}, '포함', 23000)");
+            var page = BaseUi.Open<BASE_REPAIR_PRICE_DEPT>(out var host);
+            try
+            {
+                var dept = Ui.Get<LookUpEdit>(page, "CBO_DEPT_CON");
+                dept.EditValue = from;
+                var shown = BaseUi.OnPopup<BASE_REPAIR_PRICE_DEPT_POPCOPY>(pop =>
+                {
+                    var list = Ui.Get<GridView>(pop, "masterView");
+                    var search = Ui.Get<TextEdit>(pop, "TXT_SEARCH");
+                    search.Text = k;
+                    Ui.Call(pop, "TXT_SEARCH_KeyUp", search, new KeyEventArgs(Keys.Enter));
+                    list.SelectRow(0);
+                    list.FocusedRowHandle = 1;
+                    Ui.Call(pop, "GRID_POP_KeyDown", list, new KeyEventArgs(Keys.Enter));
+                });
+                BaseUi.Click(page, "BTN_COPY");
+                Assert.True(shown());
+                Assert.Equal((to, 1, 0), ((string)dept.EditValue, Prices(to).Rows.Count, Prices(ticked).Rows.Count));
+            }
+            finally { BaseUi.Close(host); Drop(group, from, ticked, to); }
+        });
     }
 
     public class BaseTripPriceTests

@@ -117,6 +117,8 @@ namespace bririTro.UX_ASCOSTEL
             if (nRow < 0)
                 return;
 
+            // The double-clicked row is the only target: rows ticked before are unticked first.
+            foreach (DataRow dr in dtPOP.Rows) dr["CHK"] = 0;
             masterView.SetRowCellValue(nRow, "CHK", 1);
 
             DATA_COPY(paramRtn.QUERY_DUMMY1);
