@@ -228,6 +228,12 @@ namespace velveVia.Tests
                 Assert.Equal("P2", Env.Query($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0][0]);
                 Assert.Equal(2, view.RowCount);
                 Assert.Equal("상위둘", view.GetRowCellValue(view.LocateByValue("S_CD", "S2"), "PARENT_S_NM"));
+                view.Columns["S_NM_EN"].Visible = true;   // shown through the column chooser
+                view.FocusedColumn = view.Columns["S_NM_EN"];
+                Assert.True(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "S_NM_EN", "Two"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal("코드둘|Two", string.Join("|", Env.Query($"SELECT S_NM, S_NM_EN FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0].ItemArray));
 
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop => Ui.Call(pop, "masterView_DoubleClick", Ui.Get<GridView>(pop, "masterView"), EventArgs.Empty));
                 int h1 = view.LocateByValue("S_CD", "S1");

@@ -202,9 +202,9 @@ namespace bririTro.UX_COM
                     case "Edit":
                         sb.AppendLine($"UPDATE {userInfo.INFDB_NAME}..TB_IMCS_CODE ");
                         sb.AppendLine($" SET S_NM =  N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}'");
-                        sb.AppendLine($" , S_NM_CN =  N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}'");
-                        sb.AppendLine($" , S_NM_EN =  N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}'");
-                        sb.AppendLine($" , S_NM_VT =  N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}'");
+                        sb.AppendLine($" , S_NM_CN =  N'{SQL_STR(ConvertX.ToString(row["S_NM_CN"]))}'");
+                        sb.AppendLine($" , S_NM_EN =  N'{SQL_STR(ConvertX.ToString(row["S_NM_EN"]))}'");
+                        sb.AppendLine($" , S_NM_VT =  N'{SQL_STR(ConvertX.ToString(row["S_NM_VT"]))}'");
                         sb.AppendLine($" , VALID_YN  = N'{SQL_STR(ConvertX.ToString(row["VALID_YN"]))}'");
                         sb.AppendLine($" , CODE_TYPE  = N'{SQL_STR(ConvertX.ToString(row["CODE_TYPE"]))}'");
                         sb.AppendLine($" , REMARK_DC  = N'{SQL_STR(ConvertX.ToString(row["REMARK_DC"]))}'");
