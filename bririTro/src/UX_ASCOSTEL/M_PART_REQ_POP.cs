@@ -702,8 +702,8 @@ namespace bririTro.UX_ASCOSTEL
 
 
             GridView view = sender as GridView;
-            var rowHandle = view.FocusedRowHandle;
-            string _fieldName = view.FocusedColumn.FieldName;
+            var rowHandle = e.RowHandle;
+            string _fieldName = e.Column.FieldName;
 
             // CHK 변경은 무시
             if (_fieldName == "MODE" || _fieldName == "CHK" || rowHandle < 0)
