@@ -403,6 +403,14 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
 
+            if (string.Format("{0}", dtWorkSetRow["REQ_DT"]) != string.Format("{0:yyyyMMdd}", DTP_REQ_DTD.EditValue))
+            {
+                dtWorkSetRow["REQ_DT"] = string.Format("{0:yyyyMMdd}", DTP_REQ_DTD.EditValue);
+                if (string.Format("{0}", dtWorkSetRow["MODE"]) == "")
+                {
+                    dtWorkSetRow["MODE"] = "Edit";
+                }
+            }
             if (string.Format("{0}", dtWorkSetRow["WH_FROM"]) != CBO_WH_CD_FROM.EditValue.ToString())
             {
                 dtWorkSetRow["WH_FROM"] = CBO_WH_CD_FROM.EditValue.ToString();
