@@ -187,6 +187,43 @@ namespace velveVia.Tests
             finally { Stock.Reset(); host.Dispose(); }
         });
 
+        /// <summary>All lines ticked from the header and deleted while the focus sits on a quantity are all deleted on save,
+        /// and the request date picked is saved.</summary>
+        [Fact]
+        public void Request_DeletedLinesAndPickedDateAreSaved() => Ui.Run(() =>
+        {
+            Stock.Login();
+            string to = Stock.Wh("요청삭제"), a = Stock.Item("삭제요청A"), b = Stock.Item("삭제요청B");
+            var nb = Stock.Request("N", "W001", to, 0, (a, 3), (b, 4));
+            var day = DateTime.Today.AddDays(-3);
+            var page = OfficeTests.Open<M_PART_REQ>(out var host);
+            try
+            {
+                var master = Ui.Get<GridView>(page, "masterView");
+                Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD").EditValue = to;
+                Stock.Press(page, "BTN_SELECT");
+                master.FocusedRowHandle = 0;
+                var seen = Stock.Messages();
+                Stock.When<M_PART_REQ_POP>(pop =>
+                {
+                    var lines = Ui.Get<GridView>(pop, "masterView");
+                    lines.FocusedRowHandle = 0;
+                    lines.FocusedColumn = lines.Columns["REQ_QT"];
+                    var header = At(lines, -1, "CHK");
+                    Ui.Call(pop, "masterView_MouseDown", lines, new MouseEventArgs(MouseButtons.Left, 1, header.X, header.Y, 0));
+                    Stock.Press(pop, "BTN_DETAIL_DELETE");
+                    Ui.Get<DateEdit>(pop, "DTP_REQ_DTD").EditValue = day;
+                    Stock.Press(pop, "BTN_SAVE");
+                });
+                Ui.Call(page, "masterView_DoubleClick", master, EventArgs.Empty);
+                Stock.Answered();
+                Assert.Equal(new[] { "저장을 완료했습니다." }, seen);
+                Assert.Empty(Lines(nb));
+                Assert.Equal(day.ToString("yyyyMMdd"), Env.Query($"SELECT REQ_DT FROM iMCSINFDB.dbo.AS_REQ_PART_H WHERE REQ_NB = '{nb}'").Rows[0][0]);
+            }
+            finally { Stock.Reset(); host.Dispose(); }
+        });
+
         /// <summary>A request with confirmed lines opens read-only; 취소 closes the editor and nothing changes.</summary>
         [Fact]
         public void Request_WithConfirmedLinesOpensReadOnlyAndCancelLeavesIt() => Ui.Run(() =>
