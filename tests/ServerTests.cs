@@ -76,6 +76,9 @@ namespace velveVia.Tests
             Assert.True(r.RTN_CODE <= 0);
             Assert.Null(r.RTN_DATATABLE);
             Assert.ThrowsAny<FaultException>(() => Program.proxyService.DBDirectDataTableQuery(bad, "SELECT WH_CD FROM iMCSINFDB..AS_BASE_WH"));
+            // a correctly encrypted key stone an hour old (a replayed one) is refused too
+            var stale = String.Format("{0:ssHHfffMMddmm}", DateTime.Now.AddHours(-1));
+            Assert.True(Program.proxyService.DBQuerySelect(new SEC_MODEL { keyStone = stale, key = AES_IMCS.AES_encrypt(stale) }, "SELECT WH_CD FROM iMCSINFDB..AS_BASE_WH").RTN_CODE <= 0);
 
             r = Program.proxyService.DBQuerySelect(AES_IMCS.GetSECObject(), "SELEKT WH_CD FROM iMCSINFDB..AS_BASE_WH");
             Assert.True(r.RTN_CODE <= 0);
