@@ -411,7 +411,7 @@ namespace velveVia.Tests
             Stock.Login();
             string wh = Stock.Wh("입고조회"), a = Stock.Item("조회A");
             var nb = Stock.Receive(wh, null, (a, 2));
-            Stock.Receive(Stock.Wh("다른창고"), null, (a, 3));
+            var other = Stock.Receive(Stock.Wh("다른창고"), null, (a, 3));
             var page = OfficeTests.Open<bririTro.UX_ASCOSTEL.M_PART_INV_IN>(out var host);
             try
             {
@@ -436,6 +436,16 @@ namespace velveVia.Tests
                 var detail = Ui.Get<GridView>(page, "detailView");
                 Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && Convert.ToString(detail.GetRowCellValue(0, "IN_NB")) == nb));
                 Assert.Equal(2m, Convert.ToDecimal(detail.GetRowCellValue(0, "IN_QT")));
+
+                // a changed line is not dropped by moving to another receipt: asked first, kept on Cancel, dropped on OK
+                Assert.True(Stock.Type(detail, 0, "IN_QT", "9"));
+                master.FocusedRowHandle = Stock.Row(master, "IN_NB", other);
+                Assert.Equal(2, seen.Count);
+                Assert.Equal(nb, master.GetFocusedRowCellValue("IN_NB"));
+                Assert.Equal(9m, Convert.ToDecimal(detail.GetRowCellValue(0, "IN_QT")));
+                Stock.Messages(DialogResult.OK);
+                master.FocusedRowHandle = Stock.Row(master, "IN_NB", other);
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && Convert.ToString(detail.GetRowCellValue(0, "IN_NB")) == other));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
