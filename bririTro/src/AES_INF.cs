@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -38,9 +39,9 @@ namespace bririTro
         }
 
         /// <summary>
-        /// 매개변수 키파일의 복호화하여 원래의 키값과 비교
+        /// 매개변수 키파일의 복호화하여 원래의 키값과 비교, 키스톤의 시각이 지금에서 5분 안인지 확인 (연도가 없어 해가 바뀔 때는 앞뒤 해로도 봄)
         /// true : 일치
-        /// false : 불일치
+        /// false : 불일치 또는 오래된 키
         /// </summary>
         /// <param name="paramCheck"></param>
         /// <returns></returns>
@@ -48,8 +49,11 @@ namespace bririTro
         {
             bool rtn = false;
             string decValue = AES_decrypt(paramCheck.key);
+            DateTime stamp;
 
-            if (!String.IsNullOrEmpty(decValue) && decValue == paramCheck.keyStone)
+            if (!String.IsNullOrEmpty(decValue) && decValue == paramCheck.keyStone
+                && DateTime.TryParseExact(decValue, "ssHHfffMMddmm", CultureInfo.InvariantCulture, DateTimeStyles.None, out stamp)
+                && new[] { -1, 0, 1 }.Any(y => Math.Abs((stamp.AddYears(y) - DateTime.Now).TotalMinutes) <= 5))
             {
                 rtn = true;
             }
