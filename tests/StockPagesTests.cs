@@ -649,21 +649,28 @@ namespace velveVia.Tests
             string wh = Stock.Wh("출고수정"), a = Stock.Item("출수A"), b = Stock.Item("출수B");
             Stock.Receive(wh, null, (a, 10), (b, 10));
             Stock.Issue(wh, (a, 2), (b, 3));
+            Stock.Issue(wh, (a, 1));
             var page = OfficeTests.Open<M_PART_INV_OUT>(out var host);
             try
             {
                 var detail = Ui.Get<GridView>(page, "detailView");
+                var master = Ui.Get<GridView>(page, "masterView");
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_FROM").EditValue = wh;
                 Stock.Press(page, "BTN_SELECT");
-                Assert.Equal(1, Ui.Get<GridView>(page, "masterView").RowCount);
+                Assert.Equal(2, master.RowCount);
                 Assert.True(Stock.Type(detail, 0, "OUT_QT", "6"));
+                // moving to the other issue asks before dropping the changed line; Cancel keeps it
+                XtraMessageBox.NextResult = DialogResult.Cancel;
+                master.FocusedRowHandle = 1;
+                Assert.StartsWith("변경사항을 저장하세요.", XtraMessageBox.LastText);
+                Assert.Equal(0, master.FocusedRowHandle);
                 detail.FocusedRowHandle = 1;
                 Stock.Press(page, "BTN_DELETE_SUB");
                 Assert.Equal("Delete", detail.GetRowCellValue(1, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Stock.Press(page, "BTN_SAVE");
                 Assert.Equal("저장을 완료했습니다.", XtraMessageBox.LastText);
-                Assert.Equal(4, Stock.OnHand(wh, a));
+                Assert.Equal(3, Stock.OnHand(wh, a));
                 Assert.Equal(10, Stock.OnHand(wh, b));
             }
             finally { Stock.Reset(); host.Dispose(); }
