@@ -843,21 +843,28 @@ namespace velveVia.Tests
             string from = Stock.Wh("이동수정"), to = Stock.Wh("이동수정받음"), a = Stock.Item("이수A"), b = Stock.Item("이수B");
             Stock.Receive(from, null, (a, 10), (b, 10));
             Stock.Transfer(from, to, (a, 2), (b, 3));
+            Stock.Transfer(from, to, (a, 1));
             var page = OfficeTests.Open<M_PART_MOVE>(out var host);
             try
             {
                 var detail = Ui.Get<GridView>(page, "detailView");
+                var master = Ui.Get<GridView>(page, "masterView");
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_TO").EditValue = to;
                 Stock.Press(page, "BTN_SELECT");
-                Assert.Equal(1, Ui.Get<GridView>(page, "masterView").RowCount);
+                Assert.Equal(2, master.RowCount);
                 Assert.True(Stock.Type(detail, 0, "MV_QT", "5"));
+                // moving to the other transfer asks before dropping the changed line; Cancel keeps it
+                XtraMessageBox.NextResult = DialogResult.Cancel;
+                master.FocusedRowHandle = 1;
+                Assert.StartsWith("변경사항을 저장하세요.", XtraMessageBox.LastText);
+                Assert.Equal(0, master.FocusedRowHandle);
                 detail.FocusedRowHandle = 1;
                 Stock.Press(page, "BTN_DELETE_SUB");
                 Assert.Equal("Delete", detail.GetRowCellValue(1, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Stock.Press(page, "BTN_SAVE");
                 Assert.Equal("저장을 완료했습니다.", XtraMessageBox.LastText);
-                Assert.Equal(new[] { 5m, 10m, 5m, 0m }, new[] { Stock.OnHand(from, a), Stock.OnHand(from, b), Stock.OnHand(to, a), Stock.OnHand(to, b) });
+                Assert.Equal(new[] { 4m, 10m, 6m, 0m }, new[] { Stock.OnHand(from, a), Stock.OnHand(from, b), Stock.OnHand(to, a), Stock.OnHand(to, b) });
             }
             finally { Stock.Reset(); host.Dispose(); }
         });

@@ -463,6 +463,7 @@ namespace bririTro.UX_ZALTADOR
             this.masterView.OptionsView.ColumnAutoWidth = false;
             this.masterView.OptionsView.EnableAppearanceOddRow = true;
             this.masterView.OptionsView.ShowGroupPanel = false;
+            this.masterView.BeforeLeaveRow += new DevExpress.XtraGrid.Views.Base.RowAllowEventHandler(this.masterView_BeforeLeaveRow);
             this.masterView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.masterView_FocusedRowChanged);
             this.masterView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.masterView_CellValueChanged);
             this.masterView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.masterView_KeyDown);

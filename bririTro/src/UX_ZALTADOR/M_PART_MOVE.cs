@@ -868,6 +868,15 @@ namespace bririTro.UX_ZALTADOR
         }
 
         // 마스터 Grid
+        //다른 건으로 옮기면 디테일을 다시 읽으므로, 저장하지 않은 디테일 변경사항이 있으면 먼저 확인
+        private void masterView_BeforeLeaveRow(object sender, DevExpress.XtraGrid.Views.Base.RowAllowEventArgs e)
+        {
+            if (dtWorkSetDetail.AsEnumerable().Where(w => w.Field<string>("MODE") == "Edit" || w.Field<string>("MODE") == "Delete" || w.Field<string>("MODE") == "Add").Select(s => s).Count() > 0
+                && DialogResult.OK != DevExpress.XtraEditors.XtraMessageBox.Show("변경사항을 저장하세요.변경 사항을 무시 하겠습니까?\n변경사항을 무시하고 새로 조회하려면 '확인'버튼을 클릭하세요.", "변경사항 저장 확인", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            {
+                e.Allow = false;
+            }
+        }
         private async void masterView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             int rowHandle = masterView.FocusedRowHandle;
