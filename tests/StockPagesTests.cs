@@ -411,7 +411,7 @@ namespace velveVia.Tests
             Stock.Login();
             string wh = Stock.Wh("입고조회"), a = Stock.Item("조회A");
             var nb = Stock.Receive(wh, null, (a, 2));
-            Stock.Receive(Stock.Wh("다른창고"), null, (a, 3));
+            var other = Stock.Receive(Stock.Wh("다른창고"), null, (a, 3));
             var page = OfficeTests.Open<bririTro.UX_ASCOSTEL.M_PART_INV_IN>(out var host);
             try
             {
@@ -436,6 +436,16 @@ namespace velveVia.Tests
                 var detail = Ui.Get<GridView>(page, "detailView");
                 Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && Convert.ToString(detail.GetRowCellValue(0, "IN_NB")) == nb));
                 Assert.Equal(2m, Convert.ToDecimal(detail.GetRowCellValue(0, "IN_QT")));
+
+                // a changed line is not dropped by moving to another receipt: asked first, kept on Cancel, dropped on OK
+                Assert.True(Stock.Type(detail, 0, "IN_QT", "9"));
+                master.FocusedRowHandle = Stock.Row(master, "IN_NB", other);
+                Assert.Equal(2, seen.Count);
+                Assert.Equal(nb, master.GetFocusedRowCellValue("IN_NB"));
+                Assert.Equal(9m, Convert.ToDecimal(detail.GetRowCellValue(0, "IN_QT")));
+                Stock.Messages(DialogResult.OK);
+                master.FocusedRowHandle = Stock.Row(master, "IN_NB", other);
+                Assert.True(Ui.PumpUntil(() => detail.RowCount == 1 && Convert.ToString(detail.GetRowCellValue(0, "IN_NB")) == other));
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
@@ -639,21 +649,28 @@ namespace velveVia.Tests
             string wh = Stock.Wh("출고수정"), a = Stock.Item("출수A"), b = Stock.Item("출수B");
             Stock.Receive(wh, null, (a, 10), (b, 10));
             Stock.Issue(wh, (a, 2), (b, 3));
+            Stock.Issue(wh, (a, 1));
             var page = OfficeTests.Open<M_PART_INV_OUT>(out var host);
             try
             {
                 var detail = Ui.Get<GridView>(page, "detailView");
+                var master = Ui.Get<GridView>(page, "masterView");
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_FROM").EditValue = wh;
                 Stock.Press(page, "BTN_SELECT");
-                Assert.Equal(1, Ui.Get<GridView>(page, "masterView").RowCount);
+                Assert.Equal(2, master.RowCount);
                 Assert.True(Stock.Type(detail, 0, "OUT_QT", "6"));
+                // moving to the other issue asks before dropping the changed line; Cancel keeps it
+                XtraMessageBox.NextResult = DialogResult.Cancel;
+                master.FocusedRowHandle = 1;
+                Assert.StartsWith("변경사항을 저장하세요.", XtraMessageBox.LastText);
+                Assert.Equal(0, master.FocusedRowHandle);
                 detail.FocusedRowHandle = 1;
                 Stock.Press(page, "BTN_DELETE_SUB");
                 Assert.Equal("Delete", detail.GetRowCellValue(1, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Stock.Press(page, "BTN_SAVE");
                 Assert.Equal("저장을 완료했습니다.", XtraMessageBox.LastText);
-                Assert.Equal(4, Stock.OnHand(wh, a));
+                Assert.Equal(3, Stock.OnHand(wh, a));
                 Assert.Equal(10, Stock.OnHand(wh, b));
             }
             finally { Stock.Reset(); host.Dispose(); }
@@ -826,21 +843,28 @@ namespace velveVia.Tests
             string from = Stock.Wh("이동수정"), to = Stock.Wh("이동수정받음"), a = Stock.Item("이수A"), b = Stock.Item("이수B");
             Stock.Receive(from, null, (a, 10), (b, 10));
             Stock.Transfer(from, to, (a, 2), (b, 3));
+            Stock.Transfer(from, to, (a, 1));
             var page = OfficeTests.Open<M_PART_MOVE>(out var host);
             try
             {
                 var detail = Ui.Get<GridView>(page, "detailView");
+                var master = Ui.Get<GridView>(page, "masterView");
                 Ui.Get<SearchLookUpEdit>(page, "CBO_WH_CD_TO").EditValue = to;
                 Stock.Press(page, "BTN_SELECT");
-                Assert.Equal(1, Ui.Get<GridView>(page, "masterView").RowCount);
+                Assert.Equal(2, master.RowCount);
                 Assert.True(Stock.Type(detail, 0, "MV_QT", "5"));
+                // moving to the other transfer asks before dropping the changed line; Cancel keeps it
+                XtraMessageBox.NextResult = DialogResult.Cancel;
+                master.FocusedRowHandle = 1;
+                Assert.StartsWith("변경사항을 저장하세요.", XtraMessageBox.LastText);
+                Assert.Equal(0, master.FocusedRowHandle);
                 detail.FocusedRowHandle = 1;
                 Stock.Press(page, "BTN_DELETE_SUB");
                 Assert.Equal("Delete", detail.GetRowCellValue(1, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Stock.Press(page, "BTN_SAVE");
                 Assert.Equal("저장을 완료했습니다.", XtraMessageBox.LastText);
-                Assert.Equal(new[] { 5m, 10m, 5m, 0m }, new[] { Stock.OnHand(from, a), Stock.OnHand(from, b), Stock.OnHand(to, a), Stock.OnHand(to, b) });
+                Assert.Equal(new[] { 4m, 10m, 6m, 0m }, new[] { Stock.OnHand(from, a), Stock.OnHand(from, b), Stock.OnHand(to, a), Stock.OnHand(to, b) });
             }
             finally { Stock.Reset(); host.Dispose(); }
         });
