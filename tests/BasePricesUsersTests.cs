@@ -252,7 +252,8 @@ namespace velveVia.Tests
             finally { BaseUi.Close(host); Drop(group, from, to); }
         });
 
-        /// <summary>Enter on a department after ticking another (BASE_REPAIR_PRICE_DEPT_POPCOPY) copies to the row pressed on, not the ticked one.</summary>
+        /// <summary>Enter on a department after ticking another (BASE_REPAIR_PRICE_DEPT_POPCOPY) copies to the row pressed on, not the ticked one;
+        /// OK with several departments ticked copies to each of them, and the page shows the first.</summary>
         [Fact]
         public void BaseRepairPriceDept_CopyGoesToTheRowPressedOn() => Ui.Run(() =>
         {
@@ -279,6 +280,23 @@ namespace velveVia.Tests
                 BaseUi.Click(page, "BTN_COPY");
                 Assert.True(shown());
                 Assert.Equal((to, 1, 0), ((string)dept.EditValue, Prices(to).Rows.Count, Prices(ticked).Rows.Count));
+
+                OfficeTests.Exec($"UPDATE iMCSINFDB..AS_BASE_REPAIR_PRICE_DEPT SET PRICE_UM2 = 24000 WHERE DEPT_CD = '{from}'");
+                dept.EditValue = from;
+                shown = BaseUi.OnPopup<BASE_REPAIR_PRICE_DEPT_POPCOPY>(pop =>
+                {
+                    var list = Ui.Get<GridView>(pop, "masterView");
+                    var search = Ui.Get<TextEdit>(pop, "TXT_SEARCH");
+                    search.Text = k;
+                    Ui.Call(pop, "TXT_SEARCH_KeyUp", search, new KeyEventArgs(Keys.Enter));
+                    list.SelectRow(0);
+                    list.SelectRow(1);
+                    BaseUi.Click(pop, "BTN_OK");
+                });
+                BaseUi.Click(page, "BTN_COPY");
+                Assert.True(shown());
+                Assert.Equal("저장을 완료했습니다.", BaseUi.Last);
+                Assert.Equal((ticked, 24000m, 24000m), ((string)dept.EditValue, Convert.ToDecimal(Prices(ticked).Rows.Cast<DataRow>().Single()[2]), Convert.ToDecimal(Prices(to).Rows.Cast<DataRow>().Single()[2])));
             }
             finally { BaseUi.Close(host); Drop(group, from, ticked, to); }
         });

@@ -83,9 +83,10 @@ namespace bririTro.UX_ASCOSTEL
                 DevExpress.XtraEditors.XtraMessageBox.Show("부서를 선택하세요.", "알림", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // 저장
+            // 저장: every ticked department receives the copy (none ticked: the focused row); the page then shows the first
             System.Text.StringBuilder sql = new System.Text.StringBuilder();
-            sql.AppendLine("EXEC SP_DEPT_REPAIR_PRICE_COPY '" + (fromDept ?? "").Replace("'", "''") + "' , '" + (paramRtn.RTN_CD ?? "").Replace("'", "''") + "' ;");
+            foreach (string toDept in dtPOP.AsEnumerable().Where(w => w.Field<int>("CHK") == 1).Select(s => ConvertX.ToString(s["DEPT_CD"])).DefaultIfEmpty(paramRtn.RTN_CD))
+                sql.AppendLine("EXEC SP_DEPT_REPAIR_PRICE_COPY '" + (fromDept ?? "").Replace("'", "''") + "' , '" + (toDept ?? "").Replace("'", "''") + "' ;");
 
             RTNSQL rtn = proxyService.DBQueryExcute(AES_IMCS.GetSECObject(), sql.ToString());
             if (rtn.RTN_CODE > 0)
