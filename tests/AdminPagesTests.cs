@@ -733,7 +733,8 @@ namespace velveVia.Tests
             finally { host.Dispose(); OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_NUMBER_RULE WHERE PRE_FIX IN ('{p1}', '{p2}')"); }
         });
 
-        /// <summary>NUMBERING_RULE_SIMPLE: a rule typed and saved numbers the server's CommonNumberingSimple; 초기화 drops unsaved edits.</summary>
+        /// <summary>NUMBERING_RULE_SIMPLE: a rule typed and saved numbers the server's CommonNumberingSimple; 초기화 drops unsaved edits;
+        /// a remark-only edit saved after numbers were issued elsewhere keeps the server's last number.</summary>
         [Fact]
         public void NumberingRuleSimple_SavedRuleIsUsedByTheServersNumbering() => Ui.Run(() =>
         {
@@ -770,6 +771,11 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
                 Assert.Equal("PL-0101", Program.proxyService.CommonNumberingSimple(p));
+                Assert.True(Admin.Type(view, 0, "REMARK_DC", "비고만 고침"));
+                XtraMessageBox.NextResult = DialogResult.OK;
+                Ui.Call(page, "DATA_SAVE");
+                Assert.Equal(("저장 했습니다.OK", "비고만 고침"), (XtraMessageBox.LastText, (string)view.GetRowCellValue(0, "REMARK_DC")));
+                Assert.Equal("PL-0102", Program.proxyService.CommonNumberingSimple(p));
 
                 view.FocusedRowHandle = 0;
                 Ui.Get<SimpleButton>(page, "BTN_DELETE").PerformClick();

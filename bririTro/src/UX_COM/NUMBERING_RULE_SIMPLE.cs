@@ -184,9 +184,10 @@ namespace bririTro.UX_COM
                     SBQRY.AppendLine(" , UPDT_DT = GETDATE()");
                     SBQRY.AppendLine(" , UPDT_RESNO = N'" + SqlText(userInfo.RESNO) + "'");
                     SBQRY.AppendLine(" , PRE_FIX_SHOW = N'" + SqlText(ConvertX.ToString(drSrc["PRE_FIX_SHOW"])) + "' ");
-                    // LAST_COUNT is written back as shown in the grid, so whatever the grid holds
-                    // replaces the stored last number.
-                    SBQRY.AppendLine(" , LAST_COUNT = " + ConvertX.ToDecimal(drSrc["LAST_COUNT"]) + " ");
+                    // LAST_COUNT is written back only when the user changed it in the grid: the server
+                    // issues numbers from it meanwhile, so the loaded value may be stale.
+                    if (ConvertX.ToDecimal(drSrc["LAST_COUNT"]) != ConvertX.ToDecimal(drSrc["LAST_COUNT", DataRowVersion.Original]))
+                        SBQRY.AppendLine(" , LAST_COUNT = " + ConvertX.ToDecimal(drSrc["LAST_COUNT"]) + " ");
 
                     SBQRY.AppendLine(" , REMARK_DC = N'" + SqlText(ConvertX.ToString(drSrc["REMARK_DC"])) + "' ");
 
