@@ -204,6 +204,9 @@ namespace velveVia.Tests
                     Assert.True(GridTests.TypeCell(view, h, "S_CD", s));
                     Assert.True(GridTests.TypeCell(view, h, "S_NM", nm));
                 }
+                view.Columns["S_NM_EN"].Visible = true;   // shown through the column chooser
+                Assert.True(GridTests.TypeCell(view, 0, "S_NM_EN", "One's"), "a new code's English name can be typed");
+                Assert.Equal(("", ""), ((string)view.GetRowCellValue(0, "PARENT_S_CD"), (string)view.GetRowCellValue(0, "PARENT_S_NM")));
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop =>
                 {
                     var list = Ui.Get<GridView>(pop, "masterView");
@@ -223,17 +226,19 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
-                var saved = Env.Query($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
-                Assert.Equal(new[] { "S1|코드하나|코드하나|코드하나|User", "S2|코드둘|코드둘|코드둘|User" }, saved.AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
+                var saved = Env.Query($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE, PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
+                Assert.Equal(new[] { "S1|코드하나|One's|코드하나|User|", "S2|코드둘|코드둘|코드둘|User|P2" }, saved.AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
                 Assert.Equal("P2", Env.Query($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0][0]);
                 Assert.Equal(2, view.RowCount);
                 Assert.Equal("상위둘", view.GetRowCellValue(view.LocateByValue("S_CD", "S2"), "PARENT_S_NM"));
                 view.Columns["S_NM_EN"].Visible = true;   // shown through the column chooser
                 view.FocusedColumn = view.Columns["S_NM_EN"];
                 Assert.True(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "S_NM_EN", "Two"));
+                Assert.True(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "REMARK_DC", "비고둘"), "another editable column of the same saved row");
+                Assert.False(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "S_CD", "X"), "a saved code stays read-only");
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
-                Assert.Equal("코드둘|Two", string.Join("|", Env.Query($"SELECT S_NM, S_NM_EN FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0].ItemArray));
+                Assert.Equal("코드둘|Two|비고둘", string.Join("|", Env.Query($"SELECT S_NM, S_NM_EN, REMARK_DC FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0].ItemArray));
 
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop => Ui.Call(pop, "masterView_DoubleClick", Ui.Get<GridView>(pop, "masterView"), EventArgs.Empty));
                 int h1 = view.LocateByValue("S_CD", "S1");

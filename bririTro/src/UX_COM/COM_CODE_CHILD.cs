@@ -145,8 +145,8 @@ namespace bririTro.UX_COM
                 row["S_NM_VT"] = "";
                 row["CODE_TYPE"] = "User";
                 row["VALID_YN"] = "Y";
-                row["PARENT_S_CD"] = _txtParentG_CD.Text;
-                row["PARENT_S_NM"] = _txtParentG_NM.Text;
+                row["PARENT_S_CD"] = "";
+                row["PARENT_S_NM"] = "";
                 dtWorkSetSub.Rows.Add(row);
 
                 gridViewSub.RefreshData();
@@ -197,22 +197,22 @@ namespace bririTro.UX_COM
                 {
                     case "Delete":
                         sb.AppendLine($"DELETE FROM {userInfo.INFDB_NAME}..TB_IMCS_CODE ");
-                        sb.AppendLine($" WHERE G_CD = N'{SQL_STR(ConvertX.ToString(row["G_CD"]))}' AND S_CD = N'{SQL_STR(ConvertX.ToString(row["S_CD"]))}'  ; ");
+                        sb.AppendLine($" WHERE G_CD = N'{SQL_STR(Convert.ToString(row["G_CD"]))}' AND S_CD = N'{SQL_STR(Convert.ToString(row["S_CD"]))}'  ; ");
                         break;
                     case "Edit":
                         sb.AppendLine($"UPDATE {userInfo.INFDB_NAME}..TB_IMCS_CODE ");
-                        sb.AppendLine($" SET S_NM =  N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}'");
-                        sb.AppendLine($" , S_NM_CN =  N'{SQL_STR(ConvertX.ToString(row["S_NM_CN"]))}'");
-                        sb.AppendLine($" , S_NM_EN =  N'{SQL_STR(ConvertX.ToString(row["S_NM_EN"]))}'");
-                        sb.AppendLine($" , S_NM_VT =  N'{SQL_STR(ConvertX.ToString(row["S_NM_VT"]))}'");
-                        sb.AppendLine($" , VALID_YN  = N'{SQL_STR(ConvertX.ToString(row["VALID_YN"]))}'");
-                        sb.AppendLine($" , CODE_TYPE  = N'{SQL_STR(ConvertX.ToString(row["CODE_TYPE"]))}'");
-                        sb.AppendLine($" , REMARK_DC  = N'{SQL_STR(ConvertX.ToString(row["REMARK_DC"]))}'");
+                        sb.AppendLine($" SET S_NM =  N'{SQL_STR(Convert.ToString(row["S_NM"]))}'");
+                        sb.AppendLine($" , S_NM_CN =  N'{SQL_STR(Convert.ToString(row["S_NM_CN"]))}'");
+                        sb.AppendLine($" , S_NM_EN =  N'{SQL_STR(Convert.ToString(row["S_NM_EN"]))}'");
+                        sb.AppendLine($" , S_NM_VT =  N'{SQL_STR(Convert.ToString(row["S_NM_VT"]))}'");
+                        sb.AppendLine($" , VALID_YN  = N'{SQL_STR(Convert.ToString(row["VALID_YN"]))}'");
+                        sb.AppendLine($" , CODE_TYPE  = N'{SQL_STR(Convert.ToString(row["CODE_TYPE"]))}'");
+                        sb.AppendLine($" , REMARK_DC  = N'{SQL_STR(Convert.ToString(row["REMARK_DC"]))}'");
                         sb.AppendLine($" , UPDT_RESNO = N'{SQL_STR(userInfo.RESNO)}'");
                         sb.AppendLine($" , UPDT_DT  = GETDATE() ");
                         sb.AppendLine($" , DISP_SEQ  = {ConvertX.ToInt32(row["DISP_SEQ"])} ");
-                        sb.AppendLine($" , PARENT_S_CD =  N'{SQL_STR(ConvertX.ToString(row["PARENT_S_CD"]))}'");
-                        sb.AppendLine($" WHERE G_CD = N'{SQL_STR(ConvertX.ToString(row["G_CD"]))}' AND S_CD = N'{SQL_STR(ConvertX.ToString(row["S_CD"]))}'  ; ");
+                        sb.AppendLine($" , PARENT_S_CD =  N'{SQL_STR(Convert.ToString(row["PARENT_S_CD"]))}'");
+                        sb.AppendLine($" WHERE G_CD = N'{SQL_STR(Convert.ToString(row["G_CD"]))}' AND S_CD = N'{SQL_STR(Convert.ToString(row["S_CD"]))}'  ; ");
                         break;
                     case "Add":
                         sb.AppendLine($"INSERT INTO {userInfo.INFDB_NAME}..TB_IMCS_CODE ");
@@ -220,21 +220,21 @@ namespace bririTro.UX_COM
                         sb.AppendLine($" G_CD, S_CD , S_NM , S_NM_EN , S_NM_CN  , S_NM_VT , VALID_YN  , REMARK_DC ");
                         sb.AppendLine($" , INSRT_RESNO , UPDT_RESNO , INSRT_DT  , UPDT_DT , CODE_TYPE , DISP_SEQ , PARENT_S_CD ");
                         sb.AppendLine($"  ) VALUES  (");
-                        sb.AppendLine($"  N'{SQL_STR(ConvertX.ToString(row["G_CD"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["S_CD"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["S_NM"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["VALID_YN"]))}' ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["REMARK_DC"]))}' ");
+                        sb.AppendLine($"  N'{SQL_STR(Convert.ToString(row["G_CD"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["S_CD"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["S_NM"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["S_NM_EN"]) != "" ? Convert.ToString(row["S_NM_EN"]) : Convert.ToString(row["S_NM"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["S_NM_CN"]) != "" ? Convert.ToString(row["S_NM_CN"]) : Convert.ToString(row["S_NM"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["S_NM_VT"]) != "" ? Convert.ToString(row["S_NM_VT"]) : Convert.ToString(row["S_NM"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["VALID_YN"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["REMARK_DC"]))}' ");
                         sb.AppendLine($" , N'{SQL_STR(userInfo.RESNO)}' ");
                         sb.AppendLine($" , N'{SQL_STR(userInfo.RESNO)}' ");
                         sb.AppendLine($" , GETDATE() ");
                         sb.AppendLine($" , GETDATE() ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["CODE_TYPE"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["CODE_TYPE"]))}' ");
                         sb.AppendLine($" , {ConvertX.ToInt32(row["DISP_SEQ"])} ");
-                        sb.AppendLine($" , N'{SQL_STR(ConvertX.ToString(row["PARENT_S_CD"]))}' ");
+                        sb.AppendLine($" , N'{SQL_STR(Convert.ToString(row["PARENT_S_CD"]))}' ");
                         sb.AppendLine($" ) ; ");
                         break;
                 }
@@ -346,9 +346,12 @@ namespace bririTro.UX_COM
             else
             {
                 // 특정 컬럼 편집 허용
-                if (colName == "S_NM" || colName == "S_NM_EN" || colName == "S_NM_CN" || colName == "S_NM_VT" || colName == "REMARK_DC" || colName == "VALID_YN" || colName == "CODE_TYPE" || colName == "DISP_SEQ")
+                foreach (GridColumn col in view.Columns)
                 {
-                    focusedCol.OptionsColumn.AllowEdit = true;
+                    if (col.FieldName == "S_NM" || col.FieldName == "S_NM_EN" || col.FieldName == "S_NM_CN" || col.FieldName == "S_NM_VT" || col.FieldName == "REMARK_DC" || col.FieldName == "VALID_YN" || col.FieldName == "CODE_TYPE" || col.FieldName == "DISP_SEQ")
+                    {
+                        col.OptionsColumn.AllowEdit = true;
+                    }
                 }
             }
         }
