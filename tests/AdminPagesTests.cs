@@ -80,7 +80,7 @@ namespace velveVia.Tests
     /// <summary>COM_CODE_GROUP, COM_CODE_CHILD, COM_CONFIG and the popups they open (POP2_CODE_GROUP, POP2_CODE).</summary>
     public class AdminCodePagesTests : IClassFixture<AdminLogin>
     {
-        static DataTable Group(string g) => Env.Query($"SELECT G_NM, G_NM_EN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
+        static DataTable Group(string g) => Env.Query($"SELECT G_NM, G_NM_EN, G_NM_CN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
 
         static void Drop(string k) => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD LIKE N'%{k}'; DELETE FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD LIKE N'%{k}'");
 
@@ -103,11 +103,14 @@ namespace velveVia.Tests
                     Assert.True(GridTests.TypeCell(view, h, "G_CD", g));
                     Assert.True(GridTests.TypeCell(view, h, "G_NM", nm));
                 }
+                view.Columns["G_NM_EN"].Visible = true;   // shown through the column chooser
+                Assert.True(GridTests.TypeCell(view, view.LocateByValue("G_CD", "GA" + k), "G_NM_EN", "Group A's"), "a new group's English name can be typed");
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
                 var a = Group("GA" + k).Rows[0];
-                Assert.Equal(("그룹가", "그룹가", "User", "Y"), ((string)a["G_NM"], (string)a["G_NM_EN"], (string)a["GROUP_TYPE"], (string)a["VALID_YN"]));
+                Assert.Equal(("그룹가", "Group A's", "그룹가", "User", "Y"), ((string)a["G_NM"], (string)a["G_NM_EN"], (string)a["G_NM_CN"], (string)a["GROUP_TYPE"], (string)a["VALID_YN"]));
+                Assert.Equal("그룹나", Group("GB" + k).Rows[0]["G_NM_EN"]);
 
                 Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "G";
                 Ui.Call(page, "TXT_SEARCH_KeyUp", null, new KeyEventArgs(Keys.Enter));
@@ -121,7 +124,7 @@ namespace velveVia.Tests
                 Assert.Equal("Delete", view.GetRowCellValue(hb, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
-                Assert.Equal("바뀐그룹", Group("GA" + k).Rows[0]["G_NM"]);
+                Assert.Equal("바뀐그룹|Group A's", string.Join("|", Group("GA" + k).Rows[0].ItemArray.Take(2)));
                 Assert.Empty(Group("GB" + k).Rows);
                 Assert.True(view.LocateByValue("G_CD", "GB" + k) < 0);
             }

@@ -257,7 +257,7 @@ namespace bririTro.UX_COM
             // colS_NM_CN
             // 
             this.colS_NM_CN.Caption = "中文";
-            this.colS_NM_CN.FieldName = "S_NM_CN";
+            this.colS_NM_CN.FieldName = "G_NM_CN";
             this.colS_NM_CN.Name = "colS_NM_CN";
             this.colS_NM_CN.Width = 200;
             // 
@@ -286,7 +286,7 @@ namespace bririTro.UX_COM
             // colS_NM_EN
             // 
             this.colS_NM_EN.Caption = "English";
-            this.colS_NM_EN.FieldName = "S_NM_EN";
+            this.colS_NM_EN.FieldName = "G_NM_EN";
             this.colS_NM_EN.Name = "colS_NM_EN";
             this.colS_NM_EN.Width = 200;
             // 

@@ -194,7 +194,7 @@ namespace bririTro.UX_COM
 
         private static string SqlText(object value)
         {
-            return (ConvertX.ToString(value) ?? "").Replace("'", "''");
+            return (Convert.ToString(value) ?? "").Replace("'", "''");
         }
 
         private void DATA_SAVE()
@@ -222,8 +222,8 @@ namespace bririTro.UX_COM
                     case "Edit":
                         sbQuery.AppendLine("UPDATE " + userInfo.INFDB_NAME + "..TB_IMCS_CODE_GROUP");
                         sbQuery.AppendLine("SET G_NM = N'" + SqlText(dr["G_NM"]) + "'");
-                        sbQuery.AppendLine(", G_NM_EN = N'" + SqlText(dr["G_NM"]) + "'");
-                        sbQuery.AppendLine(", G_NM_CN = N'" + SqlText(dr["G_NM"]) + "'");
+                        sbQuery.AppendLine(", G_NM_EN = N'" + SqlText(dr["G_NM_EN"]) + "'");
+                        sbQuery.AppendLine(", G_NM_CN = N'" + SqlText(dr["G_NM_CN"]) + "'");
                         sbQuery.AppendLine(", G_NM_VT = N'" + SqlText(dr["G_NM_VT"]) + "'");
                         sbQuery.AppendLine(", VALID_YN = N'" + SqlText(dr["VALID_YN"]) + "'");
                         sbQuery.AppendLine(", GROUP_TYPE = N'" + SqlText(dr["GROUP_TYPE"]) + "'");
@@ -240,8 +240,8 @@ namespace bririTro.UX_COM
                         sbQuery.AppendLine(") VALUES (");
                         sbQuery.AppendLine("N'" + SqlText(dr["G_CD"]) + "'");
                         sbQuery.AppendLine(", N'" + SqlText(dr["G_NM"]) + "'");
-                        sbQuery.AppendLine(", N'" + SqlText(dr["G_NM"]) + "'");
-                        sbQuery.AppendLine(", N'" + SqlText(dr["G_NM"]) + "'");
+                        sbQuery.AppendLine(", N'" + SqlText(ConvertX.ToString(dr["G_NM_EN"]) != "" ? dr["G_NM_EN"] : dr["G_NM"]) + "'");
+                        sbQuery.AppendLine(", N'" + SqlText(ConvertX.ToString(dr["G_NM_CN"]) != "" ? dr["G_NM_CN"] : dr["G_NM"]) + "'");
                         sbQuery.AppendLine(", N'" + SqlText(dr["G_NM_VT"]) + "'");
                         sbQuery.AppendLine(", N'" + SqlText(dr["VALID_YN"]) + "'");
                         sbQuery.AppendLine(", N'" + userInfo.RESNO + "'");
