@@ -80,7 +80,7 @@ namespace velveVia.Tests
     /// <summary>COM_CODE_GROUP, COM_CODE_CHILD, COM_CONFIG and the popups they open (POP2_CODE_GROUP, POP2_CODE).</summary>
     public class AdminCodePagesTests : IClassFixture<AdminLogin>
     {
-        static DataTable Group(string g) => Env.Query($"SELECT G_NM, G_NM_EN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
+        static DataTable Group(string g) => Env.Query($"SELECT G_NM, G_NM_EN, G_NM_CN, GROUP_TYPE, VALID_YN, PARENT_G_CD FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD = N'{g}'");
 
         static void Drop(string k) => OfficeTests.Exec($"DELETE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD LIKE N'%{k}'; DELETE FROM iMCSINFDB..TB_IMCS_CODE_GROUP WHERE G_CD LIKE N'%{k}'");
 
@@ -103,11 +103,14 @@ namespace velveVia.Tests
                     Assert.True(GridTests.TypeCell(view, h, "G_CD", g));
                     Assert.True(GridTests.TypeCell(view, h, "G_NM", nm));
                 }
+                view.Columns["G_NM_EN"].Visible = true;   // shown through the column chooser
+                Assert.True(GridTests.TypeCell(view, view.LocateByValue("G_CD", "GA" + k), "G_NM_EN", "Group A's"), "a new group's English name can be typed");
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
                 var a = Group("GA" + k).Rows[0];
-                Assert.Equal(("그룹가", "그룹가", "User", "Y"), ((string)a["G_NM"], (string)a["G_NM_EN"], (string)a["GROUP_TYPE"], (string)a["VALID_YN"]));
+                Assert.Equal(("그룹가", "Group A's", "그룹가", "User", "Y"), ((string)a["G_NM"], (string)a["G_NM_EN"], (string)a["G_NM_CN"], (string)a["GROUP_TYPE"], (string)a["VALID_YN"]));
+                Assert.Equal("그룹나", Group("GB" + k).Rows[0]["G_NM_EN"]);
 
                 Ui.Get<TextEdit>(page, "TXT_SEARCH").Text = "G";
                 Ui.Call(page, "TXT_SEARCH_KeyUp", null, new KeyEventArgs(Keys.Enter));
@@ -121,7 +124,7 @@ namespace velveVia.Tests
                 Assert.Equal("Delete", view.GetRowCellValue(hb, "MODE"));
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "BTN_SAVE").PerformClick();
-                Assert.Equal("바뀐그룹", Group("GA" + k).Rows[0]["G_NM"]);
+                Assert.Equal("바뀐그룹|Group A's", string.Join("|", Group("GA" + k).Rows[0].ItemArray.Take(2)));
                 Assert.Empty(Group("GB" + k).Rows);
                 Assert.True(view.LocateByValue("G_CD", "GB" + k) < 0);
             }
@@ -204,6 +207,9 @@ namespace velveVia.Tests
                     Assert.True(GridTests.TypeCell(view, h, "S_CD", s));
                     Assert.True(GridTests.TypeCell(view, h, "S_NM", nm));
                 }
+                view.Columns["S_NM_EN"].Visible = true;   // shown through the column chooser
+                Assert.True(GridTests.TypeCell(view, 0, "S_NM_EN", "One's"), "a new code's English name can be typed");
+                Assert.Equal(("", ""), ((string)view.GetRowCellValue(0, "PARENT_S_CD"), (string)view.GetRowCellValue(0, "PARENT_S_NM")));
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop =>
                 {
                     var list = Ui.Get<GridView>(pop, "masterView");
@@ -223,17 +229,19 @@ namespace velveVia.Tests
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Get<SimpleButton>(page, "_BTN_SUB_SAVE").PerformClick();
                 Assert.Equal("저장이 완료되었습니다.", XtraMessageBox.LastText);
-                var saved = Env.Query($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
-                Assert.Equal(new[] { "S1|코드하나|코드하나|코드하나|User", "S2|코드둘|코드둘|코드둘|User" }, saved.AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
+                var saved = Env.Query($"SELECT S_CD, S_NM, S_NM_EN, S_NM_VT, CODE_TYPE, PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' ORDER BY S_CD");
+                Assert.Equal(new[] { "S1|코드하나|One's|코드하나|User|", "S2|코드둘|코드둘|코드둘|User|P2" }, saved.AsEnumerable().Select(r => string.Join("|", r.ItemArray)));
                 Assert.Equal("P2", Env.Query($"SELECT PARENT_S_CD FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0][0]);
                 Assert.Equal(2, view.RowCount);
                 Assert.Equal("상위둘", view.GetRowCellValue(view.LocateByValue("S_CD", "S2"), "PARENT_S_NM"));
                 view.Columns["S_NM_EN"].Visible = true;   // shown through the column chooser
                 view.FocusedColumn = view.Columns["S_NM_EN"];
                 Assert.True(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "S_NM_EN", "Two"));
+                Assert.True(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "REMARK_DC", "비고둘"), "another editable column of the same saved row");
+                Assert.False(GridTests.TypeCell(view, view.LocateByValue("S_CD", "S2"), "S_CD", "X"), "a saved code stays read-only");
                 XtraMessageBox.NextResult = DialogResult.OK;
                 Ui.Call(page, "DATA_SAVE");
-                Assert.Equal("코드둘|Two", string.Join("|", Env.Query($"SELECT S_NM, S_NM_EN FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0].ItemArray));
+                Assert.Equal("코드둘|Two|비고둘", string.Join("|", Env.Query($"SELECT S_NM, S_NM_EN, REMARK_DC FROM iMCSINFDB..TB_IMCS_CODE WHERE G_CD = N'{child}' AND S_CD = 'S2'").Rows[0].ItemArray));
 
                 Ui.OnDialog = Admin.Answer<POP2_CODE>(pop => Ui.Call(pop, "masterView_DoubleClick", Ui.Get<GridView>(pop, "masterView"), EventArgs.Empty));
                 int h1 = view.LocateByValue("S_CD", "S1");
