@@ -611,10 +611,10 @@ namespace bririTro.UX_ASCOSTEL
         }              
 
         /// <summary>
-        /// async void: the click handler cannot await this method, and the form stays usable while
-        /// photos download and upload.
+        /// The form stays usable while photos download and upload; the click handler awaits this
+        /// method with the send button disabled, so a second click cannot start a second send.
         /// </summary>
-        private async void DATA_SAVE()
+        private async Task DATA_SAVE()
         {
             StringBuilder SQL = new StringBuilder();
 
@@ -858,7 +858,7 @@ namespace bririTro.UX_ASCOSTEL
             SQL.Clear();
         }
 
-        private void BTN_SAVE_Click(object sender, EventArgs e)
+        private async void BTN_SAVE_Click(object sender, EventArgs e)
         {
             // At least the customer box or one staff entry must be checked. The staff check counts
             // checked items, not items that have a phone number.
@@ -879,7 +879,15 @@ namespace bririTro.UX_ASCOSTEL
                 }
             }
           
-            DATA_SAVE();
+            BTN_SAVE.Enabled = false;
+            try
+            {
+                await DATA_SAVE();
+            }
+            finally
+            {
+                BTN_SAVE.Enabled = true;
+            }
         }
 
         private void formatView_DoubleClick(object sender, EventArgs e)
