@@ -667,9 +667,9 @@ namespace bririTro.UX_ASCOSTEL
             if (CUST_TIMER != null)
             {
                 CUST_TIMER.Stop();
-                // The timer is disposed on Leave, so toggling the customer panel after focus
-                // returns would use a disposed timer.
-                CUST_TIMER.Dispose();
+                // The timer is only stopped here: it belongs to components and is released with
+                // the control in Dispose, so toggling the customer panel after focus returns still
+                // uses a live timer.
             }
         }
 
