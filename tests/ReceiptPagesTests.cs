@@ -472,7 +472,8 @@ namespace velveVia.Tests
                 Assert.Equal(cust, wb.Worksheet(1).Cell("C6").GetString());
         }, text => text.StartsWith("해당 Excel 파일을 클라우드에") ? DialogResult.Yes : DialogResult.OK));
 
-        /// <summary>Ctrl+Q/W/E's buttons: the list and the treatment panels open and close, the customer panel folds and comes back.</summary>
+        /// <summary>Ctrl+Q/W/E's buttons: the list and the treatment panels open and close, the customer panel folds and comes back, also
+        /// after focus has left the page.</summary>
         [Fact]
         public void Panels_OpenCloseAndFold() => Ui.Run(() => Rcp.Run<AS_MAINSUM>((page, messages) =>
         {
@@ -495,7 +496,17 @@ namespace velveVia.Tests
             Rcp.Press(page, "BTN_CUST_OPEN");
             Assert.True(Ui.PumpUntil(() => split.SplitterPosition == open, 5000), "the customer panel did not come back");
             Assert.Equal("고객창 접기", Ui.Get<SimpleButton>(page, "BTN_CUST_OPEN").Text);
+
+            // focus leaves the page and comes back: the panel still folds, and the fold's timer goes with the page when it closes
+            Ui.Call(page, "AS_MAINSUM_Leave", page, EventArgs.Empty);
+            Rcp.Press(page, "BTN_CUST_OPEN");
+            Assert.True(Ui.PumpUntil(() => split.SplitterPosition == split.Width - 5, 5000), "the customer panel did not fold after focus left");
+            Rcp.Press(page, "BTN_CUST_OPEN");
+            var timer = Ui.Get<System.Windows.Forms.Timer>(page, "CUST_TIMER");
+            Assert.True(timer.Enabled);
             Assert.Empty(messages);
+            page.Dispose();
+            Assert.False(timer.Enabled, "the fold's timer still runs after the page closed");
         }));
     }
 
@@ -828,7 +839,8 @@ namespace velveVia.Tests
         }));
 
         /// <summary>문자 from this page: POP_SMS applies a template on its double click; with a MESSAGE photo the send downloads it from the
-        /// Drive stand-in and posts it to MMS_CONTENT_SEND; the history lists the sent text and shows it on a double click.</summary>
+        /// Drive stand-in and posts it to MMS_CONTENT_SEND, and a second click meanwhile sends nothing twice; the history lists the sent
+        /// text and shows it on a double click.</summary>
         [Fact]
         public void Sms_WithAMessagePhotoSendsItAsMms() => Ui.Run(() => Rcp.Run<AS_MAINSUM_NEW>((page, messages) =>
         {
@@ -836,6 +848,7 @@ namespace velveVia.Tests
             Open(page, nb);
             AttachPhoto(page, png);
             string template = null, shown = null;
+            bool enabledAfter = false;
             var done = Rcp.Steps(
                 (f => f is POP_SMS, f => ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "GRID_FORMAT").DataSource)?.Rows.Count == 3, f =>
                 {
@@ -845,9 +858,13 @@ namespace velveVia.Tests
                     template = Ui.Get<MemoEdit>(f, "TX_SMS_FORMAT1").Text;
                     Ui.Get<CheckEdit>(f, "CHK_SMS_1").Checked = true;
                     Rcp.Press(f, "BTN_SAVE");
+                    // a second click while the photo is still going up starts no second send
+                    var save = Ui.Get<SimpleButton>(f, "BTN_SAVE");
+                    if (save.CanSelect) save.PerformClick();
                 }),
                 (f => f is POP_SMS, f => Ui.Get<GridView>(f, "gridViewResult").RowCount > 0, f =>
                 {
+                    enabledAfter = Ui.Get<SimpleButton>(f, "BTN_SAVE").Enabled;
                     var sent = Ui.Get<GridView>(f, "gridViewResult");
                     sent.FocusedRowHandle = sent.LocateByValue("DEST_INFO", "^01022223333");
                     Ui.Call(f, "gridViewResult_DoubleClick", sent, EventArgs.Empty);
@@ -858,7 +875,11 @@ namespace velveVia.Tests
             Assert.True(Ui.PumpUntil(() => done() == 4 && !Application.OpenForms.OfType<POP_SMS>().Any(), 30000), string.Join("\n", messages));
             Assert.Equal($"모델{d.K} AS 접수가 완료되었습니다. 출장비와 수리비가 청구됩니다.", template);
             Assert.Equal(template, shown);
-            Assert.Contains("SMS 메시지 정보를 서버에 등록되었습니다.", messages);
+            Assert.DoesNotContain(messages, m => m.Contains("실패"));
+            Assert.Single(messages, "SMS 메시지 정보를 서버에 등록되었습니다.");
+            var dests = Env.Query($"SELECT DEST_INFO FROM SMS.dbo.SDK_MMS_SEND WHERE RESERVED1 = '{nb}'").AsEnumerable().Select(r => (string)r[0]).ToList();
+            Assert.Equal(dests.Distinct(), dests);
+            Assert.True(enabledAfter, "the send button is usable again after the send");
             var posted = new DirectoryInfo("/tmp/velvevia-mms").GetFiles("*_" + Path.GetFileName(png)).Single();
             Assert.Equal(new FileInfo(png).Length, posted.Length);
             File.Delete(png);
