@@ -322,7 +322,6 @@ namespace bririTro.UX_COM
             DataRow row = view.GetDataRow(e.FocusedRowHandle);
             if (row == null) return;
 
-            string colName = focusedCol.FieldName;
             string mode = row["MODE"].ToString();
             string codeType = row["CODE_TYPE"].ToString();
 
